@@ -1,0 +1,465 @@
+namespace MELDADEX.RMS.AR.Forms
+{
+	using System;
+	using System.Data;
+	using System.Globalization;
+	using System.Windows.Forms;
+	using MELDADEX.APP.BO;
+	using MELDADEX.APP.PR;
+	using MELDADEX.APP.Forms;
+	using MELDADEX.APP.Common;
+	using MELDADEX.APP.Resources;
+	using MELDADEX.RMS.Forms;
+	using MELDADEX.AR.BO;
+	using MELDADEX.AR.Common;
+	using MELDADEX.AR.AddIn;
+	using Infragistics.Win;
+	using Infragistics.Win.UltraWinEditors;
+	using Infragistics.Win.UltraWinGrid;
+    	using Infragistics.Win.UltraWinToolbars;
+	using MELDADEX.RMS.AR.BO;
+	using MELDADEX.RMS.BO;
+	using MELDADEX.RMS.AddIn;
+	using MELDADEX.AR.DB;
+	using Infragistics.Win.Misc;
+	using Util = MELDADEX.AR.Common.rhAccount.Option.Text;
+	using MELDADEX.APP.DB;
+	using System.Linq;
+	using MELDADEX.APP.Core.Shared;
+	using MELDADEX.APP.Core.Shared.Contracts;
+
+	public partial class frmAccountCard : frmBaseCardRec, IParentForm
+	{
+	   public frmAccountCard(ModuleContext context) 
+			 : base(context) {
+			components = null;
+
+			FormID = FORM_ID;
+			moduleContext = context;
+			accountBo = (boAccount)ObjectFactory.GetObject(typeof(boAccount)
+							, context.Context); 
+			configurationBo = (boConfiguration)ObjectFactory.GetObject(typeof(boConfiguration)
+							, context.Context); 
+		     	configurationBo.Load();
+			InitializeComponent();
+
+            applicationSession = (ApplicationSession)ServiceProvider.Instance.GetObject(typeof(ApplicationSession));
+
+	        state = new AccountNavigator(context, this);
+
+            popupMenuTool = AccountNavigator.CreateAccountMenu(this.ToolBar, accountBo.CH);
+            firstButtonTool = AccountNavigator.CreateLedgerButton(this.ToolBar, accountBo.CH);
+		    secondButtonTool = AccountNavigator.CreateRegisterButton(this.ToolBar, accountBo.CH);
+		    thirdButtonTool = (ButtonTool)popupMenuTool.Tools["ACCOUNT_CUST"];
+		
+		    firstButtonTool.SharedProps.Caption = AppResource.TOOL_LEDGER;
+		    secondButtonTool.SharedProps.Caption = AppResource.REGISTER_NEW;
+		    thirdButtonTool.SharedProps.Caption = AppResource.COL_CUSTOMERID;
+		    popupMenuTool.SharedProps.Caption = AppResource.FRM_NAME_ACCOUNT;
+		    ToolBar.Tools["ACCOUNT_LINK"].SharedProps.Caption = AppResource.TOOL_LINK;
+            ToolBar.Tools["ACCOUNT_STATEMENT"].SharedProps.Caption = AppResource.LBL_STATEMENT;
+			
+		    ToolBar.Ribbon.Tabs["HOME"].Groups["DATAOPT"].Caption = AppResource.LBL_DATA_OPT;
+		    ToolBar.Tools["REFRESH"].SharedProps.Visible = false;
+                    
+		    RibbonGroup DATAOPT = ToolBar.Ribbon.Tabs["HOME"].Groups["DATAOPT"];
+		
+		    DATAOPT.PreferredToolSize = RibbonToolSize.Large;
+                    
+		    DATAOPT.Visible = true;
+		    ToolBar.Ribbon.Tabs["HOME"].Groups["NAV"].Caption  = AppResource.TOOL_RIBBON_NAV;
+		    ToolBar.Ribbon.Tabs["HOME"].Caption = AppResource.LBL_HOME;
+		
+		    btnRecCopy.SharedProps.Enabled = true;
+		    btnRecPrint.SharedProps.Visible = accountBo.CH.AccessOK("10.90.50");
+		    btnRecPrint.SharedProps.Caption = AppResource.ATN_Print + " " + AppResource.LBL_STATEMENT;
+		    RibbonGroup VIEW = ToolBar.Ribbon.Tabs["HOME"].Groups["VIEW"];
+		    VIEW.Visible = btnRecPrint.SharedProps.Visible;
+		
+		    FormOptionText.StringToValueListCollection(typeof(AccountStatus), comboEa.Items, Util.Status(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountType), comboDu.Items, Util.Type(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountRole), comboEf.Items, Util.Role(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountApplicationMethod), comboEg.Items, Util.ApplicationMethod(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountCreditLimitCheck), comboEt.Items, Util.CreditLimitCheck(false));
+		    FormOptionText.StringToValueListCollection(typeof(StatementDeliveryMethod), comboEl.Items, Util.StatementDelivery(false));
+		
+		    numberEditor.ButtonsRight[0].Appearance.Image = ImgAppCore.Mail;
+		    textEditorEj.ButtonsRight[0].Appearance.Image = ImgAppCore.Web;
+		    textEditorEk.ButtonsRight[0].Appearance.Image = ImgAppCore.Lookup;
+		    EventHandler numberEditorEnter = FormHelper.EnterNumberEditor;
+		    this.numericEditorDs.Enter += numberEditorEnter;
+		    this.numericEditorCv.Enter += numberEditorEnter;
+		    this.numericEditorCs.Enter += numberEditorEnter;
+		    this.numericEditorCr.Enter += numberEditorEnter;
+		    this.numericEditorCq.Enter += numberEditorEnter;
+		    this.numericEditorCo.Enter += numberEditorEnter;
+		    this.tenderCurrencyLabel.Visible = false;
+		    this.comboDm.Visible = false;
+		    this.comboEz.ValueList = FillContryList();
+		
+		    comboDn.AddBinding(recSource, "GroupCode");
+            comboDn.InitializeLayout += this.OnLookupLayoutInitialized;
+            comboDn.LoadList += this.LoadLookupDataSources;
+		    comboDk.AddBinding(recSource, "ManagerCode");
+		    comboDk.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comboDk.LoadList += this.LoadLookupDataSources;
+		    comboEd.AddBinding(recSource, "PayTermsCode");
+		    comboEd.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comboEd.LoadList += this.LoadLookupDataSources;
+		    comboEc.AddBinding(recSource, "FinChargeCode");
+		    comboEc.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comboEc.LoadList += this.LoadLookupDataSources;
+		    comboEw.AddBinding(recSource, "StatementTypeCode");
+		    comboEw.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comboEw.LoadList += this.LoadLookupDataSources;
+		
+		    fullNameButton.Text = rhSysContact.Field.FullName + "...";
+		    phoneButton.Text = rhSysAddress.Field.Phone + "...";
+		    mobileButton.Text = rhSysAddress.Field.Mobile + "...";
+		    faxButton.Text = rhSysAddress.Field.Fax + "...";
+		    numberLabel.Text = rhAccount.Field.Number + ":";
+		    typeLabel.Text = rhAccount.Field.Type + ":";
+		    companyLabel.Text = rhSysContact.Field.Company + ":";
+		    jobTitleLabel.Text = rhSysContact.Field.JobTitle + ":";
+		    selectNameLabel.Text = rhSysContact.Field.Name + ":";
+		    roleLabel.Text = rhAccount.Field.Role + ":";
+		    accountGroupLabel.Text = rhAccount.Field.GroupID + ":";
+		    accountManagerLabel.Text = rhAccount.Field.ManagerID + ":";
+		    statusLabel.Text = rhAccount.Field.Status + ":";
+		    tenderCurrencyLabel.Text = String.Empty + ":";
+		    balanceLabel.Text = rhAccount.Field.Balance + ":";
+		    balanceDueLabel.Text = rhAccount.Field.BalanceDue + ":";
+		
+		    creditLimitLabel.Text = rhAccount.Field.CreditLimit + ":";
+		    balanceLcyLabel.Text = rhAccount.Field.Balance + ":";
+		    closingDateLabel.Text = rhAccount.Field.ClosingDate + ":";
+		    closingBalanceLabel.Text = rhAccount.Field.ClosingBalance + ":";
+		    dateOpenedLabel.Text = rhAccount.Field.DateOpened + ":";
+		
+		    previousLastUpdateLabel.Text = rhSysRecord.Field.LastUpdated + ":";
+		    address1Label.Text = rhSysAddress.Field.Address + ":";
+		    cityLabel.Text = rhSysAddress.Field.City + ":";
+		    stateLabel.Text = rhSysAddress.Field.State + ":";
+		    zipLabel.Text = rhSysAddress.Field.Zip + ":";
+		    countryLabel.Text = rhSysAddress.Field.Country + ":";
+		    emailLabel.Text = rhSysAddress.Field.EMail + ":";
+		    homePageLabel.Text = rhSysAddress.Field.HomePage + ":";
+		    billingAccountLabel.Text = rhAccount.Field.BillingAccount + ":";
+		    creditLimitCheckLabel.Text = rhAccount.Field.CreditLimitCheck + ":";
+		    paymentTermsLabel.Text = rhAccount.Field.PayTermsID + ":";
+		    financeChargeLabel.Text = rhAccount.Field.FinChargeID + ":";
+		    lastStatementLabel.Text = rhAccount.Field.LastStatement + ":";
+		    customerBalanceLabel.Text = rhAccount.Field.CustomerBalance + ":";
+		    applicationMethodLabel.Text = rhAccount.Field.ApplicationMethod + ":";
+		
+		    AccountCustomFields fields = accountBo.CH.Settings.CustomFields;
+		
+		    if(!String.IsNullOrEmpty(fields.CustomText(1)))
+		        label_k.Text = fields.CustomText(1) + ":";
+		    else
+		        label_k.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomText(2))) 
+		        label_J.Text = fields.CustomText(2) + ":";
+		    else
+		        label_J.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomText(3)))
+		        label_j.Text = fields.CustomText(3) + ":";
+		    else
+		        label_j.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomText(4)))
+		        label_I.Text = fields.CustomText(4) + ":";
+		    else
+		        label_I.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomText(5))) 
+		        label_i.Text = fields.CustomText(5) + ":";
+		    else
+		        label_i.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomNumber(1)))
+		        label_H.Text = fields.CustomNumber(1) + ":";
+		    else
+		        label_H.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomNumber(2)))
+		        label_E.Text = fields.CustomNumber(2) + ":";
+		    else
+		        label_E.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomNumber(3)))
+		        label_e.Text = fields.CustomNumber(3) + ":";
+		    else
+		        label_e.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomNumber(4)))
+		        label_cp.Text = fields.CustomNumber(4) + ":";
+		    else
+		        label_cp.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomNumber(5)))
+		        label_cn.Text = fields.CustomNumber(5) + ":";
+		    else
+		        label_cn.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomDate(1)))
+		        label_h.Text = fields.CustomDate(1) + ":";
+		    else
+		        label_h.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomDate(2)))
+		        label_G.Text = fields.CustomDate(2) + ":";
+		    else
+		        label_G.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomDate(3)))
+		        label_g.Text = fields.CustomDate(3) + ":";
+		    else
+		        label_g.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomDate(4)))
+		        label_F.Text = fields.CustomDate(4) + ":";
+		    else
+		        label_F.Text = "";
+		
+		    if(!String.IsNullOrEmpty(fields.CustomDate(5)))
+		        label_f.Text = fields.CustomDate(5) + ":";
+		    else
+		        label_f.Text = "";		
+	
+		    tabControl.Tabs["GN"].Text = ResArText.Text("FRM_ACCOUNT_TAB_GN");
+		    tabControl.Tabs["CM"].Text = ResArText.Text("FRM_ACCOUNT_TAB_CM");
+		    tabControl.Tabs["AC"].Text = ResArText.Text("FRM_ACCOUNT_TAB_AC");
+		    tabControl.Tabs["OP"].Text = ResArText.Text("FRM_ACCOUNT_TAB_OP");
+		    tabControl.Tabs["AD"].Text = ResArText.Text("FRM_ACCOUNT_TAB_AD");
+		    tabControl.Tabs["NT"].Text = rhAccount.Field.Notes;
+			
+            _bindExt.FieldChanged += this.OnBusinessFieldChanged;
+            var uniqueFormat = FormHelper.GetCurrencyMask(0, true);
+            numericEditorDs.MaskInput = uniqueFormat;
+            numericEditorDv.MaskInput = uniqueFormat;
+            numericEditorDl.MaskInput = uniqueFormat;
+            numericEditorDp.MaskInput = uniqueFormat;
+            numericEditorEv.MaskInput = uniqueFormat;         
+            LoadCaptions();
+
+            numberEditor.Leave += ValidateEmailAddress;
+
+            secondButtonTool.SharedProps.Enabled =
+                !(AppSettings.Database.DatabaseType == DatabaseType.SqlCE);
+            ToolBar.Ribbon.Tabs["HOME"].Groups["DATAOPT"].Visible = true;
+
+            textEditorEn.Leave += ValidateSecondEmailAddress;
+	    }
+        public event Action<borAccountEdit> OnAccountEditedAfter;
+		
+	    private void ValidateEmailAddress(Object sender, System.EventArgs e)
+	    {
+			bool boolEmailNull;
+
+            try
+			{
+			    boolEmailNull = System.Convert.ToString(numberEditor.Value) != "";
+
+                if (boolEmailNull)
+				{
+
+                    bool bollEmailValidation = Mail.isValidEmail(numberEditor.Text);
+                    boolEmailNull = !bollEmailValidation;
+                }
+
+                if (boolEmailNull)
+                   {
+                        ActiveControl = this.numberEditor;
+                   }
+            }
+			catch (Exception ex)
+			{
+				throw ex;
+			}
+        }
+
+	    private void ValidateSecondEmailAddress(Object sender, System.EventArgs e)
+	    {
+            bool boolEmailNull;
+
+            try
+            {
+                boolEmailNull = System.Convert.ToString(textEditorEn.Value) != "";
+
+                if (boolEmailNull)
+                {
+
+                    bool bollEmailValidation = Mail.isValidEmail(textEditorEn.Text);
+                    boolEmailNull = !bollEmailValidation;
+                }
+
+                if (boolEmailNull)
+                {
+                    ActiveControl = this.textEditorEn;
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+		
+		public static DataTable GetCountries()
+		{
+			CultureInfo[] CInfoList = CultureInfo.GetCultures(CultureTypes.SpecificCultures);
+			var dt = new DataTable();
+			dt.Columns.Add("ID", typeof (int));
+			dt.Columns.Add("Country", typeof (string));
+
+			foreach (CultureInfo Info in CInfoList)
+			{
+			    
+				switch (Info.LCID)
+				{
+					case 0:									// invariant subculture
+					case 0x7f:								// invariant subculture
+					case 0xC00:								// neutral subculture
+						break;
+
+					default:								// region-specific subculture
+					{
+						var Region = new RegionInfo(Info.LCID);
+						if(!dt.Columns.Contains(Region.EnglishName))
+						{
+						    dt.Rows.Add(Region.GeoId, Region.EnglishName);
+						}
+					    
+					}
+						break;
+				}
+			}
+			return dt;
+		}
+
+		public ValueList FillContryList()
+		{
+			var ds = new DataSet();
+		    DataTable dt = GetCountries();
+			
+			var result = from row in dt.AsEnumerable()
+			             orderby row["Country"]
+			             select row;
+			dt = result.AsDataView().ToTable();
+            
+			dt = dt.DefaultView.ToTable(true, "ID", "Country");
+			ds.Tables.Add(dt);
+			var valueList = new ValueList();
+			
+			valueList.ValueListItems.Add(0, AppResource.TXT_LIST_NONE);
+			for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+			{
+			    valueList.ValueListItems.Add(ds.Tables[0].Rows[i]["ID"].ToString(),ds.Tables[0].Rows[i]["Country"].ToString());
+			}
+			return valueList;
+		}
+		
+		protected override void FormUnloaded()
+		{
+			base.FormUnloaded();
+			state.DisposeListForms(this);
+		}
+        
+		#region IParentForm Members
+		public int AccountID
+		{
+			get
+			{
+				return RecordID;
+			}
+		}
+
+		public string ConnectionString
+		{
+			get
+			{
+				return this.pendingValue;
+			}
+			set
+			{
+				this.pendingValue = value;
+			}
+		}
+		#endregion
+
+		protected override int RecordID
+		{
+			get
+			{
+				if(accountEdit == null) return 0;
+				else
+				  return accountEdit.ID;
+			}
+		}
+
+		protected override bool HasChanges
+		{
+			get
+			{
+				if (accountEdit == null) return false;
+				else
+					return accountEdit.HasChanges();
+			}
+		}
+
+		protected override bool AccessOK(AccessTokenType access)
+		{
+			return this.accountBo.AccessOK(access);
+		}
+
+		protected override void InitMode(bool readOnly)
+		{
+			base.InitMode(readOnly);
+			textEditorEb.ReadOnly = readOnly;
+			comboDu.ReadOnly = readOnly;
+			textEditorDx.ReadOnly = readOnly;
+			textEditorDy.ReadOnly = readOnly;
+			textEditorEh.ReadOnly = readOnly;
+			textEditorDr.ReadOnly = readOnly;
+			comboDn.ReadOnly = readOnly;
+			comboDk.ReadOnly = readOnly;
+			comboEa.ReadOnly = readOnly;
+			numericEditorDs.ReadOnly = readOnly;
+			textEditorCl.ReadOnly = readOnly;
+			textEditorEy.ReadOnly = readOnly;
+			textEditorCj.ReadOnly = readOnly;
+			textEditorCh.ReadOnly = readOnly;
+			textEditorCf.ReadOnly = readOnly;
+			textEditorCc.ReadOnly = readOnly;
+			textEditorEi.ReadOnly = readOnly;
+			textEditorCb.ReadOnly = readOnly;
+			numberEditor.ReadOnly = readOnly;
+			textEditorEj.ReadOnly = readOnly;
+			textEditorEk.ReadOnly = readOnly;
+			comboEd.ReadOnly = readOnly;
+			comboEc.ReadOnly = readOnly;
+			comboEt.ReadOnly = readOnly;
+			comboEw.ReadOnly = readOnly;
+			comboEl.ReadOnly = readOnly;
+			comboEg.ReadOnly = readOnly;
+			textEditorDd.ReadOnly = readOnly;
+			textEditorDc.ReadOnly = readOnly;
+			textEditorDb.ReadOnly = readOnly;
+			textEditorDa.ReadOnly = readOnly;
+			textEditorCz.ReadOnly = readOnly;
+			numericEditorCv.ReadOnly = readOnly;
+			numericEditorCs.ReadOnly = readOnly;
+			numericEditorCr.ReadOnly = readOnly;
+			numericEditorCq.ReadOnly = readOnly;
+			numericEditorCo.ReadOnly = readOnly;
+			dateEditorCy.ReadOnly = readOnly;
+			dateEditorCx.ReadOnly = readOnly;
+			dateEditorCw.ReadOnly = readOnly;
+			dateEditorCu.ReadOnly = readOnly;
+			dateEditorCt.ReadOnly = readOnly;
+			textEditorDf.ReadOnly = readOnly;
+		}
+	}
+}

@@ -1,0 +1,285 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+using MELDADEX.APP.BO.Core.DA;
+using MELDADEX.APP.Common;
+using MELDADEX.APP.Common.BO.Template.Type;
+using MELDADEX.APP.Common.ManagerRights;
+using MELDADEX.APP.Core.Shared;
+using MELDADEX.APP.DB;
+using MELDADEX.APP.Forms;
+using MELDADEX.APP.Resources;
+using MELDADEX.AR.Common;
+using MELDADEX.RMS.AR.BO;
+using Infragistics.Win.UltraWinToolbars;
+using MELDADEX.RMS.Common;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using MELDADEX.RMS.BO;
+using MELDADEX.AR.BO;
+using MELDADEX.RMS.AddIn.Template;
+
+namespace MELDADEX.RMS.AR.Forms
+{
+    public partial class frmAccountCard : frmBaseCardRec, IParentForm
+    {
+        /// <summary>
+        /// Public const values are copied into referencing assemblies at compile time, so changing
+        /// this requires rebuilding every caller that uses it.
+        /// </summary>
+        public const int FORM_ID = 101113011;
+
+        /// <summary>
+        /// Readonly fields can be assigned only in a field initializer or a constructor of this
+        /// class.
+        /// </summary>
+        private readonly ModuleContext moduleContext;
+        private readonly boAccount accountBo;
+        private readonly boConfiguration configurationBo;
+        private readonly BindingSrcExt bindingSource;
+
+        /// <summary>
+        /// Expression-bodied override, so the key is re-read from ManagerRights on every access
+        /// rather than stored.
+        /// </summary>
+        protected override string GetManagerRightKey => ManagerRights.Customer.ACCOUNT;
+
+        private borAccountEdit accountEdit;
+
+        private AccountNavigator state;
+
+        private PopupMenuTool popupMenuTool;
+        private ButtonTool firstButtonTool;
+        private ButtonTool secondButtonTool;
+        private ButtonTool thirdButtonTool;
+        private ApplicationSession applicationSession;
+
+        private const string AccountFormPrefix = "FRM_ACCOUNT_";
+
+        /// <summary>
+        /// Hidden from debugger variable windows only; the field still exists and is reachable from
+        /// code.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Action<borAccountEdit> accountLoadedHandler;
+
+        /// <summary>
+        /// Hidden from debugger variable windows only; this has no effect on runtime behaviour.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string pendingValue;
+
+        private IContainer components = null;
+
+        private UltraTabControl tabControl;
+        private UltraTabSharedControlsPage sharedControlsPage;
+        private UltraTabPageControl generalTabPage;
+        private Label emailLabel;
+        private UltraTextEditor numberEditor;
+        private UltraTextEditor textEditorCb;
+        private UltraTextEditor textEditorCc;
+        private Label countryLabel;
+        private Label zipLabel;
+        private UltraTextEditor textEditorCf;
+        private Label stateLabel;
+        private UltraTextEditor textEditorCh;
+        private Label cityLabel;
+        private UltraTextEditor textEditorCj;
+        private Label address1Label;
+        private UltraTextEditor textEditorCl;
+        private UltraTabPageControl billingTabPage;
+        private Label label_cn;
+        private UltraNumericEditor numericEditorCo;
+        private Label label_cp;
+        private UltraNumericEditor numericEditorCq;
+        private Label label_e;
+        private UltraNumericEditor numericEditorCr;
+        private Label label_E;
+        private UltraNumericEditor numericEditorCs;
+        private Label label_f;
+        private Label label_F;
+        private UltraDateTimeEditor dateEditorCt;
+        private UltraDateTimeEditor dateEditorCu;
+        private Label label_g;
+        private Label label_G;
+        private Label label_h;
+        private Label label_H;
+        private UltraNumericEditor numericEditorCv;
+        private UltraDateTimeEditor dateEditorCw;
+        private UltraDateTimeEditor dateEditorCx;
+        private UltraDateTimeEditor dateEditorCy;
+        private Label label_i;
+        private UltraTextEditor textEditorCz;
+        private Label label_I;
+        private UltraTextEditor textEditorDa;
+        private Label label_j;
+        private UltraTextEditor textEditorDb;
+        private Label label_J;
+        private UltraTextEditor textEditorDc;
+        private Label label_k;
+        private UltraTextEditor textEditorDd;
+        private UltraTabPageControl optionsTabPage;
+        private UltraTextEditor textEditorDf;
+        private UltraTabPageControl additionalTabPage;
+        private UltraTabPageControl notesTabPage;
+        private UltraTabPageControl extraTabPageDi;
+        private UltraTabPageControl extraTabPageDj;
+        private RrAdvCombo comboDk;
+        private Label label_K;
+        private Label accountManagerLabel;
+        private Label balanceDueLabel;
+        private UltraNumericEditor numericEditorDl;
+        private RrAdvCombo comboDm;
+        private RrAdvCombo comboDn;
+        private Label closingBalanceLabel;
+        private UltraNumericEditor numericEditorDp;
+        private Label dateOpenedLabel;
+        private UltraDateTimeEditor dateEditorDq;
+        private Label selectNameLabel;
+        private UltraTextEditor textEditorDr;
+        private Label creditLimitLabel;
+        private UltraNumericEditor numericEditorDs;
+        private Label balanceLcyLabel;
+        private UltraNumericEditor numericEditorDt;
+        private Label typeLabel;
+        private UltraComboEditor comboDu;
+        private Label tenderCurrencyLabel;
+        private Label balanceLabel;
+        private UltraNumericEditor numericEditorDv;
+        private Label closingDateLabel;
+        private UltraDateTimeEditor dateEditorDw;
+        private Label label_Q;
+        private Label accountGroupLabel;
+        private Label companyLabel;
+        private UltraTextEditor textEditorDx;
+        private UltraTextEditor textEditorDy;
+        private Label previousLastUpdateLabel;
+        private UltraDateTimeEditor dateEditorDz;
+        private Label statusLabel;
+        private UltraComboEditor comboEa;
+        private Label numberLabel;
+        private UltraTextEditor textEditorEb;
+        private RrAdvCombo comboEc;
+        private RrAdvCombo comboEd;
+        private Label label_T;
+        private Label financeChargeLabel;
+        private Label label_U;
+        private Label paymentTermsLabel;
+        private Label label_V;
+        private Label lastStatementLabel;
+        private UltraNumericEditor numericEditorEe;
+        private Label roleLabel;
+        private UltraComboEditor comboEf;
+        private Label statementTypeLabel;
+        private Label applicationMethodLabel;
+        private UltraComboEditor comboEg;
+        private Label jobTitleLabel;
+        private UltraTextEditor textEditorEh;
+        private UltraTextEditor textEditorEi;
+        private Label homePageLabel;
+        private UltraTextEditor textEditorEj;
+        private Label billingAccountLabel;
+        private UltraTextEditor textEditorEk;
+        private Label deliveryLabel;
+        private UltraComboEditor comboEl;
+        private Label statementEmailLabel;
+        private UltraTextEditor textEditorEn;
+        private UltraButton fullNameButton;
+        private UltraButton faxButton;
+        private UltraButton mobileButton;
+        private UltraButton phoneButton;
+        private Label creditLimitCheckLabel;
+        private UltraComboEditor comboEt;
+        private Label customerBalanceLabel;
+        private UltraNumericEditor numericEditorEv;
+        private RrAdvCombo comboEw;
+        private Label label_ex;
+        private UltraTextEditor textEditorEy;
+        private UltraComboEditor comboEz;
+        private UltraLabel address2Label;
+        private UltraGroupBox statementGroupBox;
+        
+        /// <summary>
+        /// The form depends on ServiceProvider.Instance holding an ApplicationSession when it is
+        /// constructed.
+        /// </summary>
+        public frmAccountCard()
+        {
+            // InitializeComponent has to run first, because LoadCaptions writes to the tabs and
+            // labels that it creates; reversing the two calls would dereference null controls.
+            InitializeComponent();
+            LoadCaptions();
+            // The explicit cast throws InvalidCastException if the registered object is not an
+            // ApplicationSession, but a null lookup result passes through as null.
+            applicationSession = (ApplicationSession)ServiceProvider.Instance.GetObject(typeof(ApplicationSession));
+        }
+
+        /// <summary>
+        /// Replaces designer captions with localized resource text. Labels get a trailing colon and
+        /// buttons a trailing ellipsis, so resource values are expected to carry neither.
+        /// </summary>
+        private void LoadCaptions()
+        {
+            // Tabs are captioned by position, so the designer must create at least six tabs in
+            // this order (general, communication, billing, options, additional, notes). Reordering
+            // tabs in the designer moves these captions onto the wrong pages.
+            tabControl.Tabs[0].Text = AppResource.LBL_GENERAL;
+            tabControl.Tabs[1].Text = AppResource.TAB_COMMINICATION;
+            tabControl.Tabs[2].Text = AppResource.TAB_BILLING;
+            tabControl.Tabs[3].Text = AppResource.GRPBOX_OPTIONS;
+            tabControl.Tabs[4].Text = AppResource.CUST_TAB_ADDITIONAL;
+            tabControl.Tabs[5].Text = AppResource.CUST_LBL_NOTES;
+            numberLabel.Text = AppResource.LBL_NUMBER + @":";
+            typeLabel.Text = AppResource.LBL_TYPE + @":";
+            fullNameButton.Text = AppResource.CMD_FULL_NAME + @"...";
+            jobTitleLabel.Text = AppResource.CMD_JOB_TITLE + @":";
+            companyLabel.Text = AppResource.COL_COMPANY + @":";
+            selectNameLabel.Text = AppResource.FRM_SELECT_NAME + @":";
+            roleLabel.Text = AppResource.LBL_ROLE + @":";
+            accountGroupLabel.Text = AppResource.FRM_NAME_ACCOUNT_GROUP + @":";
+            accountManagerLabel.Text = AppResource.FRM_NAME_ACCOUNT_MANAGER + @":";
+            statusLabel.Text = AppResource.LBL_STATUS + @":";
+            tenderCurrencyLabel.Text = AppResource.LBL_TENDER_CURRENCY + @":";
+            balanceLabel.Text = AppResource.COL_BALANCE + @":";
+            balanceDueLabel.Text = AppResource.LBL_BAL_DUE + @":";
+            creditLimitLabel.Text = AppResource.COL_CREDIT_LIMIT + @":";
+            balanceLcyLabel.Text = AppResource.LBL_BALANCELCY + @":";
+            closingDateLabel.Text = AppResource.COL_CLOSING_DATE + @":";
+            closingBalanceLabel.Text = AppResource.COL_CLOSING_BAL + @":";
+            dateOpenedLabel.Text = AppResource.LBL_DATE_OPENED + @":";
+            previousLastUpdateLabel.Text = AppResource.LOTMATRIX_PREV_LASTUPDATE + @":";
+            // Both address lines share one resource and differ only by the number appended here,
+            // e.g. "Address" becomes "Address 1:" and "Address 2:".
+            address1Label.Text = AppResource.COL_ADDR + @" 1:";
+            address2Label.Text = AppResource.COL_ADDR + @" 2:";
+            cityLabel.Text = AppResource.SUPPLIER_CITY + @":";
+            stateLabel.Text = AppResource.SUPPLIER_STATE + @":";
+            zipLabel.Text = AppResource.SUPPLIER_ZIP + @":";
+            countryLabel.Text = AppResource.COL_COUNTRY + @":";
+            phoneButton.Text = AppResource.SUPPLIER_COLUMN_PHNO + @"...";
+            mobileButton.Text = AppResource.LBL_MOBILE_NUMBER + @"...";
+            faxButton.Text = AppResource.SUPPLIER_COLUMN_FAXNO + @"...";
+            emailLabel.Text = AppResource.LBL_EMAIL + @":";
+            homePageLabel.Text = AppResource.LBL_HOME_PAGE + @":";
+            billingAccountLabel.Text = AppResource.COL_BILLING_ACC + @":";
+            creditLimitCheckLabel.Text = AppResource.LBL_CREDIT_LIMIT_CHECK + @":";
+            paymentTermsLabel.Text = AppResource.LBL_PAYMENTTERMS_FORMCAPTION + @":";
+            financeChargeLabel.Text = AppResource.FORMCAPTION_FINANCECHARGE + @":";
+            lastStatementLabel.Text = AppResource.LBL_LAST_STATEMENT + @":";
+            customerBalanceLabel.Text = AppResource.LBL_CUST_BAL + @":";
+            applicationMethodLabel.Text = AppResource.LBL_APPLICATION_METHOD + @":";
+            // The group box caption also ends with a colon, like the field labels.
+            statementGroupBox.Text = AppResource.LBL_STATEMENT + @":";
+            // Reuses the general type caption inside the statement group, so renaming LBL_TYPE
+            // changes both labels.
+            statementTypeLabel.Text = AppResource.LBL_TYPE + @":";
+            deliveryLabel.Text = AppResource.LBL_DELIVERY + @":";
+            // Reuses the same e-mail caption as the communication tab; both labels follow
+            // LBL_EMAIL.
+            statementEmailLabel.Text = AppResource.LBL_EMAIL + @":";
+        }
+    }
+}
