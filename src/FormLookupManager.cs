@@ -47,7 +47,7 @@ namespace MELDADEX.RMS.AR.Forms
 
         #region - Account -
 
-        public borAccountBase Account(ILookupFormRule rule, bool account, string key)
+        public borAccountBase Account(ILookupFormRule rule, bool account = false, string key = null)
         {
             return this.Account(rule, account, key, default(LookupFormAction), null, null);
         }

@@ -33,8 +33,8 @@ internal class LedgerModule
         menu.SharedProps.Caption = ResArText.Text("FRM_LEDGER_MENU");
         menu.SharedProps.DisplayStyle = ToolDisplayStyle.TextOnlyInMenus;
         menu.SharedProps.MergeOrder = 5;
-        menu.SharedProps.AppearancesLarge.Appearance.Image = ImageResources2.LedgerLarge;
-        menu.SharedProps.AppearancesSmall.Appearance.Image = ImageResources2.LedgerSmall;
+        menu.SharedProps.AppearancesLarge.Appearance.Image = ImageResources2.Receipt_enquiry_4_48;
+        menu.SharedProps.AppearancesSmall.Appearance.Image = ImageResources2.Receipt_enquiry_4_24;
 
         ButtonTool undo = new ButtonTool(UndoToolKey);
         undo.SharedProps.Caption = ResArText.Text("FRM_LEDGER_MENU_FR");

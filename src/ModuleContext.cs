@@ -97,7 +97,8 @@ namespace MELDADEX.RMS.AR.Forms {
 		public override ModuleAppBase[] GetApplications() {
 			return new ModuleAppBase[] {
 				new ModuleAppAR(this),
-				new ModuleAppSetup(this)
+				new ModuleAppSetup(this),
+				new ModuleAppReports(this)
 			};
 		}
 		public override DatabaseAdminBase GetDatabaseAdmin() {

@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Linq; using System.Text; using MELDADEX.APP.BO; using MELDADEX.APP.Common; using MELDADEX.APP.Forms; using MELDADEX.AR.BO; using MELDADEX.AR.Common; using MELDADEX.RMS.AR.BO; using MELDADEX.APP.PR;
+using System; using System.Collections.Generic; using System.Linq; using System.Text; using MELDADEX.APP.BO; using MELDADEX.APP.Common; using MELDADEX.APP.Forms; using MELDADEX.AR.BO; using MELDADEX.AR.Common; using MELDADEX.RMS.AR.BO; using MELDADEX.APP.PR; using MELDADEX.RMS.AR.Forms;
 
 /// <summary>
 /// Provides the statement datasets, generators and report layouts for each statement type.

@@ -1,6 +1,5 @@
 using MELDADEX.RMS.AddIn;
 using MELDADEX.APP.Forms;
-using MELDADEX.APP.Forms.Properties;
 using MELDADEX.APP.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;

@@ -1456,6 +1456,9 @@ public class ctlAccountTransaction : UserControl {
 	private UltraTextEditor txtRmsCustomerCountry;
 	private UltraTextEditor txtArCustomerCountry;
 	private Label lblCustomerCountry;
+	private UltraTextEditor txtArCustomerPhone;
+	private Label lblCustomerPhone;
+	private UltraTextEditor txtRmsCustomerPhone;
 	private UltraComboEditor cmbPayment;
 	private Label lblPayment;
 	private Label lblAccountClosingDate;

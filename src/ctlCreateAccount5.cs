@@ -225,7 +225,7 @@ namespace MELDADEX.RMS.AR.Forms
       this.txtBillingAccount = new UltraTextEditor();
       this.lblGroup = new Label();
       this.listGrid = new RrAdvGrid();
-      this.bindingSource.BeginInit();
+      ((System.ComponentModel.ISupportInitialize)this.bindingSource).BeginInit();
       this.txtBillingAccount.BeginInit();
       this.SuspendLayout();
       this.lblBillingAccountName.BackColor = Color.Transparent;
@@ -281,7 +281,7 @@ namespace MELDADEX.RMS.AR.Forms
       this.Name = nameof (ctlCreateAccount5);
       this.RightToLeft = RightToLeft.No;
       this.Size = new Size(600, 380);
-      this.bindingSource.EndInit();
+      ((System.ComponentModel.ISupportInitialize)this.bindingSource).EndInit();
       this.txtBillingAccount.EndInit();
       this.ResumeLayout(false);
       this.PerformLayout();

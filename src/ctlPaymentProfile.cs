@@ -15,6 +15,7 @@ using MELDADEX.AR.Common;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using Nullable = Infragistics.Win.UltraWinGrid.Nullable;

@@ -260,6 +260,19 @@ namespace MELDADEX.RMS.AR.Forms
             }
         }
 
+        void _cmdPreview_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                GetReportData(out var report, out var template);
+                _reportingManager.Print(template, report, null, true);
+            }
+            catch (Exception ex)
+            {
+                Dialog.HandleError(ex);
+            }
+        }
+
         private void _cmdDesign_Click(object sender, EventArgs e)
         {
             try

@@ -347,7 +347,7 @@ namespace MELDADEX.RMS.AR.Forms
 			var result = from row in dt.AsEnumerable()
 			             orderby row["Country"]
 			             select row;
-			dt = result.AsDataView().ToTable();
+			dt = result.CopyToDataTable();
             
 			dt = dt.DefaultView.ToTable(true, "ID", "Country");
 			ds.Tables.Add(dt);

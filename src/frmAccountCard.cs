@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
-using MELDADEX.APP.BO.Core.DA;
 using MELDADEX.APP.Common;
-using MELDADEX.APP.Common.BO.Template.Type;
 using MELDADEX.APP.Common.ManagerRights;
 using MELDADEX.APP.Core.Shared;
 using MELDADEX.APP.DB;
@@ -20,7 +18,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using MELDADEX.RMS.BO;
 using MELDADEX.AR.BO;
-using MELDADEX.RMS.AddIn.Template;
 
 namespace MELDADEX.RMS.AR.Forms
 {
@@ -47,7 +44,6 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         protected override string GetManagerRightKey => ManagerRights.Customer.ACCOUNT;
 
-        private borAccountEdit accountEdit;
 
         private AccountNavigator state;
 

@@ -13,8 +13,6 @@ using Infragistics.Win.UltraWinTabControl;
 
 using MELDADEX.APP.BO;
 using MELDADEX.APP.Common;
-using MELDADEX.APP.Core.BLL;
-using MELDADEX.APP.Core.BLL.Common;
 using MELDADEX.APP.Forms;
 using MELDADEX.APP.Resources;
 

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.SqlClient;
+using SqlConnection = MySqlConnector.MySqlConnection;
 using System.Text;
 using System.Windows.Forms;
 using Infragistics.Shared;

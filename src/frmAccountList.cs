@@ -2,6 +2,7 @@ namespace MELDADEX.RMS.AR.Forms
 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
     using Infragistics.Win.UltraWinToolbars;
     using System;
     using System.ComponentModel;
@@ -119,7 +120,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             var rptFNPrint = new ButtonTool("FN_PRINT");
             rptFNPrint.SharedProps.Caption = AppResource.ATN_Print;
-            rptFNPrint.SharedProps.AppearancesLarge.Appearance.Image = ImageResources2.ToolPrintLarge;
+            rptFNPrint.SharedProps.AppearancesLarge.Appearance.Image = ImageResources2.Print_Statement_5_48;
             // The tool must be in ToolBar.Tools before the group can reference it by key.
             this.ToolBar.Tools.AddRange(new ToolBase[] { rptFNPrint });
             reportGroup.Tools.AddToolRange(new string[] { "FN_PRINT" });

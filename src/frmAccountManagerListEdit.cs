@@ -9,6 +9,7 @@ namespace MELDADEX.RMS.AR.Forms
 	
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinGrid;
+	using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinToolbars;
 	

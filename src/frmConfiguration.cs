@@ -11,7 +11,6 @@ using MELDADEX.APP.Common;
 using MELDADEX.APP.Core.Shared;
 using MELDADEX.APP.Core.Shared.Contracts;
 using MELDADEX.APP.Forms;
-using MELDADEX.APP.Forms.Helper;
 using MELDADEX.APP.Resources;
 using MELDADEX.AR.Common;
 using MELDADEX.RMS.AR.BO;

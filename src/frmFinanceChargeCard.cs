@@ -93,7 +93,7 @@ namespace MELDADEX.RMS.AR.Forms
             FormID = FORM_ID;
             _Context = context;
             InitAppResource();
-            Icon = ImageResources2.A;
+            Icon = ImageResources2.Finance_Charges_5_16;
         }
 
         #region Private

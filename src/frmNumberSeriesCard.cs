@@ -208,7 +208,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.moduleContext = context;
             // Replaces the designer's placeholder texts, so it must run after InitializeComponent.
             this.LocalizeLabels();
-            base.Icon = ImageResources2.b;
+            base.Icon = ImageResources2.NumberSeries;
         }
 
         protected override bool InitRecord(CardFormAction action, int ID)

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Nullable = Infragistics.Win.UltraWinGrid.Nullable;
 
 using MELDADEX.APP.BO;
 using MELDADEX.APP.Common;

@@ -72,7 +72,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.FormID = FORM_ID;
             mx = context;
 
-            this.Icon = ImageResources2.Terms;
+            this.Icon = ImageResources2.Payment_Terms_4_16;
 
             this.LoadForm();
         }

@@ -1,9 +1,11 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 using MELDADEX.APP.BO;
 using MELDADEX.APP.Common;
 using MELDADEX.APP.Core.Shared;
+using MELDADEX.APP.Core.Shared.Contracts;
 using MELDADEX.APP.Forms;
 using MELDADEX.APP.Resources;
 using MELDADEX.AR.Common;

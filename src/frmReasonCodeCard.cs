@@ -92,7 +92,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             FormID = FORM_ID;
             moduleContext = context;
-            Icon = ImageResources2.c;
+            Icon = ImageResources2.reason_code_2_16;
 
             //added for localization
             Set_Title();

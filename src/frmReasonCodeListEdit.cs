@@ -16,6 +16,7 @@ namespace MELDADEX.RMS.AR.Forms
 	
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinGrid;
+	using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 	
 	using MELDADEX.AR.Common;
 	

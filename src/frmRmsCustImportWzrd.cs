@@ -382,7 +382,7 @@ namespace MELDADEX.RMS.AR.Forms
             // picLogo
             // 
             this.picLogo.BorderStyle = BorderStyle.Fixed3D;
-            this.picLogo.Image = ImageResources2.f;
+            this.picLogo.Image = ImageResources2.MELDADEX_Customer_Import_1_a;
             this.picLogo.Location = new Point(4, 4);
             this.picLogo.Name = "picLogo";
             this.picLogo.Size = new Size(164, 312);

@@ -90,7 +90,7 @@ namespace MELDADEX.RMS.AR.Forms
             // picLogo
             // 
             this.picLogo.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.picLogo.Image = ImageResources2.WizardLogo;
+            this.picLogo.Image = ImageResources2._4_Close_billing_cycle_wizard_a;
             this.picLogo.Location = new System.Drawing.Point(4, 4);
             this.picLogo.Name = "picLogo";
             this.picLogo.Size = new System.Drawing.Size(164, 312);

@@ -475,7 +475,7 @@ namespace MELDADEX.RMS.AR.Forms
             // picLogo
             // 
             this.picLogo.BorderStyle = BorderStyle.Fixed3D;
-            this.picLogo.Image = (System.Drawing.Image)ImageResources2.A;
+            this.picLogo.Image = (System.Drawing.Image)ImageResources2._4_Print_Statement_Wizard_a;
             this.picLogo.Location = new System.Drawing.Point(4, 4);
             this.picLogo.Name = "picLogo";
             this.picLogo.Size = new Size(164, 312);

@@ -1,0 +1,8 @@
+namespace MELDADEX.APP.Common
+{
+	/// <summary>A record with its database ID.</summary>
+	public interface IRecord
+	{
+		int ID { get; }
+	}
+}

@@ -1,0 +1,5 @@
+// Stands in for the Infragistics delegate Infragistics.Win.UltraWinEditors.EditorButtonEventHandler.
+namespace Infragistics.Win.UltraWinEditors
+{
+	public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
+}

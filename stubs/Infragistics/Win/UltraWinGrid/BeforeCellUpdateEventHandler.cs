@@ -1,0 +1,5 @@
+// Stands in for the Infragistics delegate Infragistics.Win.UltraWinGrid.BeforeCellUpdateEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void BeforeCellUpdateEventHandler(object sender, BeforeCellUpdateEventArgs e);
+}

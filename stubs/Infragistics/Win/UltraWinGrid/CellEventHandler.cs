@@ -1,0 +1,5 @@
+// Stands in for the Infragistics delegate Infragistics.Win.UltraWinGrid.CellEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void CellEventHandler(object sender, CellEventArgs e);
+}

@@ -1,0 +1,5 @@
+// Stands in for the Infragistics delegate Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
+}

@@ -1,0 +1,10 @@
+// Stands in for the Infragistics enum Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser: whether a column is left out of the column chooser.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public enum ExcludeFromColumnChooser
+	{
+		Default,
+		True,
+		False
+	}
+}

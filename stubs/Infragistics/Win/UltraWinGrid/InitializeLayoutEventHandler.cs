@@ -1,0 +1,5 @@
+// Stands in for the Infragistics delegate Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler.
+namespace Infragistics.Win.UltraWinGrid
+{
+	public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+}

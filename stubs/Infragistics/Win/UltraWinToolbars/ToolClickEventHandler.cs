@@ -1,0 +1,5 @@
+// Stands in for the Infragistics delegate Infragistics.Win.UltraWinToolbars.ToolClickEventHandler.
+namespace Infragistics.Win.UltraWinToolbars
+{
+	public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+}
