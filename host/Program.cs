@@ -33,7 +33,7 @@ namespace Host
 	{
 		private readonly ModuleManager manager;
 		private readonly ModuleContextRMS module;
-		private readonly TextBox txtCustomer = new TextBox();
+		private readonly TextBox txtCustomer = new TextBox { Width = 80 };
 
 		public frmShell()
 		{
