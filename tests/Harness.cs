@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -24,15 +25,31 @@ namespace Tests
 	/// </summary>
 	public sealed class Program : IDisposable
 	{
-		public const string Database = "rmsar_test";
-		public const int CentralPort = 18090, SmtpPort = 12525;
+		public readonly string Database = "rmsar_test";
 		public readonly ModuleManager Manager;
 		public readonly ModuleContextRMS Module;
-		public readonly string MailFolder = Path.Combine(Path.GetTempPath(), "rmsar-mail");
+		public readonly string MailFolder;
+		readonly string mailRoot = Path.Combine(Path.GetTempPath(), "rmsar-mail");
 		readonly List<Process> servers = new List<Process>();
 
 		public Program()
 		{
+			// Runs side by side (RMSAR_TEST_SLOT=n) keep to a database and ports of their own.
+			int slot;
+			int.TryParse(Environment.GetEnvironmentVariable("RMSAR_TEST_SLOT"), out slot);
+			var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+			var settings = config.AppSettings.Settings;
+			int centralPort = new Uri(settings["CentralServerURL"].Value).Port + slot;
+			int smtpPort = int.Parse(settings["SmtpPort"].Value) + slot;
+			if (slot != 0)
+			{
+				Database += slot;
+				settings["CentralServerURL"].Value = "http://127.0.0.1:" + centralPort;
+				settings["SmtpPort"].Value = smtpPort.ToString();
+				config.Save();
+				ConfigurationManager.RefreshSection("appSettings");
+			}
+			MailFolder = mailRoot + slot;
 			string conn = "Server=127.0.0.1;Port=3306;User ID=rmsar;Password=rmsar;";
 			var admin = new DatabaseScope(conn);
 			admin.Execute("DROP DATABASE IF EXISTS " + Database);
@@ -42,8 +59,8 @@ namespace Tests
 
 			if (Directory.Exists(MailFolder)) Directory.Delete(MailFolder, true);
 			Directory.CreateDirectory(MailFolder);
-			Start("CentralServer.exe", CentralPort.ToString());
-			Start("SmtpSink.exe", SmtpPort + " " + MailFolder);
+			Start("CentralServer.exe", centralPort.ToString());
+			Start("SmtpSink.exe", smtpPort + " " + MailFolder);
 
 			Manager = new ModuleManager(null, new BusinessContext(new AccessManager()), MELDADEX.RMS.Forms.ModuleContext.NUMBER);
 			Manager.Add(new MELDADEX.RMS.Forms.ModuleContext(Manager, RmsHostTypeEnum.Manager));
@@ -92,15 +109,20 @@ namespace Tests
 				var timer = new System.Windows.Forms.Timer { Interval = 50 };
 				timer.Tick += (s, e) =>
 				{
+					// A form hidden again (a cached card) is handed on anew when it shows again.
+					seen.RemoveWhere(f => !f.Visible);
 					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !seen.Contains(f));
 					if (form == null) return;
 					seen.Add(form);
-					try
+					if (queue.Count == 0) { unexpected.Add(form.GetType().Name + ": " + Text(form)); form.Close(); return; }
+					// Handed on outside the tick: a handler that opens another dialog must not
+					// hold the timer, which does not tick again while a tick runs.
+					Action<Form> handler = queue.Dequeue();
+					form.BeginInvoke((Action)(() =>
 					{
-						if (queue.Count > 0) queue.Dequeue()(form);
-						else { unexpected.Add(form.GetType().Name + ": " + Text(form)); form.Close(); }
-					}
-					catch (Exception ex) { error = error ?? ex; form.Close(); }
+						try { handler(form); }
+						catch (Exception ex) { error = error ?? ex; form.Close(); }
+					}));
 				};
 				timer.Start();
 				try { job(); }
@@ -117,7 +139,10 @@ namespace Tests
 		/// <summary>The texts of a form and all its controls, e.g. the message of a message box.</summary>
 		public static string Text(Control control)
 		{
-			return string.Join(" | ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrEmpty(t)));
+			// Mono's message box draws its message: it is read from the box's own field.
+			var message = control.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			return string.Join(" | ", new[] { control.Text, message == null ? null : (string)message.GetValue(control) }
+				.Concat(control.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrEmpty(t)));
 		}
 
 		public static T Find<T>(Control root, string name) where T : Control

@@ -304,9 +304,8 @@ CREATE TABLE IF NOT EXISTS AR_CustomField (
 -- entry it made or acted on. AR_Ledger: the entries; Amount is the entry's own amount (charges
 -- positive, payments negative), Balance what is still open of it (the sum of its details); Open is 0
 -- while its Balance is 0; ClosingDate is set by the billing cycle that closes it into a statement.
--- AR_LedgerDetail: every amount that
--- made up or changed an entry (its initial amount, applications to and from AppliedEntryID, their
--- unapply (UnapplyEntryID the detail that undid it) and undo).
+-- AR_LedgerDetail: every amount that made up or changed an entry (its initial amount, applications
+-- to and from AppliedEntryID, their unapply (UnapplyEntryID the detail that undid it) and undo).
 CREATE TABLE IF NOT EXISTS [AR_Journal] (
 	[ID] int NOT NULL AUTO_INCREMENT PRIMARY KEY,
 	[GUID] varchar(40) NOT NULL DEFAULT '',

@@ -39,6 +39,7 @@ namespace MELDADEX.APP.Forms
 			if (Activate(moduleContext, key))
 				return;
 			frmBaseListView form = (frmBaseListView)Create(moduleContext, formType);
+			form.OpenList(null);
 			if (!form.Open())
 			{
 				form.Dispose();

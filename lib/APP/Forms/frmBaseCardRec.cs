@@ -76,11 +76,6 @@ namespace MELDADEX.APP.Forms
 			return access == AccessTokenType.MenuAccess || !IsViewOnly;
 		}
 
-		protected bool IsReadOnly
-		{
-			get { return readOnly; }
-		}
-
 		#endregion
 
 		#region Open

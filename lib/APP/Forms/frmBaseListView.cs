@@ -158,7 +158,8 @@ namespace MELDADEX.APP.Forms
 					LayoutForm(Action);
 					BindForm();
 				}
-				OpenList(param);
+				// The rows are read again at each Open.
+				InvalidateData();
 				if (dataInvalid) RefreshData();
 				opened = true;
 			}
@@ -182,10 +183,9 @@ namespace MELDADEX.APP.Forms
 			BindRows();
 		}
 
-		/// <summary>Runs at each Open, before the rows are read; by default the rows are read again.</summary>
-		protected virtual void OpenList(string param)
+		/// <summary>Runs when the list is opened from its key (FormFactory.OpenList), before it opens.</summary>
+		protected internal virtual void OpenList(string param)
 		{
-			InvalidateData();
 		}
 
 		/// <summary>Runs when the form has loaded and shows.</summary>

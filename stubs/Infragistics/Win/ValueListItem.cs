@@ -9,11 +9,6 @@ namespace Infragistics.Win
 		{
 		}
 
-		public ValueListItem(object dataValue)
-			: this(dataValue, null)
-		{
-		}
-
 		public ValueListItem(object dataValue, string displayText)
 		{
 			this.DataValue = dataValue;

@@ -34,12 +34,6 @@ namespace Infragistics.Win
 			this.OnChanged();
 		}
 
-		public void Remove(ValueListItem item)
-		{
-			if (this.items.Remove(item))
-				this.OnChanged();
-		}
-
 		public void Clear()
 		{
 			this.items.Clear();

@@ -382,6 +382,8 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			// A column with a value list is edited through the list editor, not by the grid view.
 			viewColumn.ReadOnly = column.IsReadOnly || column.ShowsList;
+			if (column.Header.Fixed && viewColumn.AutoSizeMode == DataGridViewAutoSizeColumnMode.Fill)
+				viewColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
 			viewColumn.Frozen = column.Header.Fixed;
 			DataGridViewCellStyle style = viewColumn.DefaultCellStyle;
 			style.Format = column.Format ?? string.Empty;
@@ -396,6 +398,8 @@ namespace Infragistics.Win.UltraWinGrid
 				default: style.Alignment = DataGridViewContentAlignment.NotSet; break;
 			}
 			style.Padding = column.Style == ColumnStyle.EditButton ? new Padding(0, 0, ButtonWidth, 0) : Padding.Empty;
+			if (this.layout.AutoFitStyle != AutoFitStyle.None)
+				this.ApplyAutoFit();
 			this.view.InvalidateColumn(viewColumn.Index);
 		}
 
@@ -437,14 +441,32 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		/// <summary> Sizes the columns after DisplayLayout.AutoFitStyle. </summary>
+		/// <summary>
+		/// Sizes the columns after DisplayLayout.AutoFitStyle: ResizeAllColumns fills the width with every column,
+		/// ExtendLastColumn with the last shown one; a fixed (frozen) column keeps its width.
+		/// </summary>
 		internal void ApplyAutoFit()
 		{
 			AutoFitStyle style = this.layout.AutoFitStyle;
-			this.view.AutoSizeColumnsMode = style == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-			DataGridViewColumn last = this.view.Columns.GetLastColumn(DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+			DataGridViewColumn last = null;
 			foreach (DataGridViewColumn column in this.view.Columns)
-				column.AutoSizeMode = style == AutoFitStyle.ExtendLastColumn && column == last ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
+				if (column.Visible && !column.Frozen && (last == null || column.DisplayIndex > last.DisplayIndex))
+					last = column;
+			foreach (DataGridViewColumn column in this.view.Columns)
+			{
+				bool fill = !column.Frozen && (style == AutoFitStyle.ResizeAllColumns || (style == AutoFitStyle.ExtendLastColumn && column == last));
+				DataGridViewAutoSizeColumnMode mode = fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.None;
+				if (column.AutoSizeMode == mode)
+					continue;
+				try
+				{
+					column.AutoSizeMode = mode;
+				}
+				catch (InvalidOperationException)
+				{
+					// The grid view refuses Fill for this column now: it keeps its width.
+				}
+			}
 		}
 
 		/// <summary> Sorts the rows by the first of the band's sorted columns, when the bound list can sort. </summary>

@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			ToolStripDropDownItem item = onToolbar ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripMenuItem();
 			foreach (ToolStripItem child in UltraToolbarsManager.CreateItems(this.Tools, false, false))
 				item.DropDownItems.Add(child);
+			UltraToolbarsManager.UpdateSeparators(item.DropDown);
 			return new ToolStripItem[] { this.Register(item, onToolbar, large) };
 		}
 	}

@@ -1,5 +1,6 @@
 // Stands in for the Infragistics type Infragistics.Win.UltraWinToolbars.SharedProps: the settings that every instance of a tool shares (caption, visibility, images).
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -44,6 +45,8 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			foreach (var entry in this.Items)
 				this.UpdateItem(entry.Item, entry.OnToolbar, entry.Large);
+			foreach (ToolStrip strip in this.Items.Select(e => e.Item.Owner).Distinct())
+				UltraToolbarsManager.UpdateSeparators(strip);
 		}
 
 		internal void UpdateItem(ToolStripItem item, bool onToolbar, bool large)

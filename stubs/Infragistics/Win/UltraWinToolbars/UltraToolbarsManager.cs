@@ -182,7 +182,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
 			this.container.SuspendLayout();
 			foreach (ToolStrip strip in this.strips)
+			{
+				UpdateSeparators(strip);
 				this.container.Controls.Add(strip);
+			}
 			this.container.ResumeLayout();
 			this.OrderStrips();
 		}
@@ -198,6 +201,31 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			if (!(e.Control is ToolStrip strip && this.strips.Contains(strip)))
 				this.OrderStrips();
+		}
+
+		/// <summary> Shows a separator only between shown items (a group whose tools are all hidden leaves none). </summary>
+		internal static void UpdateSeparators(ToolStrip strip)
+		{
+			if (strip == null)
+				return;
+			ToolStripSeparator pending = null;
+			bool shownBefore = false;
+			foreach (ToolStripItem item in strip.Items)
+			{
+				if (item is ToolStripSeparator separator)
+				{
+					separator.Available = false;
+					if (shownBefore)
+						pending = separator;
+				}
+				else if (item.Available)
+				{
+					if (pending != null)
+						pending.Available = true;
+					pending = null;
+					shownBefore = true;
+				}
+			}
 		}
 
 		private static ToolStrip NewStrip(string key, string text)
