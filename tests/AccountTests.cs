@@ -224,7 +224,7 @@ namespace Tests
 				}
 				Assert.Equal(number, Active(list));
 				list.Close();
-			}, list => { });	// while the job waits, the harness takes the open list for a dialog: it stays as it is
+			});
 		}
 
 		[Fact]

@@ -98,11 +98,35 @@ namespace Tests
 	/// </summary>
 	public static class Ui
 	{
+		static Control dispatcher;
+
+		/// <summary>
+		/// One UI thread for the whole run: Mono marshals every SynchronizationContext post (a
+		/// background worker's completion, say) to the thread that first made one.
+		/// </summary>
+		static Control Dispatcher()
+		{
+			if (dispatcher != null) return dispatcher;
+			var ready = new ManualResetEvent(false);
+			var thread = new Thread(() =>
+			{
+				dispatcher = new Control();
+				dispatcher.CreateControl();
+				ready.Set();
+				Application.Run();
+			}) { IsBackground = true };
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			ready.WaitOne();
+			return dispatcher;
+		}
+
 		public static void Run(Action job, params Action<Form>[] handlers)
 		{
 			Exception error = null;
 			var unexpected = new List<string>();
-			var thread = new Thread(() =>
+			var done = new ManualResetEvent(false);
+			Dispatcher().BeginInvoke((Action)(() =>
 			{
 				var queue = new Queue<Action<Form>>(handlers);
 				var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -111,7 +135,7 @@ namespace Tests
 				{
 					// A form hidden again (a cached card) is handed on anew when it shows again.
 					seen.RemoveWhere(f => !f.Visible);
-					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !seen.Contains(f));
+					Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
 					if (form == null) return;
 					seen.Add(form);
 					if (queue.Count == 0) { unexpected.Add(form.GetType().Name + ": " + Text(form)); form.Close(); return; }
@@ -128,10 +152,15 @@ namespace Tests
 				try { job(); }
 				catch (Exception ex) { error = error ?? ex; }
 				timer.Dispose();
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the job did not end");
+				done.Set();
+			}));
+			if (!done.WaitOne(TimeSpan.FromMinutes(2)))
+			{
+				// Closes what the job left open, so that the UI thread serves the next tests.
+				dispatcher.BeginInvoke((Action)(() => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close(); }));
+				done.WaitOne(TimeSpan.FromSeconds(20));
+				Assert.True(false, "the job did not end");
+			}
 			if (error != null) throw new Exception("the job failed", error);
 			Assert.Empty(unexpected);
 		}
