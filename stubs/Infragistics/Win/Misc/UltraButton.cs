@@ -49,8 +49,8 @@ namespace Infragistics.Win.Misc
 			get => this.acceptsFocus;
 			set
 			{
+				// Not reached by Tab; a click still clicks.
 				this.acceptsFocus = value;
-				this.SetStyle(ControlStyles.Selectable, value);
 				this.TabStop = value;
 			}
 		}
