@@ -33,7 +33,7 @@ namespace Host
 	{
 		private readonly ModuleManager manager;
 		private readonly ModuleContextRMS module;
-		private readonly TextBox txtCustomer = new TextBox { Width = 80 };
+		private readonly ToolStripTextBox txtCustomer = new ToolStripTextBox { Width = 80 };
 
 		public frmShell()
 		{
@@ -86,7 +86,7 @@ namespace Host
 		{
 			var bar = new ToolStrip { Dock = DockStyle.Bottom };
 			bar.Items.Add(new ToolStripLabel("POS customer ID:"));
-			bar.Items.Add(new ToolStripControlHost(txtCustomer));
+			bar.Items.Add(txtCustomer);
 			foreach (RmsCustomButton button in module.DefinedButtons())
 			{
 				var tool = new ToolStripButton(button.Caption) { Tag = button.Number };

@@ -159,7 +159,7 @@ namespace Tests
 				// Closes what the job left open, so that the UI thread serves the next tests.
 				dispatcher.BeginInvoke((Action)(() => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close(); }));
 				done.WaitOne(TimeSpan.FromSeconds(20));
-				Assert.True(false, "the job did not end");
+				Assert.Fail("the job did not end");
 			}
 			if (error != null) throw new Exception("the job failed", error);
 			Assert.Empty(unexpected);

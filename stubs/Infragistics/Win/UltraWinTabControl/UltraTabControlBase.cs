@@ -52,6 +52,13 @@ namespace Infragistics.Win.UltraWinTabControl
 			this.tabControl.ResumeLayout();
 		}
 
+		/// <summary> The inner tab control fills the control once it shows, whatever layout a designer left undone. </summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			this.PerformLayout();
+		}
+
 		public void BeginInit()
 		{
 			this.SuspendLayout();
