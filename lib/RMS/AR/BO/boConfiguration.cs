@@ -52,12 +52,7 @@ namespace MELDADEX.RMS.AR.BO
 		/// </summary>
 		public bool AccessOK(AccessTokenType type)
 		{
-			IAccessManager access = Context.Access;
-			if (access == null)
-				return true;
-			if (type != AccessTokenType.MenuAccess && access.HasViewOnlyAccess)
-				return false;
-			return access.Probe(110, RIGHT);
+			return Context.Access == null || CH.AccessOK(RIGHT, type);
 		}
 
 		/// <summary>Reads the stored defaults.</summary>

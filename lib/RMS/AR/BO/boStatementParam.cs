@@ -27,12 +27,7 @@ namespace MELDADEX.RMS.AR.BO
 		/// <summary>MenuAccess reads the parameters; any other kind changes them and is refused to a view-only user.</summary>
 		public bool AccessOK(AccessTokenType type)
 		{
-			IAccessManager access = Context.Access;
-			if (access == null)
-				return true;
-			if (type != AccessTokenType.MenuAccess && access.HasViewOnlyAccess)
-				return false;
-			return access.Probe(110, RIGHT);
+			return Context.Access == null || CH.AccessOK(RIGHT, type);
 		}
 
 		public void Load()
