@@ -293,6 +293,26 @@ namespace Tests
 			Assert.True(Guid.TryParse(Convert.ToString(program.Db.Scalar("SELECT [SyncGuid] FROM AR_Account WHERE [ID] = @p0", account.ID)), out _));
 		}
 
+		/// <summary>The card's own tools (AccountNavigator's) open the account's ledger, statements and statement printing.</summary>
+		[Fact]
+		public void AccountCardToolsOpenTheAccountsForms()
+		{
+			IAccountRecord account = NewAccount(Unique("Tools"));
+			var opened = new List<string>();
+			Action<Form> take = form => { opened.Add(form.GetType().Name); form.Close(); };
+			Ui.Run(() =>
+			{
+				var card = FormFactory.CreateCard<frmAccountCard>((MELDADEX.RMS.AR.Forms.ModuleContext)program.Module);
+				Assert.True(card.OpenRecord(CardFormAction.Edit, account.ID));
+				card.Show();
+				Click(card, "ACCOUNT_LEDGER");
+				Click(card, "ACCOUNT_STATEMENT");
+				Click(card, "RecPrint");
+				card.Dispose();
+			}, take, take, take);
+			Assert.Equal(new[] { "frmAccountLedgerList", "frmAccountStatementList", "dlgPrintStatement" }, opened);
+		}
+
 		[Fact]
 		public void AccountListDeletesAnAccountUnlessItHasABalance()
 		{
