@@ -52,6 +52,16 @@ namespace Infragistics.Win
 			this.ForeColor = Color.Empty;
 		}
 
+		/// <summary> Moves the handler from the old appearance to the new one (a plain one for null) and returns the new one. </summary>
+		internal static AppearanceBase Attach(AppearanceBase old, AppearanceBase value, EventHandler changed)
+		{
+			if (old != null)
+				old.Changed -= changed;
+			value = value ?? new Appearance();
+			value.Changed += changed;
+			return value;
+		}
+
 		protected void OnChanged()
 		{
 			this.Changed?.Invoke(this, EventArgs.Empty);

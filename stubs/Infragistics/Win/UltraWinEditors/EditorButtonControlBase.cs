@@ -48,10 +48,7 @@ namespace Infragistics.Win.UltraWinEditors
 			get => this.appearance;
 			set
 			{
-				if (this.appearance != null)
-					this.appearance.Changed -= this.AppearanceChanged;
-				this.appearance = value ?? new Infragistics.Win.Appearance();
-				this.appearance.Changed += this.AppearanceChanged;
+				this.appearance = AppearanceBase.Attach(this.appearance, value, this.AppearanceChanged);
 				this.AppearanceChanged(this, EventArgs.Empty);
 			}
 		}
