@@ -107,32 +107,7 @@ namespace MELDADEX.APP.Forms
 		/// <summary>Lays the grid out by its reader's layout number 0, as frmBaseList.LayoutGrid does.</summary>
 		void LayoutGrid(UltraGridLayout layout)
 		{
-			switch (Config.DefaultSettings.AutoFit)
-			{
-				case rrGridAutoFit.ResizeAllColumns:	layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns; break;
-				case rrGridAutoFit.Default:				layout.AutoFitStyle = AutoFitStyle.ExtendLastColumn; break;
-				default:								layout.AutoFitStyle = AutoFitStyle.None; break;
-			}
-			if (layoutReader == null) return;
-			rrListLayout listLayout = layoutReader(0);
-			if (listLayout == null) return;
-			for (int i = 0; i < listLayout.Bands.Count && i < layout.Bands.Count; i++)
-			{
-				rrGridBand band = listLayout.Bands[i];
-				foreach (UltraGridColumn column in layout.Bands[i].Columns)
-				{
-					rrGridColumn def = band[column.Key];
-					if (def == null)
-					{
-						column.Hidden = true;
-						continue;
-					}
-					column.Hidden		= !def.Visible;
-					column.Width		= def.Width;
-					column.Header.Fixed	= def.Locked && layout.AutoFitStyle == AutoFitStyle.None;
-					column.Header.VisiblePosition = def.Position;
-				}
-			}
+			rrListLayout.Apply(layoutReader == null ? null : layoutReader(0), layout, Config.DefaultSettings.AutoFit);
 		}
 
 		void Grid_KeyDown(object sender, KeyEventArgs e)

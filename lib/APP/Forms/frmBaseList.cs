@@ -191,41 +191,8 @@ namespace MELDADEX.APP.Forms
 		/// </summary>
 		protected virtual void LayoutGrid(UltraGridLayout layout)
 		{
-			switch (ListConfig.DefaultSettings.AutoFit)
-			{
-				case rrGridAutoFit.ResizeAllColumns:	layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns; break;
-				case rrGridAutoFit.Default:				layout.AutoFitStyle = AutoFitStyle.ExtendLastColumn; break;
-				default:								layout.AutoFitStyle = AutoFitStyle.None; break;
-			}
 			layout.Override.AllowRowFiltering = ListConfig.DefaultSettings.Filtering ? DefaultableBoolean.True : DefaultableBoolean.False;
-
-			rrListLayout listLayout = GetGridLayout(0);
-			if (listLayout == null) return;
-
-			for (int i = 0; i < listLayout.Bands.Count && i < layout.Bands.Count; i++)
-			{
-				rrGridBand band = listLayout.Bands[i];
-				foreach (UltraGridColumn column in layout.Bands[i].Columns)
-				{
-					rrGridColumn def = band[column.Key];
-					if (def == null)
-					{
-						column.Hidden = true;
-						continue;
-					}
-					column.Hidden					= !def.Visible;
-					column.Width					= def.Width;
-					// Fixed columns only where the columns keep their widths (a fitted grid does not scroll).
-					column.Header.Fixed				= def.Locked && layout.AutoFitStyle == AutoFitStyle.None;
-				}
-				// Places in the order of the layout's positions.
-				var ordered = new List<rrGridColumn>(band.Columns);
-				ordered.Sort((a, b) => a.Position.CompareTo(b.Position));
-				int place = 0;
-				foreach (rrGridColumn def in ordered)
-					if (layout.Bands[i].Columns.Exists(def.Key))
-						layout.Bands[i].Columns[def.Key].Header.VisiblePosition = place++;
-			}
+			rrListLayout.Apply(GetGridLayout(0), layout, ListConfig.DefaultSettings.AutoFit);
 		}
 
 		/// <summary>Lays the grid out again.</summary>
