@@ -7,6 +7,7 @@ using MELDADEX.APP.Common;
 using MELDADEX.APP.Core.Shared;
 using MELDADEX.APP.DB;
 using MELDADEX.AR.AddIn;
+using MELDADEX.AR.Common;
 using MELDADEX.AR.Forms;
 using MELDADEX.RMS.AR.BO;
 using MELDADEX.RMS.BO;
@@ -25,6 +26,8 @@ namespace Host
 		public static void Main(string[] args)
 		{
 			Application.EnableVisualStyles();
+			// An error that a screen leaves unhandled is shown, and the program goes on.
+			Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.ToString(), "Back office");
 			Application.Run(new frmShell());
 		}
 	}
@@ -34,6 +37,7 @@ namespace Host
 		private readonly ModuleManager manager;
 		private readonly ModuleContextRMS module;
 		private readonly ToolStripTextBox txtCustomer = new ToolStripTextBox { Width = 80 };
+		private readonly ToolStripTextBox txtAmount = new ToolStripTextBox { Width = 80 };
 
 		public frmShell()
 		{
@@ -93,6 +97,10 @@ namespace Host
 				tool.Click += (s, e) => Run(() => PosButton((int)((ToolStripItem)s).Tag));
 				bar.Items.Add(tool);
 			}
+			// A sale tendered on account, as the POS3Sales hook runs it.
+			bar.Items.Add(new ToolStripLabel("Amount:"));
+			bar.Items.Add(txtAmount);
+			bar.Items.Add(new ToolStripButton("Tender on account", null, (s, e) => Run(TenderOnAccount)));
 			return bar;
 		}
 
@@ -104,12 +112,32 @@ namespace Host
 			switch (number)
 			{
 				case 101100011:
-					pos.ReceivePayment(new recAccountRequest { CustomerID = customer, PostingDate = DateTime.Today });
+					Post(pos, pos.ReceivePayment(new recAccountRequest { CustomerID = customer, PostingDate = DateTime.Today }));
 					break;
 				case 101100012:
 					pos.AccountCard(customer);
 					break;
 			}
+		}
+
+		private void TenderOnAccount()
+		{
+			int customer;
+			decimal amount;
+			int.TryParse(txtCustomer.Text, out customer);
+			decimal.TryParse(txtAmount.Text, out amount);
+			IPOS3AddIn pos = module.QueryInterface<IPOS3AddIn>();
+			Post(pos, pos.TenderEnd(new recAccountRequest { CustomerID = customer, DocumentType = 1, Amount = amount, Balance = amount, PostingDate = DateTime.Today }));
+		}
+
+		/// <summary>Posts the pending transaction when the POS's receipt completes, and shows the account's state.</summary>
+		private void Post(IPOS3AddIn pos, recAccountRequest request)
+		{
+			if (request == null)
+				return;
+			recAccountState state = pos.PostTransaction(request);
+			if (state != null)
+				MessageBox.Show(String.Format("Account {0}\nBalance: {1:N2}\nAvailable credit: {2:N2}", state.Number, state.Balance, state.AvailableCredit), Text);
 		}
 
 		private void Run(Action action)

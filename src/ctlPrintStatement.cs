@@ -102,6 +102,7 @@ namespace MELDADEX.RMS.AR.Forms {
 		    // 
 		    // numPrintCount
 		    // 
+		    stateEditorButton1.Checked = true;
 		    this.numPrintCount.ButtonsRight.Add(stateEditorButton1);
 		    this.numPrintCount.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bnsPrintStatement, "PrintCount", true));
 		    this.numPrintCount.Location = new System.Drawing.Point(112, 35);

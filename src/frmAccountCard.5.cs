@@ -59,7 +59,6 @@ namespace MELDADEX.RMS.AR.Forms
 
             base.InitRecord(action, ID);
             recSource.DataSource = accountEdit;
-            state.SetAccount(accountEdit);
             UpdateCreditLimitCheck();
             UpdateStatementAddress();
             return true;

@@ -533,7 +533,9 @@ namespace MELDADEX.RMS.AR.Forms
 
 		protected override void CellDoubleClicked(UltraGridCell cell)
 		{
-			base.CellDoubleClicked(cell);
+			// A Reference cell opens the journal only.
+			if (cell == null || cell.Column.Key != "Reference")
+				base.CellDoubleClicked(cell);
 
 			// A single-store setup with StoreID 0 never opens journals from here.
 			if (ApplicationSession.Configuration.StoreType == StoreDatabaseType.Single

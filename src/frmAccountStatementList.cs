@@ -46,6 +46,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             base.LayoutForm(action);
             EnableToolBarCommand(ToolbarCommand.New);
+            EnableToolBarCommand(ToolbarCommand.Preview);
             // Purge is offered only when the user holds this access right, while New is always
             // enabled. Both must be enabled before ValidateToolBarCommand runs.
             bool purge = this.mBaseObj.CH.AccessOK("10.90.50");

@@ -78,6 +78,7 @@ namespace MELDADEX.RMS.AR.Forms
             // The same four buttons are the menu's items, so their Enabled and Visible settings
             // carry over to the menu.
             statementMenu.Tools.AddRange(new ToolBase[] { designButton, importButton, exportButton, restoreButton });
+            base.ToolBar.Ribbon.Tabs["HOME"].Groups["DATAOPT"].Tools.AddTool(TOOL_STATEMENT);
 
             openFileDialog = new System.Windows.Forms.OpenFileDialog();
             openFileDialog.InitialDirectory = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;

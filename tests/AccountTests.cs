@@ -253,6 +253,8 @@ namespace Tests
 				var list = OpenList(program);
 				Click(list, "RecAdd");
 				Assert.Contains(number, Numbers(list));
+				Tool<ToolStripComboBox>(list, "FILTER_ROLE").SelectedIndex = 1;	// the card leaves the list's filter as it was
+				Assert.Contains(number, Numbers(list));
 				list.Close();
 			}, form =>
 			{
@@ -284,6 +286,7 @@ namespace Tests
 		public void AccountCardEditsAndSyncsTheAccount()
 		{
 			IAccountRecord account = NewAccount(Unique("Edit"));
+			Ui.Run(() => program.Module.Execute("O:ACC", account.ID.ToString()), form => Click(form, "CLOSE"));	// unchanged: no question
 			Ui.Run(() => program.Module.Execute("O:ACC", account.ID.ToString()), form =>
 			{
 				Type(form, "txtName", "Edited Name");
@@ -467,6 +470,9 @@ namespace Tests
 			Assert.Equal("Renamed", addIn.Get(linked.ID).Name);
 			Assert.Equal(500m, addIn.Get(linked.ID).CreditLimit);
 			Assert.Null(addIn.Get(0));
+			string refused = Unique("BO");
+			Assert.Throws<MELDADEX.APP.Core.ValidationException>(() => addIn.UpdateFor(new recAccountUpdate { Number = refused, Name = "No Customer" }, -1, 0, AccountLinkType.Customer));
+			Assert.Null(program.Db.Scalar("SELECT [ID] FROM AR_Account WHERE [Number] = @p0", refused));
 		}
 
 		[Fact]

@@ -68,6 +68,16 @@ namespace Tests
 			return form => form.DialogResult = result;
 		}
 
+		/// <summary>Double-clicks the cell of the column in the row of the grid whose record has the ID.</summary>
+		public static void DoubleClick(Control root, string grid, int id, string column)
+		{
+			Select(root, grid, id);
+			var view = Ui.Find<UltraGrid>(root, grid).Controls.OfType<DataGridView>().Single();
+			int col = view.Columns.Cast<DataGridViewColumn>().First(c => ((UltraGridColumn)c.Tag).Key == column).Index;
+			typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(view, new object[] { new DataGridViewCellEventArgs(col, view.CurrentCell.RowIndex) });
+		}
+
 		/// <summary>Selects the row of the grid whose record has the ID.</summary>
 		public static void Select(Control root, string grid, int id)
 		{
@@ -130,7 +140,7 @@ namespace Tests
 		}
 
 		/// <summary>Opens the account list, selects the account and clicks the tool; the handlers take the forms it opens.</summary>
-		void FromAccountList(int account, string tool, params Action<Form>[] handlers)
+		internal static void FromAccountList(Program program, int account, string tool, params Action<Form>[] handlers)
 		{
 			Ui.Run(() =>
 			{
@@ -145,7 +155,7 @@ namespace Tests
 		/// <summary>The account's ledger (ACCOUNT_LEDGER), the entry selected and the tool clicked; then the handlers.</summary>
 		void FromLedgerList(int account, int entry, string tool, params Action<Form>[] handlers)
 		{
-			FromAccountList(account, "ACCOUNT_LEDGER", new Action<Form>[] { form => form.BeginInvoke(new Action(() =>
+			FromAccountList(program, account, "ACCOUNT_LEDGER", new Action<Form>[] { form => form.BeginInvoke(new Action(() =>
 			{
 				Act.Select(form, "ListGrid", entry);
 				Act.Tool(form, tool);
@@ -158,7 +168,7 @@ namespace Tests
 		{
 			IAccountRecord account = NewAccount();
 			int charge = Post(account.ID, 40);
-			FromAccountList(account.ID, "ACCOUNT_LEDGER", form =>
+			FromAccountList(program, account.ID, "ACCOUNT_LEDGER", form =>
 			{
 				var grid = Ui.Find<UltraGrid>(form, "ListGrid");
 				var entries = grid.Rows.Select(r => (borAccountLedgerBase)r.ListObject).ToList();
@@ -172,7 +182,7 @@ namespace Tests
 		public void RegisterWizardPostsACharge()
 		{
 			IAccountRecord account = NewAccount();
-			FromAccountList(account.ID, "ACCOUNT_REGISTER", form =>
+			FromAccountList(program, account.ID, "ACCOUNT_REGISTER", form =>
 			{
 				Act.Number(Ui.Find<Control>(form, "ctlLedger"), "numAmount", 75);
 				Act.Button(form, "cmdFinish");
@@ -259,6 +269,7 @@ namespace Tests
 			});
 			Assert.Equal(holdID, Convert.ToInt32(Entry(charge)["HoldReasonID"]));
 			Assert.Equal("asked for the invoice", Entry(charge)["Comment"]);
+			FromLedgerList(account.ID, charge, "RecEdit", card => Act.Tool(card, "CLOSE"));	// its empty closing date lets it close
 		}
 
 		/// <summary>A charge is refused on an account on hold or closed, and over the credit limit.</summary>

@@ -115,6 +115,29 @@ namespace Tests
 			Assert.Equal("TR:" + entry["DocumentID"], entry["Reference"]);
 		}
 
+		/// <summary>The Reference of the sale's entry, double-clicked in the account's ledger, opens the register's journal of the sale (and not the entry's card).</summary>
+		[Fact]
+		public void LedgerReferenceOpensTheSalesJournal()
+		{
+			int customer = NewCustomer();
+			Pos.PostTransaction(TenderEnd(customer, 35));
+			DataRow entry = Entries(customer).Single();
+			string journal = null;
+			LedgerTests.FromAccountList(program, AccountOf(customer), "ACCOUNT_LEDGER", ledger => ledger.BeginInvoke(new Action(() =>
+			{
+				Act.DoubleClick(ledger, "ListGrid", Convert.ToInt32(entry["ID"]), "Reference");
+				ledger.Close();
+			})), viewer =>
+			{
+				Assert.IsType<MELDADEX.RMSPOP.Forms.frmJournalViewer>(viewer);
+				journal = Ui.Text(viewer) + " | " + string.Join(" | ", Ui.Find<ListBox>(viewer, "lstLines").Items.Cast<string>());
+				viewer.Close();
+			});
+			Assert.Contains("transaction " + entry["DocumentID"], journal);
+			Assert.Contains("Sale on account", journal);
+			Assert.Contains("Total 35.00", journal);
+		}
+
 		/// <summary>A payment taken on an account with an open sale is applied to it on the payment screen: posted, the sale closes.</summary>
 		[Fact]
 		public void ReceivedPaymentPaysTheOpenSale()

@@ -93,11 +93,17 @@ namespace Tests
 		/// <summary>Clicks the toolbar (or menu) tool with this key.</summary>
 		static void Tool(Control form, string key)
 		{
+			Strip(form, key).PerformClick();
+		}
+
+		/// <summary>The strip item of the toolbar tool (also inside menus).</summary>
+		static ToolStripItem Strip(Control form, string key)
+		{
 			Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> items = null;
 			items = c => c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? items(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
 			Func<Control, IEnumerable<Control>> all = null;
 			all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-			all(form).OfType<ToolStrip>().SelectMany(s => items(s.Items)).First(i => i.Name == key).PerformClick();
+			return all(form).OfType<ToolStrip>().SelectMany(s => items(s.Items)).First(i => i.Name == key);
 		}
 
 		static void Yes(Form box) { box.DialogResult = DialogResult.Yes; }
@@ -298,6 +304,10 @@ namespace Tests
 			Assert.Contains("AR_Statement" + closing.ToString("yyyyMMdd"), mail);
 			Assert.Equal(1, Convert.ToInt32(Statements(printed).Rows[0]["PrintCount"]));
 			Assert.Equal(1, Convert.ToInt32(Statements(mailed).Rows[0]["PrintCount"]));
+
+			// A second run sends nothing new: by default it takes the statements not yet printed.
+			Assert.Empty(PrintedBy(() => PrintStatements(closing, prefix, null)));
+			Assert.Single(MailsTo(address));
 		}
 
 		[Fact]
@@ -350,6 +360,7 @@ namespace Tests
 				var rows = Ui.Find<UltraGrid>(statements, "ListGrid").Rows.OrderBy(r => Convert.ToInt32(r.Cells["Number"].Value)).ToList();
 				Assert.Equal(new[] { 100m, 70m }, rows.Select(r => Convert.ToDecimal(r.Cells["ClosingBalance"].Value)));
 				Assert.Equal(DateTime.Today.AddDays(-6), Convert.ToDateTime(rows[1].Cells["PreviousDate"].Value).Date);
+				Assert.True(Strip(statements, "GridPrint").Available);	// the chosen statement can be printed
 				statements.Close();
 			});
 		}
@@ -456,6 +467,15 @@ namespace Tests
 				Tool(card, "SAVE1");
 			});
 			Assert.Equal("Monthly, mailed", program.Db.Scalar("SELECT [Name] FROM AR_StatementType WHERE [Code] = @p0", code));
+			StatementTypeList(list =>
+			{
+				Ui.Find<UltraGrid>(list, "ListGrid").Rows.First(r => (string)r.Cells["Code"].Value == code).Activate();
+				Tool(list, "STATEMENT_DESIGN");		// in the STATEMENT menu of the list's toolbar
+			}, dialog =>
+			{
+				Assert.IsType<dlgPrintStatement>(dialog);
+				dialog.Close();
+			});
 		}
 
 		/// <summary>Job D10: the statement types list (F:101113031); its card goes to the handler.</summary>

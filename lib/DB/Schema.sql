@@ -87,7 +87,7 @@ CREATE TABLE IF NOT EXISTS [Order] (
 	[ReferenceNumber] varchar(50) NOT NULL DEFAULT ''
 );
 -- The register's receipt journal: one row per document, ReferenceType the document code
--- (1 sale, 2-5 on account, 15 pending sale, 20 transfer) and ReferenceID its transaction number.
+-- (1 payment, 2-5 on account, 15 pending sale, 20 transfer) and ReferenceID its transaction number.
 CREATE TABLE IF NOT EXISTS [Journal] (
 	[ID] int NOT NULL AUTO_INCREMENT PRIMARY KEY,
 	[StoreID] int NOT NULL DEFAULT 0,

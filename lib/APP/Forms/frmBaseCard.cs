@@ -112,7 +112,7 @@ namespace MELDADEX.APP.Forms
 			}
 			foreach (Control control in root.Controls)
 			{
-				if (control is Label || control is Infragistics.Win.Misc.UltraLabel) continue;
+				if (control is Label || control is Infragistics.Win.Misc.UltraLabel || control is ToolStrip) continue;
 				PropertyInfo property = ReadOnlyProperty(control);
 				if (property != null)
 				{

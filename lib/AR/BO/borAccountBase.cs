@@ -250,7 +250,8 @@ namespace MELDADEX.AR.BO
 		/// <summary>The same as Update would write: sets the value and tells the bound controls.</summary>
 		protected void Set<T>(ref T field, T value, [CallerMemberName] string property = null)
 		{
-			if (EqualityComparer<T>.Default.Equals(field, value)) return;
+			// An empty text over a NULL field is no change (a bound editor writes one).
+			if (EqualityComparer<T>.Default.Equals(field, value) || field == null && (value as string) == string.Empty) return;
 			field = value;
 			if (loading) return;
 			OnFieldChanged(property);

@@ -12,7 +12,7 @@ namespace MELDADEX.AR.Common
 		public static class Option
 		{
 			public static string LedgerType(bool list) { return "Charge=Charge|Payment=Payment|Adjustment=Adjustment|FinanceCharge=Finance Charge"; }
-			public static string DocumentType(bool list) { return "None= |Invoice=Invoice|Order=Order|Payment=Payment|Cash=Cash|Debit=Debit|Transfer=Transfer|PendingSale=Pending Sale"; }
+			public static string DocumentType(bool list) { return "None= |Invoice=Invoice|Order=Order|Payment=Payment|Transfer=Transfer"; }
 			public static string LinkType(bool list) { return "None= |Customer=Customer|OtherInsured=Other Insured"; }
 		}
 	}

@@ -1,7 +1,8 @@
 namespace MELDADEX.AR.DB
 {
 	/// <summary>
-	/// The document behind a ledger entry. None is an entry registered by hand.
+	/// The document behind a ledger entry. None is an entry registered by hand. Cash, Debit and
+	/// PendingSale are the register's names of a payment, a sale on account and an order.
 	/// </summary>
 	public enum AccountDocumentType
 	{
@@ -9,9 +10,9 @@ namespace MELDADEX.AR.DB
 		Invoice = 1,
 		Order = 2,
 		Payment = 3,
-		Cash = 4,
-		Debit = 5,
+		Cash = Payment,
+		Debit = Invoice,
 		Transfer = 6,
-		PendingSale = 7
+		PendingSale = Order
 	}
 }

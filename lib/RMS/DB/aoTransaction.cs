@@ -11,7 +11,7 @@ namespace MELDADEX.RMS.DB
 {
 	/// <summary>
 	/// The store's register documents for the POS postings on account: records the transaction of
-	/// a posting (Post) and finds a transaction or an order by its number (Get).
+	/// a posting (Post) with its receipt journal and finds a transaction or an order by its number (Get).
 	/// </summary>
 	public class aoTransaction
 	{
@@ -27,16 +27,20 @@ namespace MELDADEX.RMS.DB
 			get { return context.Database.DefaultScope; }
 		}
 
-		/// <summary>Writes the transaction record data (a dorTransaction) and returns it with its new ID.</summary>
+		/// <summary>
+		/// Writes the transaction record data (a dorTransaction) and its journal (document code 1 a
+		/// payment, 2 a sale on account, 15 an order), and returns it with its new ID.
+		/// </summary>
 		public object Post(object data, object param1, object param2)
 		{
 			var tran = (dorTransaction)data;
 			string comment;
+			int code;
 			switch (tran.DocumentType)
 			{
-				case TransactionDocType.Invoice: comment = "Sale on account"; break;
-				case TransactionDocType.Order: comment = "Order on account"; break;
-				default: comment = "Payment on account"; break;
+				case TransactionDocType.Invoice: comment = "Sale on account"; code = 2; break;
+				case TransactionDocType.Order: comment = "Order on account"; code = 15; break;
+				default: comment = "Payment on account"; code = 1; break;
 			}
 			if (tran.OrderID != 0)
 				comment += ", order " + tran.OrderID.ToString(CultureInfo.InvariantCulture);
@@ -45,6 +49,9 @@ namespace MELDADEX.RMS.DB
 				+ "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
 				ApplicationSession.Configuration.StoreID, tran.BatchNumber, tran.CashierID, tran.CustomerID, tran.PostingDate, tran.Amount,
 				tran.Reference ?? string.Empty, comment);
+			DB.Insert("INSERT INTO [Journal] ([StoreID], [BatchNumber], [Date], [ReferenceType], [ReferenceID], [Text]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+				ApplicationSession.Configuration.StoreID, tran.BatchNumber, tran.PostingDate, code, tran.ID,
+				String.Format(CultureInfo.InvariantCulture, "{0}\nCustomer {1}\nTotal {2:0.00}", comment, tran.CustomerID, tran.Amount));
 			return tran;
 		}
 

@@ -176,14 +176,16 @@ namespace MELDADEX.RMS.AR.BO
 			if (loc_account == null) throw new ArgumentNullException("loc_account");
 			if (type == AccountLinkType.None) throw new ArgumentException("The link needs a link type.", "type");
 
+			// A customer is read first: a refused link saves nothing.
+			var customer = new borCustomerBase(Context);
+			if (type == AccountLinkType.Customer && !customer.Read(ID))
+				throw new ValidationException(string.Format("There is no store customer with the ID {0}.", ID));
+
 			if (loc_account.ID == 0 || loc_account.HasChanges())
 				loc_account.Update();
 
 			if (type == AccountLinkType.Customer)
 			{
-				var customer = new borCustomerBase(Context);
-				if (!customer.Read(ID))
-					throw new ValidationException(string.Format("There is no store customer with the ID {0}.", ID));
 				boAccountLink.LinkCustomer(Context, loc_account.ID, customer, StoreID);
 			}
 			else

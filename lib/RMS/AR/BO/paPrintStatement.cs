@@ -196,7 +196,7 @@ namespace MELDADEX.RMS.AR.BO
 			startingDate = closingDate.AddMonths(-1).AddDays(1);
 			statementMode = StatementPrintMode.StatementDate;
 			statementNumber = 0;
-			printCount = null;
+			printCount = 0;
 			deliveryMethod = StatementDeliveryMethod.Both;
 			OnPropertyChanged(null);
 		}

@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinEditors
 			this.picker.ValueChanged += this.PickerValueChanged;
 			this.picker.KeyDown += this.PickerKeyDown;
 			this.SetEditor(this.picker);
+			this.DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.Parse += ParseEmpty; };
 			this.value = DateTime.Today;
 			this.ShowValue();
 		}
@@ -123,6 +124,13 @@ namespace Infragistics.Win.UltraWinEditors
 			if (this.showing)
 				return;
 			this.Value = this.maskInput.IndexOf("{time}", StringComparison.OrdinalIgnoreCase) >= 0 ? this.picker.Value : this.picker.Value.Date;
+		}
+
+		/// <summary> An empty editor reaches a nullable date as null (the binding hands on DBNull). </summary>
+		private static void ParseEmpty(object sender, ConvertEventArgs e)
+		{
+			if (e.Value is DBNull && System.Nullable.GetUnderlyingType(e.DesiredType) != null)
+				e.Value = null;
 		}
 
 		private void PickerKeyDown(object sender, KeyEventArgs e)
