@@ -27,7 +27,7 @@ namespace Host
 		{
 			Application.EnableVisualStyles();
 			// An error that a screen leaves unhandled is shown, and the program goes on.
-			Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.ToString(), "Back office");
+			Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "Back office");
 			Application.Run(new frmShell());
 		}
 	}
@@ -36,8 +36,9 @@ namespace Host
 	{
 		private readonly ModuleManager manager;
 		private readonly ModuleContextRMS module;
-		private readonly ToolStripTextBox txtCustomer = new ToolStripTextBox { Width = 80 };
-		private readonly ToolStripTextBox txtAmount = new ToolStripTextBox { Width = 80 };
+		// Mono lays a tool strip's text box out at its minimum size.
+		private readonly ToolStripTextBox txtCustomer = new ToolStripTextBox { TextBox = { MinimumSize = new System.Drawing.Size(80, 0) } };
+		private readonly ToolStripTextBox txtAmount = new ToolStripTextBox { TextBox = { MinimumSize = new System.Drawing.Size(80, 0) } };
 
 		public frmShell()
 		{
