@@ -174,13 +174,16 @@ internal static class StatementPrinting
         }
         catch (Exception err)
         {
-            // Abort stops the whole run. For any other answer, result is still null, so this
-            // statement is not counted.
+            // Abort stops the whole run and Retry tries this statement again. For any other
+            // answer, result is still null, so this statement is not counted.
             var mbr = Dialog.HandleErrorAbortRetry(err.Message);
             switch (mbr)
             {
                 case DialogResult.Abort:
                     throw new CancelException();
+
+                case DialogResult.Retry:
+                    return PrintStatement(pm, psm, pasM, rasM);
 
                 case DialogResult.Ignore:
                     result = null;

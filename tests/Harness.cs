@@ -31,6 +31,7 @@ namespace Tests
 		public readonly string MailFolder;
 		readonly string mailRoot = Path.Combine(Path.GetTempPath(), "rmsar-mail");
 		readonly List<Process> servers = new List<Process>();
+		string mailArgs;
 
 		public Program()
 		{
@@ -60,7 +61,8 @@ namespace Tests
 			if (Directory.Exists(MailFolder)) Directory.Delete(MailFolder, true);
 			Directory.CreateDirectory(MailFolder);
 			Start("CentralServer.exe", centralPort.ToString());
-			Start("SmtpSink.exe", smtpPort + " " + MailFolder);
+			mailArgs = smtpPort + " " + MailFolder;
+			StartMail();
 
 			Manager = new ModuleManager(null, new BusinessContext(new AccessManager()), MELDADEX.RMS.Forms.ModuleContext.NUMBER);
 			Manager.Add(new MELDADEX.RMS.Forms.ModuleContext(Manager, RmsHostTypeEnum.Manager));
@@ -72,6 +74,19 @@ namespace Tests
 		}
 
 		public DatabaseScope Db { get { return DatabaseScope.Default; } }
+
+		/// <summary>Stops the mail server (its last start), as when it cannot be reached.</summary>
+		public void StopMail()
+		{
+			Process mail = servers.Last(p => p.StartInfo.Arguments.Contains("SmtpSink.exe"));
+			mail.Kill();
+			mail.WaitForExit();
+		}
+
+		public void StartMail()
+		{
+			Start("SmtpSink.exe", mailArgs);
+		}
 
 		void Start(string exe, string args)
 		{

@@ -345,6 +345,28 @@ namespace Tests
 		}
 
 		[Fact]
+		public void RetryAfterAFailedMailSendsTheStatementAgain()
+		{
+			string prefix = Prefix(), address = prefix.ToLower() + "a@mail.example";
+			int id = NewAccount(prefix + "A", address, StatementDeliveryMethod.Email);
+			Post(id, 25m, 9);
+			DateTime closing = DateTime.Today.AddDays(-4);
+			Close(closing, prefix);
+			SetSender();
+
+			// The mail server cannot be reached; the person answers Retry once it is back.
+			program.StopMail();
+			PrintStatements(closing, prefix, StatementDeliveryMethod.Email, box =>
+			{
+				program.StartMail();
+				box.DialogResult = DialogResult.Retry;
+			});
+
+			Assert.Single(MailsTo(address));
+			Assert.Equal(1, Convert.ToInt32(Statements(id).Rows[0]["PrintCount"]));
+		}
+
+		[Fact]
 		public void StatementListShowsTheAccountsStatements()
 		{
 			string prefix = Prefix(), number = prefix + "A";
