@@ -57,7 +57,7 @@ public class ctlAccountTransaction : UserControl {
 			this.lblAccount.Location = new Point(5, 65);
 			this.txtAccount.Location = new Point(112, 61);
 			this.lblAccountName.Location = new Point(330, 65);
-			this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = true;
+			this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = this.lblRmsCustomer.Visible = this.lblRmsCustomerName.Visible = true;
 			this.lblRMSC.Text = MELDADEX.APP.Common.OptionText.GetText(MELDADEX.AR.Common.ResArText.Text("WZD_ACCOUNT_ORIGIN"), BOR.RmsContactOrigin) + ":";
 		}
 		else {
@@ -67,7 +67,7 @@ public class ctlAccountTransaction : UserControl {
 			this.lblAccount.Location = new Point(5, 38);
 			this.txtAccount.Location = new Point(112, 34);
 			this.lblAccountName.Location = new Point(330, 38);
-			this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = false;
+			this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = this.lblRmsCustomer.Visible = this.lblRmsCustomerName.Visible = false;
 			// Null clears the "RMS:" caption set in the designer.
 			this.lblRMSC.Text = null;
 		}
@@ -200,6 +200,7 @@ public class ctlAccountTransaction : UserControl {
 	#region Customer
 	private void CheckedChanged(Object sender, EventArgs e) {
 		m_Customer();
+		AccountChanged();
 	}
 	private void m_Customer() {
 		// CheckedChanged fires on both radio buttons for one switch, once for the uncheck and once
