@@ -45,9 +45,9 @@ namespace MELDADEX.RMS.AR.Forms
          
          listGrid.KeyNavigation = true;
          listGrid.DataErrorInfo = SupportDataErrorInfo.CellsOnly;
-         // Cell edits reach the bound list only when an update is requested, not on each keystroke
-         // or cell exit.
-         listGrid.Grid.UpdateMode = UpdateMode.OnUpdate;
+         // Cell edits reach the bound list when the active cell changes or the grid loses focus,
+         // not on each keystroke.
+         listGrid.Grid.UpdateMode = UpdateMode.OnCellChangeOrLostFocus;
       }
 
       public void Init(ModuleContext CTX, boAccountJournal BO)

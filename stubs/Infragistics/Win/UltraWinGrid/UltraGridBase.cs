@@ -73,6 +73,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (!e.Handled && this.view.CurrentCell != null && (e.KeyCode == Keys.F2 || e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)))
 					this.OpenListEditor(this.view.CurrentCell.RowIndex, this.view.CurrentCell.ColumnIndex);
 			};
+			this.view.Leave += (s, e) => { if (this.UpdateMode == UpdateMode.OnCellChangeOrLostFocus) this.UpdateData(); };
 			this.view.KeyUp += (s, e) => this.OnKeyUp(e);
 			this.view.KeyPress += (s, e) => this.OnKeyPress(e);
 			this.view.CellClick += (s, e) => this.OpenListEditor(e.RowIndex, e.ColumnIndex);
@@ -165,7 +166,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public Selected Selected { get; }
 
-		/// <summary> When edits go to the list: OnCellChange after each cell, OnRowChange when another row is activated, OnUpdate at Row.Update/UpdateData. </summary>
+		/// <summary> When edits go to the list: OnCellChange after each cell (OnCellChangeOrLostFocus also when the grid loses the focus), OnRowChange when another row is activated, OnUpdate at Row.Update/UpdateData. </summary>
 		public UpdateMode UpdateMode { get; set; }
 
 		/// <summary> The row that has the focus (null when none). </summary>
@@ -776,7 +777,7 @@ namespace Infragistics.Win.UltraWinGrid
 			this.AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
 			if (cell.Row.Initialized)
 				this.OnInitializeRow(new InitializeRowEventArgs(cell.Row, true));
-			if (this.UpdateMode == UpdateMode.OnCellChange && !this.initializing)
+			if ((this.UpdateMode == UpdateMode.OnCellChange || this.UpdateMode == UpdateMode.OnCellChangeOrLostFocus) && !this.initializing)
 			{
 				UltraGridRow row = cell.Row;
 				if (this.IsHandleCreated)
@@ -836,7 +837,7 @@ namespace Infragistics.Win.UltraWinGrid
 				return;
 			this.cellEdited = true;
 			this.RaiseCellChange();
-			if (this.UpdateMode == UpdateMode.OnCellChange && this.view.IsCurrentCellInEditMode)
+			if ((this.UpdateMode == UpdateMode.OnCellChange || this.UpdateMode == UpdateMode.OnCellChangeOrLostFocus) && this.view.IsCurrentCellInEditMode)
 				this.view.CommitEdit(DataGridViewDataErrorContexts.Commit);
 		}
 

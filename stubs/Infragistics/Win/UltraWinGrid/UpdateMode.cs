@@ -5,6 +5,7 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		OnRowChange,
 		OnCellChange,
+		OnCellChangeOrLostFocus,
 		OnUpdate
 	}
 }
