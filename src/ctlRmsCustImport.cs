@@ -278,6 +278,8 @@ namespace MELDADEX.RMS.AR.Forms {
             this.BOD = BOD;
             bnsImportAccChange.DataSource = BOD;
             optAction2.Checked = BOD.ImportBalance;
+            optAction1.Checked = !BOD.ImportBalance;
+            ImportBalanceChanged();
 		}
 
 		/// <summary>
