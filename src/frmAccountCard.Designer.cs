@@ -322,6 +322,7 @@ namespace MELDADEX.RMS.AR.Forms
 					case 0:									// invariant subculture
 					case 0x7f:								// invariant subculture
 					case 0xC00:								// neutral subculture
+					case 0x1000:							// custom subculture
 						break;
 
 					default:								// region-specific subculture
