@@ -328,8 +328,19 @@ namespace MELDADEX.RMS.AR.Forms
             else
             {
                 accountGroup = accountGroups.Edit(ID, borAccountTypeEditMode.Recreated);
+
+                if (accountGroup == null)
+                {
+                    return false;
+                }
+
                 // The caption shows "Name - Code" of the loaded record.
                 Text = AppResource.FRM_NAME_ACCOUNT_GROUP + @" : " + accountGroup.Name + @" - " + accountGroup.Code;
+            }
+
+            if (accountGroup == null)
+            {
+                return false;
             }
 
             utxtCode.Text = accountGroup.Code;
@@ -353,11 +364,6 @@ namespace MELDADEX.RMS.AR.Forms
             uneCreditLimit.Value = accountGroup.CreditLimit;
             cmbApplicationMethod.SelectedIndex = Convert.ToInt16(accountGroup.ApplicationMethod);
             cmbCreiditCheck.SelectedIndex = Convert.ToInt16(accountGroup.CreditLimitCheck);
-
-            if (accountGroup == null)
-            {
-                return false;
-            }
 
             // restore combos (because of sync -> the boAccount was recreated)
             uComFinCharge.Refresh();
