@@ -217,11 +217,13 @@ namespace MELDADEX.RMS.AR.Forms
 			else
 			{
 				myAccountManager = myAccountManagerList.Edit(ID, borAccountManagerEditMode.Edit);
+				if (myAccountManager == null)
+					return false;
 				Text = AppResource.FRM_NAME_ACCOUNT_MANAGER + " : " + myAccountManager.Name + " - " + myAccountManager.Code;
 			}
-			FormPopulate();
 			if (myAccountManager != null)
 			{
+				FormPopulate();
 				// Base setup and the recSource rebind run only once a record object exists.
 				base.InitRecord(action, ID);
 				recSource.DataSource = myAccountManager;
