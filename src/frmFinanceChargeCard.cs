@@ -192,10 +192,10 @@ namespace MELDADEX.RMS.AR.Forms
                 // Edit loads the record with this ID. The caption then shows its current name and
                 // code.
                 _borFinanceCharge = _boFinanceChargeList.Edit(ID, borFinanceChargeEditMode.Edit);
+                if (_borFinanceCharge == null)
+                    return false;
                 Text = AppResource.FORMCAPTION_FINANCECHARGE + " : " + _borFinanceCharge.Name + " - " + _borFinanceCharge.Code;
             }
-
-            FillControls();
 
             // Returning false here skips base.InitRecord and leaves recSource unbound, so no
             // record is attached to the card.
@@ -203,6 +203,8 @@ namespace MELDADEX.RMS.AR.Forms
             {
                 return false;
             }
+
+            FillControls();
 
             // The base setup runs only after a record is loaded, and before the data source is
             // bound.
