@@ -236,15 +236,19 @@ namespace MELDADEX.RMS.AR.Forms
             {
                 // Any action other than add loads the stored series with this ID for editing.
                 this.numberSeries = this.numberSeriesList.Edit(ID, borNumberSeriesEditMode.nsEditOnly);
+                if (this.numberSeries == null)
+                {
+                    return false;
+                }
                 this.Text = AppResource.LBL_NUMBERSERIES + " : " + this.numberSeries.Name + " - " + this.numberSeries.Code;
             }
-            this.ShowRecord();
             // A failed load leaves numberSeries null; returning false stops before the base card
             // setup and the binding.
             if (this.numberSeries == null)
             {
                 return false;
             }
+            this.ShowRecord();
             base.InitRecord(action, ID);
             // Binding happens only after the record is known to be non-null.
             this.recSource.DataSource = this.numberSeries;
