@@ -116,14 +116,14 @@ namespace MELDADEX.RMS.AR.Forms
             else
             {
                 this.mor = this.moPaymentTermsList.Edit(ID, MELDADEX.RMS.AR.BO.borPaymentTermEditMode.EditMode_Change);
-                this.Text = AppResource.LBL_PAYMENTTERMS_FORMCAPTION + " : " + this.mor.Name + " - " + this.mor.Code;
+                this.Text = AppResource.LBL_PAYMENTTERMS_FORMCAPTION + " : " + this.mor?.Name + " - " + this.mor?.Code;
             }
 
-            this.InitFields();
             if (this.mor == null)
             {
                 return false;
             }
+            this.InitFields();
             // The base card setup and data binding only run once a record exists, so recSource
             // always points at the current mor.
             base.InitRecord(action, ID);
