@@ -149,14 +149,15 @@ namespace MELDADEX.RMS.AR.Forms
             else
             {
                 borReasonCode = list.Edit(ID, borReasonCodeEditMode.EditMode);
-                Text = AppResource.MERCH_REASONCODES + " : " + borReasonCode.Name + " - " + borReasonCode.Code;
+                if (borReasonCode != null)
+                    Text = AppResource.MERCH_REASONCODES + " : " + borReasonCode.Name + " - " + borReasonCode.Code;
             }
-
-            RefreshTextBoxes();
 
             Boolean blnReturn = (borReasonCode != null);
             if (blnReturn)
             {
+                RefreshTextBoxes();
+
                 // Base initialization and binding run only after a record exists, so recSource is
                 // never bound to null.
                 base.InitRecord(action, ID);
@@ -315,7 +316,7 @@ namespace MELDADEX.RMS.AR.Forms
             // 
             // cmbType
             // 
-            this.cmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cmbType.Location = new System.Drawing.Point(117, 98);
             this.cmbType.Name = "cmbType";
             this.cmbType.Size = new System.Drawing.Size(144, 21);
