@@ -74,6 +74,8 @@ namespace MELDADEX.RMS.AR.Forms
       this.isRunning = true;
       // Commit is given the worker, which is set up to report progress and accept cancellation.
       e.Result = (object) this.import.Commit(worker);
+      if (worker.CancellationPending)
+        e.Cancel = true;
     }
 
     private void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -116,7 +118,7 @@ namespace MELDADEX.RMS.AR.Forms
       this.cmdOK.Text = "OK";
       this.cmdOK.Click += new EventHandler(this.cmdOK_Click);
       this.cmdCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.cmdCancel.DialogResult = DialogResult.Cancel;
+      this.cmdCancel.DialogResult = DialogResult.None;
       this.cmdCancel.Location = new Point(299, 55);
       this.cmdCancel.Name = "cmdCancel";
       this.cmdCancel.Size = new Size(75, 23);
@@ -143,6 +145,9 @@ namespace MELDADEX.RMS.AR.Forms
       this.AutoScaleDimensions = new SizeF(6f, 13f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.CancelButton = (IButtonControl) this.cmdCancel;
+      // CancelButton gives the button DialogResult.Cancel, which would close the dialog while the
+      // import runs; cmdCancel_Click closes it itself.
+      this.cmdCancel.DialogResult = DialogResult.None;
       this.ClientSize = new Size(377, 83);
       this.Controls.Add((Control) this.cmdOK);
       this.Controls.Add((Control) this.cmdCancel);
