@@ -116,9 +116,12 @@ namespace MELDADEX.RMS.AR.Forms
             else
             {
                 this.statementType = this.statementTypeList.Edit(ID, borStatementTypeEditMode.User);
+                if (this.statementType == null)
+                {
+                    return false;
+                }
                 this.Text = AppResource.SUB_MNU_STAT_TYPES + " : " + this.statementType.Name + " - " + this.statementType.Code;
             }
-            InitFields();
             // Base setup, binding and hiding Refresh run only when a record was actually loaded.
             bool noRecord = this.statementType == null;
             if (noRecord)
@@ -127,6 +130,7 @@ namespace MELDADEX.RMS.AR.Forms
             }
             else
             {
+                InitFields();
                 base.InitRecord(action, ID);
                 recSource.DataSource = this.statementType;
                 base.ToolBar.Tools["Refresh"].SharedProps.Visible = false;
