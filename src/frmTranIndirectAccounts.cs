@@ -97,6 +97,8 @@ namespace MELDADEX.RMS.AR.Forms
             {
                 // Validate reports a bad batch by throwing. DialogResult is set only after it
                 // returns, so a failed check keeps the dialog open.
+                listGrid.Grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
+                listGrid.Grid.UpdateData();
                 _journal.Validate();
                 this.DialogResult = DialogResult.OK;
             }

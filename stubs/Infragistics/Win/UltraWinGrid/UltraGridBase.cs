@@ -227,6 +227,14 @@ namespace Infragistics.Win.UltraWinGrid
 				this.UpdateRow(this.GetRow(this.view.Rows[this.view.CurrentCell.RowIndex]));
 		}
 
+		/// <summary> ExitEditMode: the active cell leaves edit mode and keeps its value; false when the edit cannot end. </summary>
+		public bool PerformAction(UltraGridAction action)
+		{
+			if (action == UltraGridAction.ExitEditMode && this.view.IsCurrentCellInEditMode)
+				return this.view.EndEdit();
+			return false;
+		}
+
 		public void BeginInit()
 		{
 			this.initializing = true;
