@@ -338,6 +338,7 @@ namespace MELDADEX.RMS.AR.Forms
 		void optAccount_CheckedChanged(object sender, EventArgs e)
 		{
 			UpdateSummaryType();
+			AccountChanged();
 		}
 
 		#endregion

@@ -83,7 +83,7 @@ namespace MELDADEX.RMS.AR.Forms
 				this.lblAccount.Location = new System.Drawing.Point(5, 65);
 				this.txtAccount.Location = new System.Drawing.Point(112, 61);
 				this.lblAccountName.Location = new System.Drawing.Point(330, 65);
-				this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = true;
+				this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = this.lblRmsCustomer.Visible = this.lblRmsCustomerName.Visible = true;
 				this.lblRMSC.Text = OptionText.GetText(ResArText.Text("WZD_ACCOUNT_ORIGIN"), BOR.RmsContactOrigin) + ":";
 			}
 			else
@@ -94,7 +94,7 @@ namespace MELDADEX.RMS.AR.Forms
 				this.lblAccount.Location = new System.Drawing.Point(5, 38);
 				this.txtAccount.Location = new System.Drawing.Point(112, 34);
 				this.lblAccountName.Location = new System.Drawing.Point(330, 38);
-				this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = false;
+				this.ultraTC.Tabs[1].Visible = this.txtRmsCustomer.Visible = this.lblRmsCustomer.Visible = this.lblRmsCustomerName.Visible = false;
 				this.lblRMSC.Text = null;
 			}
 			// Every Open starts on the payment tab, even if the previous record left the customer
@@ -202,6 +202,7 @@ namespace MELDADEX.RMS.AR.Forms
 		private void optSelection_CheckedChanged(object sender, EventArgs e)
 		{
 			setCustomerSummary();
+			AccountChanged();
 		}
 
 		private void setCustomerSummary()
