@@ -632,6 +632,7 @@ namespace MELDADEX.RMS.AR.Forms
             // 
             // cmbCreiditCheck
             // 
+            this.cmbCreiditCheck.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cmbCreiditCheck.Location = new System.Drawing.Point(146, 263);
             this.cmbCreiditCheck.Name = "cmbCreiditCheck";
             this.cmbCreiditCheck.Size = new System.Drawing.Size(144, 21);
@@ -639,6 +640,7 @@ namespace MELDADEX.RMS.AR.Forms
             // 
             // cmbApplicationMethod
             // 
+            this.cmbApplicationMethod.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cmbApplicationMethod.Location = new System.Drawing.Point(146, 297);
             this.cmbApplicationMethod.Name = "cmbApplicationMethod";
             this.cmbApplicationMethod.Size = new System.Drawing.Size(144, 21);
