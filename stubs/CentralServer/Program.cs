@@ -1,5 +1,5 @@
 // Stand-in for the central store server, which can't be had here. It answers only the call the
-// A/R module makes (frmAccountCard.2.cs): GET /api/extension/ar/getaccount?id=<account ID>, with the
+// A/R module makes (frmAccountCard.Store.cs): GET /api/extension/ar/getaccount?id=<account ID>, with the
 // account's sync identifier as JSON ({"ID":5,"SyncGuid":"..."}). It gives each account ID a SyncGuid
 // on the first request and answers the same one after; an ID of 0 or less (an account not yet saved)
 // gets "{}". It keeps the identifiers in memory while it runs.
