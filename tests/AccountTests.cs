@@ -36,7 +36,7 @@ namespace Tests
 			this.program = program;
 		}
 
-		/// <summary>An account written through the account add-in (job A19), as other modules do.</summary>
+		/// <summary>An account written through the account add-in, as other modules do.</summary>
 		IAccountRecord NewAccount(string name, int billing = 0, AccountStatus status = AccountStatus.Active)
 		{
 			return program.Module.QueryInterface<IAccountBOAddIn>().Update(new recAccountUpdate { Number = name.ToUpper(), Name = name, LastName = name, BillingAccount = billing, Status = status });

@@ -114,7 +114,7 @@ namespace Tests
 			return series;
 		}
 
-		#region D1, D2: configuration
+		#region Configuration
 
 		[Fact]
 		public void AccountingDefaultsAreSavedAndReadBack()
@@ -162,7 +162,7 @@ namespace Tests
 
 		#endregion
 
-		#region D4-D9: setup lists
+		#region Setup lists
 
 		/// <summary>
 		/// Through the list of the key and its card: adds a record (the card filled by fill), renames it,
@@ -282,7 +282,7 @@ namespace Tests
 
 		#endregion
 
-		#region D11, D12: custom fields and printer settings
+		#region Custom fields and printer settings
 
 		[Theory]
 		[InlineData(101100003, 3)]

@@ -45,7 +45,7 @@ namespace Tests
 			return "STM" + (++serial).ToString("000") + "-";
 		}
 
-		/// <summary>An account written through the account add-in (job A19).</summary>
+		/// <summary>An account written through the account add-in.</summary>
 		int NewAccount(string number, string email = null, StatementDeliveryMethod delivery = StatementDeliveryMethod.Print)
 		{
 			IAccountRecord rec = program.Module.QueryInterface<IAccountBOAddIn>().Update(new recAccountUpdate { Number = number, Name = "Stm " + number, LastName = number, AddressEMail = email });
@@ -117,7 +117,7 @@ namespace Tests
 			range[1].Text = prefix + "~";
 		}
 
-		/// <summary>Job B1: closes the cycle at this date for the accounts whose number starts with prefix.</summary>
+		/// <summary>Closes the cycle at this date for the accounts whose number starts with prefix.</summary>
 		void CloseCycle(DateTime closing, string prefix)
 		{
 			Ui.Run(() => program.Module.Execute("J:101113040", null),
@@ -142,7 +142,7 @@ namespace Tests
 			return cycle.Post(null);
 		}
 
-		/// <summary>Job B2: delivers the statements closed at this date of the accounts of prefix.</summary>
+		/// <summary>Delivers the statements closed at this date of the accounts of prefix.</summary>
 		void PrintStatements(DateTime closing, string prefix, StatementDeliveryMethod? method, params Action<Form>[] more)
 		{
 			Ui.Run(() => program.Module.Execute("J:101113041", null),
@@ -156,7 +156,7 @@ namespace Tests
 				} }.Concat(more).Concat(new Action<Form>[] { Ok }).ToArray());
 		}
 
-		/// <summary>Sets the statements' sender as the statement parameters do (job D3).</summary>
+		/// <summary>Sets the statements' sender as the statement parameters do.</summary>
 		void SetSender()
 		{
 			var param = ObjectFactory.GetObject<boStatementParam>(program.Module.Context);
@@ -387,7 +387,7 @@ namespace Tests
 			});
 		}
 
-		/// <summary>Job A9: Print, E-Mail and Preview of one account's statement.</summary>
+		/// <summary>Print, E-Mail and Preview of one account's statement.</summary>
 		[Fact]
 		public void PrintStatementDialogPrintsMailsAndPreviews()
 		{
@@ -500,7 +500,7 @@ namespace Tests
 			});
 		}
 
-		/// <summary>Job D10: the statement types list (F:101113031); its card goes to the handler.</summary>
+		/// <summary>The statement types list (F:101113031); its card goes to the handler.</summary>
 		void StatementTypeList(Action<frmStatementTypeListEdit> job, Action<Form> card)
 		{
 			Ui.Run(() =>
