@@ -310,12 +310,12 @@ namespace MELDADEX.RMS.AR.Forms
 			this.accountCreate = BO;
 			this.lookupRule = rule;
 
-			string M = FormHelper.GetCurrencyMask(0, true);
-			this.numCreditLimit.MaskInput = M;
-			this.numClosingBalance.MaskInput = M;
-			this.numCustomerBalance.MaskInput = M;
-			this.numBalanceDue.MaskInput = M;
-			this.numBalance.MaskInput = M;
+			string mask = FormHelper.GetCurrencyMask(0, true);
+			this.numCreditLimit.MaskInput = mask;
+			this.numClosingBalance.MaskInput = mask;
+			this.numCustomerBalance.MaskInput = mask;
+			this.numBalanceDue.MaskInput = mask;
+			this.numBalance.MaskInput = mask;
 
 			// Custom field captions come from the account settings and use indexes 1 to 5, one per
 			// editor on the Additional tab.
@@ -345,7 +345,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			// Only existing records (ID != 0) are locked, and only when the user lacks Create
 			// access. A new record is always editable and opens on the first tab.
-			bool AC = false;
+			bool readOnly = false;
 			if (bor.ID == 0)
 			{
 				// Tabs[0] is the General tab, the first one added in the designer.
@@ -353,7 +353,7 @@ namespace MELDADEX.RMS.AR.Forms
 			}
 			else
 			{
-				AC = !this.accountCreate.ACCOUNT.AccessOK(AccessTokenType.Create);
+				readOnly = !this.accountCreate.ACCOUNT.AccessOK(AccessTokenType.Create);
 			}
 
 			// The account must be assigned before the binding source gets it, because FieldChanged
@@ -363,8 +363,8 @@ namespace MELDADEX.RMS.AR.Forms
 
 			// Keep this order. SetReadOnly also sets cmbCreditLimitCheck, and the two Update calls
 			// below then overwrite that with the rules that depend on the record's values.
-			this.SetReadOnly(AC);
-			this.ShowRmsContact(AC);
+			this.SetReadOnly(readOnly);
+			this.ShowRmsContact(readOnly);
 
 			this.UpdateCreditLimitCheck();
 			this.UpdateStatementAddress(); 
@@ -434,8 +434,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			try
 			{
-				string s = e.FieldName;
-				switch (s)
+				switch (e.FieldName)
 				{
 					case "BillingAccount":
 						this.UpdateCreditLimitCheck();
@@ -475,8 +474,7 @@ namespace MELDADEX.RMS.AR.Forms
 			RrAdvCombo RAC = sender as RrAdvCombo;
 			if (RAC == null) return;
 
-			string N = RAC.Name;
-			switch (N)
+			switch (RAC.Name)
 			{
 				case "comGroup":
 					frmAccountGroupListEdit.LayoutLookup(e.Layout, this.accountCreate.Context);
@@ -504,8 +502,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			RrAdvCombo RAC = sender as RrAdvCombo;
 			if (RAC == null) return;
-			string N = RAC.Name;
-			switch (N)
+			switch (RAC.Name)
 			{
 				case "comGroup":
 					RAC.DataSource = this.accountCreate.CH.Dictionary.AccountGroups.Select();
@@ -573,21 +570,21 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtRmsEMail.Text = accountCreate.ContactEMail;
 			this.txtRmsHomePage.Text = accountCreate.ContactHomePage;
 
-			bool H = (this.account.ID != 0);
-			this.txtRmsAddress1.Visible = H;
-			this.txtRmsAddress2.Visible = H;
-			this.txtRmsCity.Visible = H;
-			this.txtRmsState.Visible = H;
-			this.txtRmsZip.Visible = H;
-			this.txtRmsCountry.Visible = H;
-			this.txtRmsPhone.Visible = H;
-			this.txtRmsMobile.Visible = H;
-			this.txtRmsFax.Visible = H;
-			this.txtRmsEMail.Visible = H;
-			this.txtRmsHomePage.Visible = H;
-			this.lblRMS.Visible = H;
+			bool existingAccount = (this.account.ID != 0);
+			this.txtRmsAddress1.Visible = existingAccount;
+			this.txtRmsAddress2.Visible = existingAccount;
+			this.txtRmsCity.Visible = existingAccount;
+			this.txtRmsState.Visible = existingAccount;
+			this.txtRmsZip.Visible = existingAccount;
+			this.txtRmsCountry.Visible = existingAccount;
+			this.txtRmsPhone.Visible = existingAccount;
+			this.txtRmsMobile.Visible = existingAccount;
+			this.txtRmsFax.Visible = existingAccount;
+			this.txtRmsEMail.Visible = existingAccount;
+			this.txtRmsHomePage.Visible = existingAccount;
+			this.lblRMS.Visible = existingAccount;
 
-			this.cmdRmsCopy.Visible = H;
+			this.cmdRmsCopy.Visible = existingAccount;
 			this.cmdRmsCopy.Enabled = !readOnly;
 			this.cmdRmsCopy.TabStop = !readOnly;
 		}
