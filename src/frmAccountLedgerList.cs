@@ -200,8 +200,6 @@ namespace MELDADEX.RMS.AR.Forms
 
 		protected override void LayoutForm(ListFormAction action)
 		{
-			Boolean _stat;
-
 			base.LayoutForm(action);
 
 			EnableToolBarCommand(ToolbarCommand.Search);
@@ -209,10 +207,8 @@ namespace MELDADEX.RMS.AR.Forms
 
 			ValidateToolBarCommand();
 
-			_stat = AppSettings.Database.DatabaseType == DatabaseType.Lightspeed3;
-
 			// For Lightspeed3 databases the enabled state of these tools is left as it was.
-			if (_stat) return;
+			if (AppSettings.Database.DatabaseType == DatabaseType.Lightspeed3) return;
 
 			// Register, application and undo are disabled for FoodTouch databases and for
 			// view-only users.
@@ -231,8 +227,6 @@ namespace MELDADEX.RMS.AR.Forms
 
 		protected override void LayoutGrid(UltraGridLayout layout)
 		{
-			String _caption;
-
 			String _format;
 
 			// Amount and Balance use the currency format built from the configured amount
@@ -323,9 +317,7 @@ namespace MELDADEX.RMS.AR.Forms
 						break;
 					case "CustomerName":
 
-						_caption = AppResource.COL_CUSTOMERID + " " + AppResource.FRM_SELECT_NAME;
-
-						_col.Header.Caption = _caption;
+						_col.Header.Caption = AppResource.COL_CUSTOMERID + " " + AppResource.FRM_SELECT_NAME;
 
 						break;
 					case "StoreID":
@@ -378,25 +370,25 @@ namespace MELDADEX.RMS.AR.Forms
 		protected override rrListLayout GetGridLayout(int index)
 		{
 			rrListLayout _layout = new rrListLayout();
-			rrGridBand b = _layout.AddBand();
-			b.AddColumn("PostingDate", 70, true, false, false);
-			b.AddColumn("DueDate", 70, true, false, false);
-			b.AddColumn("LedgerType", 70, true, false, false);
-			b.AddColumn("Amount", 80, true, false, false);
-			b.AddColumn("Balance", 80, true, false, false);
-			b.AddColumn("Open", 50, true, false, false);
-			b.AddColumn("ClosingDate", 70, false, false, false);
-			b.AddColumn("DocumentType", 70, true, false, false);
-			b.AddColumn("DocumentID", 80, false, false, false);
-			b.AddColumn("Reference", 100, true, true, false);
-			b.AddColumn("Description", 200, true, true, false);
-			b.AddColumn("CustomerCode", 100, true, true, false);
-			b.AddColumn("CustomerName", 200, false, true, false);
-			b.AddColumn("ReasonID", 80, true, false, false);
-			b.AddColumn("HoldReasonID", 80, true, false, false);
-			b.AddColumn("UndoReasonID", 80, true, false, false);
-			b.AddColumn("ID", 80, true, false, false);
-			b.AddColumn("LastUpdated", 70, false, false, false);
+			rrGridBand band = _layout.AddBand();
+			band.AddColumn("PostingDate", 70, true, false, false);
+			band.AddColumn("DueDate", 70, true, false, false);
+			band.AddColumn("LedgerType", 70, true, false, false);
+			band.AddColumn("Amount", 80, true, false, false);
+			band.AddColumn("Balance", 80, true, false, false);
+			band.AddColumn("Open", 50, true, false, false);
+			band.AddColumn("ClosingDate", 70, false, false, false);
+			band.AddColumn("DocumentType", 70, true, false, false);
+			band.AddColumn("DocumentID", 80, false, false, false);
+			band.AddColumn("Reference", 100, true, true, false);
+			band.AddColumn("Description", 200, true, true, false);
+			band.AddColumn("CustomerCode", 100, true, true, false);
+			band.AddColumn("CustomerName", 200, false, true, false);
+			band.AddColumn("ReasonID", 80, true, false, false);
+			band.AddColumn("HoldReasonID", 80, true, false, false);
+			band.AddColumn("UndoReasonID", 80, true, false, false);
+			band.AddColumn("ID", 80, true, false, false);
+			band.AddColumn("LastUpdated", 70, false, false, false);
 
 			return _layout;
 		}
@@ -582,7 +574,7 @@ namespace MELDADEX.RMS.AR.Forms
 					if (documentCode == null)
 						return;
 
-					Int32 _ID = Convert.ToInt32(
+					Int32 _transactionNumber = Convert.ToInt32(
 						_ledger.Reference.Replace("TR:", string.Empty));
 
 					// A store-bound session only opens journals of its own store. StoreID 0 means
@@ -600,7 +592,7 @@ namespace MELDADEX.RMS.AR.Forms
 					{
 						conn.Open();
 						res = CommandJournal.GetBatchNumberAndJournalID(
-							conn, documentCode, _ID);
+							conn, documentCode, _transactionNumber);
 						if (res == null)
 						{
 							MessageBox.Show(
@@ -609,13 +601,13 @@ namespace MELDADEX.RMS.AR.Forms
 						}
 					}
 
-					var f = new frmJournalViewer();
+					var viewer = new frmJournalViewer();
 
-					f.InitWithBatchAndJournalId(res.Item1, res.Item2);
+					viewer.InitWithBatchAndJournalId(res.Item1, res.Item2);
 					// The wait cursor is reset before the modal viewer opens. The finally block
 					// also resets it on every early return and on error.
 					Cursor = Cursors.Default;
-					f.ShowDialog();
+					viewer.ShowDialog();
 				}
 			}
 			catch (Exception ex)
