@@ -92,7 +92,7 @@ namespace MELDADEX.RMS.AR.Forms
             moduleContext = context;
 
             // create business collection
-            accountGroups = (boAccountGroupList) ObjectFactory.GetObject(typeof(boAccountGroupList), context.Context);
+            accountGroups = ObjectFactory.GetObject<boAccountGroupList>(context.Context);
 
             // initialize the component
             InitializeComponent();
@@ -194,12 +194,10 @@ namespace MELDADEX.RMS.AR.Forms
                 return;
             }
 
-            var name = rrAdvCombo.Name;
-
             // The switch matches the control's Name as set in InitializeComponent ("comManager",
             // "comPayTerms" and so on), not the field name, so renaming a control in the designer
             // leaves its dropdown without a column layout.
-            switch (name)
+            switch (rrAdvCombo.Name)
             {
                 case "comManager":
                     frmAccountManagerListEdit.LayoutLookup(e.Layout, accountGroups.Context);
@@ -228,11 +226,9 @@ namespace MELDADEX.RMS.AR.Forms
                 return;
             }
 
-            var name = rrAdvCombo.Name;
-
             // Combos are matched by Name here as well. A combo whose Name has no case keeps
             // whatever DataSource it already had.
-            switch (name)
+            switch (rrAdvCombo.Name)
             {
                 case "comManager":
                     rrAdvCombo.DataSource = accountGroups.CH.Dictionary.AccountManagers.Select();
