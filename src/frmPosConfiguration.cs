@@ -83,7 +83,7 @@ namespace MELDADEX.RMS.AR.Forms
             FormID = FORM_ID;
 
             _context = context;
-            _source = (boPosConfiguration)ObjectFactory.GetObject(typeof(boPosConfiguration), context.Context);
+            _source = ObjectFactory.GetObject<boPosConfiguration>(context.Context);
             // Must run before the BindingSrcExt wrapper, the comTender binding and the
             // ButtonsRight access below, because bindingSource1, comTender and txtPaymentItem are
             // created here.
@@ -112,8 +112,6 @@ namespace MELDADEX.RMS.AR.Forms
         /// <returns>True once the configuration is loaded</returns>
         public bool Open()
         {
-            var ret = false;
-
             _source.Load();
             // The designer binds to the boPosConfiguration type; the loaded instance is attached
             // only after Load so the controls show loaded values.
@@ -121,9 +119,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // Returns true whenever Load returns; exceptions from Load are not caught here and
             // reach the caller.
-            ret = true;
-
-            return ret;
+            return true;
         }
 
         private void cmdOK_Click(object sender, EventArgs e)
@@ -152,10 +148,8 @@ namespace MELDADEX.RMS.AR.Forms
             if (cb == null)
                 return;
 
-            string cbname = cb.Name;
-
             // Acts only on the control named "comTender"; renaming it silently stops this layout.
-            if (cbname != "comTender")
+            if (cb.Name != "comTender")
                 return;
 
             GridFormat.LayoutLookup(e.Layout);
@@ -168,10 +162,8 @@ namespace MELDADEX.RMS.AR.Forms
             if (cb == null)
                 return;
 
-            string cbname = cb.Name;
-
             // Fills the list only for "comTender", with every tender from the core dictionary.
-            if (cbname != "comTender")
+            if (cb.Name != "comTender")
                 return;
 
             cb.DataSource = _source.CH.CoreDictionary.Tenders.Select();
@@ -188,9 +180,9 @@ namespace MELDADEX.RMS.AR.Forms
                     _source.SetPaymenItem(res);
                 }
             }
-            catch (Exception evc)
+            catch (Exception ex)
             {
-                Dialog.HandleError(this, evc);
+                Dialog.HandleError(this, ex);
             }
         }
 
