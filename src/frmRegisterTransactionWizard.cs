@@ -246,10 +246,9 @@ namespace MELDADEX.RMS.AR.Forms
             // EnableFinishButton reads zCurrentStep, so it must be set before the call below.
             zCurrentStep = intNewStep;
 
-            bool blnNextEnabled = this.cmdNext.Enabled;
             // Only steps 0 and 1 get re-evaluated. On step 2, Finish stays enabled whatever the
             // amount.
-            if (blnNextEnabled)
+            if (this.cmdNext.Enabled)
             {
                 // Evaluate whether finish should be enabled
                 EnableFinishButton();
@@ -403,7 +402,7 @@ namespace MELDADEX.RMS.AR.Forms
             }
         }
 
-        private void frmPayProfWiz_Shown(object sender, System.EventArgs e)
+        private void frmRegisterTransactionWizard_Shown(object sender, System.EventArgs e)
         {
             // Activation runs once the form is visible, because focus cannot be set before that.
             zAccountTran.Activate();
@@ -554,7 +553,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.Name = "frmRegisterTransactionWizard";
             this.ShowInTaskbar = false;
             this.Text = "Register Transaction Wizard";
-            this.Shown += new System.EventHandler(this.frmPayProfWiz_Shown);
+            this.Shown += new System.EventHandler(this.frmRegisterTransactionWizard_Shown);
             this.ResumeLayout(false);
 
         }
