@@ -47,7 +47,7 @@ namespace MELDADEX.RMS.AR.Forms
 		public frmAccountManagerCard(ModuleContext context) : base(context)
 		{
 			InitializeComponent();
-			myAccountManagerList = (boAccountManagerList)ObjectFactory.GetObject(typeof(boAccountManagerList), context.Context);
+			myAccountManagerList = ObjectFactory.GetObject<boAccountManagerList>(context.Context);
 			myAccountManager = myAccountManagerList.Init();
 			FormID = FORM_ID;
 			myContext = context;
@@ -69,11 +69,10 @@ namespace MELDADEX.RMS.AR.Forms
 				// dialog started.
 				borAccountManager lAccountManager = myAccountManager;
 				if (lAccountManager == null) return;
-				bool Edited =
-					OutlookEditor.Pnone(lAccountManager.PhoneNumber, delegate (string value)
-					{
-						lAccountManager.PhoneNumber = value;
-					});
+				OutlookEditor.Pnone(lAccountManager.PhoneNumber, delegate (string value)
+				{
+					lAccountManager.PhoneNumber = value;
+				});
 				// Reread from the record so the box shows what the dialog stored, edited or not.
 				txtPhone.Text = lAccountManager.PhoneNumber;
 			}
@@ -86,11 +85,10 @@ namespace MELDADEX.RMS.AR.Forms
 			{
 				borAccountManager lAccountManager = myAccountManager;
 				if (lAccountManager == null) return;
-				bool Edited =
-					OutlookEditor.Pnone(lAccountManager.MobileNumber, delegate (string value)
-					{
-						lAccountManager.MobileNumber = value;
-					});
+				OutlookEditor.Pnone(lAccountManager.MobileNumber, delegate (string value)
+				{
+					lAccountManager.MobileNumber = value;
+				});
 				txtMobile.Text = lAccountManager.MobileNumber;
 			}
 			catch (Exception ex) { throw ex; }
@@ -102,8 +100,7 @@ namespace MELDADEX.RMS.AR.Forms
 			{
 				borAccountManager lAccountManager = myAccountManager;
 				if (lAccountManager == null) return;
-				bool Edited =
-					OutlookEditor.Name(lAccountManager.DetailName, lAccountManager.SetName);
+				OutlookEditor.Name(lAccountManager.DetailName, lAccountManager.SetName);
 				txtName.Text = lAccountManager.FullName;
 			}
 			catch (Exception ex) { throw ex; }
@@ -140,8 +137,7 @@ namespace MELDADEX.RMS.AR.Forms
 			bool lvalid = true;
 			try
 			{
-				bool Result = Convert.ToString(txtEmail.Value) != "";
-				if (Result)
+				if (Convert.ToString(txtEmail.Value) != "")
 				{
 					lvalid = isValidEmail(txtEmail.Text);
 					if (!lvalid)
@@ -182,8 +178,7 @@ namespace MELDADEX.RMS.AR.Forms
 				// the record.
 				myAccountManager.Code = txtCode.Text;
 				myAccountManager.Name = txtName.Text;
-				bool Inactive = chkInactive.Checked;
-				if (Inactive)
+				if (chkInactive.Checked)
 					myAccountManager.Inactive = true;
 				else
 					myAccountManager.Inactive = false;
@@ -238,8 +233,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			txtCode.Text = myAccountManager.Code;
 			txtName.Text = myAccountManager.Name;
-			bool Inactive = myAccountManager.Inactive;
-			if (Inactive)
+			if (myAccountManager.Inactive)
 				chkInactive.Checked = true;
 			else
 				chkInactive.Checked = false;
