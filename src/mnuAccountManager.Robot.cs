@@ -81,12 +81,12 @@ namespace MELDADEX.RMS.AR.Forms
         /// <summary>
         /// 初始化新的 mnuAccountManager 类的对象。
         /// </summary>
-        /// <param name="contex">业务上下文</param>
+        /// <param name="context">业务上下文</param>
         /// <param name="owner">窗体框体</param>
-        public mnuAccountManager(ModuleContext contex, Form owner)
+        public mnuAccountManager(ModuleContext context, Form owner)
         {
             // The owner is kept so that Dispose releases the cached forms only for this form.
-            CTX = contex;
+            CTX = context;
             FRM = owner;
         }
         #endregion
