@@ -83,19 +83,19 @@ internal class AccountNavigator
 
 	public static ButtonTool CreateRegisterButton(UltraToolbarsManager manager, IAccessManager access)
 	{
-		ButtonTool loc_toolledger = new ButtonTool(RegisterToolKey);
-		loc_toolledger.SharedProps.DisplayStyle = ToolDisplayStyle.ImageAndText;
-		loc_toolledger.SharedProps.Caption = AppResource.REGISTER_NEW;
-		loc_toolledger.SharedProps.MergeOrder = 5;
-		loc_toolledger.SharedProps.Visible = access.AccessOK("20.10.30");
-		loc_toolledger.SharedProps.AppearancesLarge.Appearance.Image = global::ImageResources.RegisterIcon48;
-		loc_toolledger.SharedProps.AppearancesSmall.Appearance.Image = global::ImageResources.RegisterIcon48;
-		manager.Tools.Add(loc_toolledger);
+		ButtonTool loc_toolregister = new ButtonTool(RegisterToolKey);
+		loc_toolregister.SharedProps.DisplayStyle = ToolDisplayStyle.ImageAndText;
+		loc_toolregister.SharedProps.Caption = AppResource.REGISTER_NEW;
+		loc_toolregister.SharedProps.MergeOrder = 5;
+		loc_toolregister.SharedProps.Visible = access.AccessOK("20.10.30");
+		loc_toolregister.SharedProps.AppearancesLarge.Appearance.Image = global::ImageResources.RegisterIcon48;
+		loc_toolregister.SharedProps.AppearancesSmall.Appearance.Image = global::ImageResources.RegisterIcon48;
+		manager.Tools.Add(loc_toolregister);
 		manager.Ribbon.Tabs["HOME"].Groups["DATAOPT"].Tools.AddTool(RegisterToolKey);
 		// Visibility follows the access right, but the button stays disabled while the database
 		// type is Local.
-		loc_toolledger.SharedProps.Enabled = !(AppSettings.Database.DatabaseType == DatabaseType.Local);
-		return loc_toolledger;
+		loc_toolregister.SharedProps.Enabled = !(AppSettings.Database.DatabaseType == DatabaseType.Local);
+		return loc_toolregister;
 	}
 
 	/// <summary>
@@ -151,19 +151,19 @@ internal class AccountNavigator
 		if (account == null) return false;
 		// The wizard is created for each call and disposed afterwards. The result is true only
 		// when the dialog closes with OK.
-		using (var t = new frmRegisterLedgerWizard(moduleContext))
-			if (t.Open(account.ID))
-				return t.ShowDialog() == DialogResult.OK;
+		using (var wizard = new frmRegisterLedgerWizard(moduleContext))
+			if (wizard.Open(account.ID))
+				return wizard.ShowDialog() == DialogResult.OK;
 		return false;
 	}
 
 	public void PrintStatement(borAccountBase account)
 	{
 		if (account == null) return;
-		using (var t = new dlgPrintStatement(moduleContext))
+		using (var dialog = new dlgPrintStatement(moduleContext))
 		{
-			t.Open(account, null, false);
-			t.ShowDialog();
+			dialog.Open(account, null, false);
+			dialog.ShowDialog();
 		}
 	}
 
@@ -171,9 +171,9 @@ internal class AccountNavigator
 	/// Does nothing unless called with the owner form. After this, the next Show call creates fresh
 	/// forms.
 	/// </summary>
-	public void DisposeListForms(Form t)
+	public void DisposeListForms(Form owner)
 	{
-		if (!ownerForm.Equals(t)) return;
+		if (!ownerForm.Equals(owner)) return;
 		if (ledgerListForm != null) 
 		{
 			ledgerListForm.Dispose();
