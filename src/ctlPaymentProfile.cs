@@ -113,50 +113,50 @@ namespace MELDADEX.RMS.AR.Forms
          string amountMask = FormHelper.GetDoubleMask(rounding);
          string amountFormat = FormHelper.GetCurrencyFormat(rounding);
 
-         foreach (UltraGridColumn C in e.Layout.Bands[0].Columns)
+         foreach (UltraGridColumn column in e.Layout.Bands[0].Columns)
          {
-            switch (C.Key)
+            switch (column.Key)
             {
                case Field.Reference:            
-                  C.Header.Caption = rhAccountJournal.Field.Reference;
+                  column.Header.Caption = rhAccountJournal.Field.Reference;
                   // A cleared reference is stored as an empty string rather than null.
-                  C.Nullable = Nullable.EmptyString;
+                  column.Nullable = Nullable.EmptyString;
                   break;
 
                case Field.Description:
-                  C.Header.Caption = rhAccountJournal.Field.Description;
-                  C.Nullable = Nullable.EmptyString;
+                  column.Header.Caption = rhAccountJournal.Field.Description;
+                  column.Nullable = Nullable.EmptyString;
                   break;
 
                case Field.Amount:
-                  C.Header.Caption = rhAccountJournal.Field.Amount;
-                  C.CellAppearance.TextHAlign = HAlign.Right;
-                  C.Nullable = Nullable.Nothing;
-                  C.Format = amountFormat;
-                  C.MaskInput = amountMask;
-                  C.MaskDisplayMode = MaskMode.Raw;
-                  C.PromptChar = FormHelper.PROMPT_CHAR;
+                  column.Header.Caption = rhAccountJournal.Field.Amount;
+                  column.CellAppearance.TextHAlign = HAlign.Right;
+                  column.Nullable = Nullable.Nothing;
+                  column.Format = amountFormat;
+                  column.MaskInput = amountMask;
+                  column.MaskDisplayMode = MaskMode.Raw;
+                  column.PromptChar = FormHelper.PROMPT_CHAR;
                   break;
 
                case Field.AmountPCT:
-                  C.Header.Caption = rhAccountJournal.Field.AmountPCT;
-                  C.CellAppearance.TextHAlign = HAlign.Right;
-                  C.Nullable = Nullable.Nothing;
-                  C.MaskInput = FormHelper.GetPercentMask(3, 2);
-                  C.MaskDisplayMode = MaskMode.Raw;
-                  C.PromptChar = FormHelper.PROMPT_CHAR;
+                  column.Header.Caption = rhAccountJournal.Field.AmountPCT;
+                  column.CellAppearance.TextHAlign = HAlign.Right;
+                  column.Nullable = Nullable.Nothing;
+                  column.MaskInput = FormHelper.GetPercentMask(3, 2);
+                  column.MaskDisplayMode = MaskMode.Raw;
+                  column.PromptChar = FormHelper.PROMPT_CHAR;
                   break;
 
                case Field.DueDate:
-                  C.Header.Caption = rhAccountJournal.Field.DueDate;
-                  C.Style = ColumnStyle.Date;
+                  column.Header.Caption = rhAccountJournal.Field.DueDate;
+                  column.Style = ColumnStyle.Date;
                   break;
 
                // Every other property of the bound list is hidden and kept out of the column
                // chooser, so only the five fields above appear.
                default:
-                  C.Hidden = true;
-                  C.ExcludeFromColumnChooser = ExcludeFromColumnChooser.True;
+                  column.Hidden = true;
+                  column.ExcludeFromColumnChooser = ExcludeFromColumnChooser.True;
                   break;
             }
          }
@@ -164,16 +164,16 @@ namespace MELDADEX.RMS.AR.Forms
 
       private rrListLayout GridLayout(int ID)
       {
-         rrListLayout L = new rrListLayout();
-         rrGridBand B = L.AddBand();
+         rrListLayout layout = new rrListLayout();
+         rrGridBand band = layout.AddBand();
 
-         B.AddColumn(Field.DueDate, 80, true, false, false);
-         B.AddColumn(Field.Reference, 100, true, true, false);
-         B.AddColumn(Field.Description, 200, true, true, false);
-         B.AddColumn(Field.Amount, 80, true, false, false);
-         B.AddColumn(Field.AmountPCT, 80, true, false, false);
+         band.AddColumn(Field.DueDate, 80, true, false, false);
+         band.AddColumn(Field.Reference, 100, true, true, false);
+         band.AddColumn(Field.Description, 200, true, true, false);
+         band.AddColumn(Field.Amount, 80, true, false, false);
+         band.AddColumn(Field.AmountPCT, 80, true, false, false);
 
-         return L;
+         return layout;
       }
 
       #endregion
