@@ -24,8 +24,8 @@ namespace MELDADEX.RMS.AR.Forms
   {
     public const int FORM_ID = 101113038;
 
-    private Container components = (Container) null;
-    private borAccountBase billingAccount = (borAccountBase) null;
+    private Container components = null;
+    private borAccountBase billingAccount = null;
     private bool loaded = false;
     private ValueList finChargeList;
     private ModuleContext context;
@@ -42,8 +42,8 @@ namespace MELDADEX.RMS.AR.Forms
     public ctlCreateAccount5()
     {
       this.InitializeComponent();
-      this.txtBillingAccount.ButtonsRight[0].Appearance.Image = (object) ImgAppCore.Undo;
-      this.txtBillingAccount.ButtonsRight[1].Appearance.Image = (object) ImgAppCore.Lookup;
+      this.txtBillingAccount.ButtonsRight[0].Appearance.Image = ImgAppCore.Undo;
+      this.txtBillingAccount.ButtonsRight[1].Appearance.Image = ImgAppCore.Lookup;
       this.listGrid.EnableUpdate(false);
     }
 
@@ -70,11 +70,11 @@ namespace MELDADEX.RMS.AR.Forms
       this.context = CTX;
       this.accountCreate = BO;
       this.lookupRule = rule;
-      this.finChargeList = ((UltraGridBase)this.listGrid.Grid).DisplayLayout.ValueLists.Add("FinChargeID");
+      this.finChargeList = this.listGrid.Grid.DisplayLayout.ValueLists.Add("FinChargeID");
       this.finChargeList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
-      this.payTermsList = ((UltraGridBase)this.listGrid.Grid).DisplayLayout.ValueLists.Add("PayTermsID");
+      this.payTermsList = this.listGrid.Grid.DisplayLayout.ValueLists.Add("PayTermsID");
       this.payTermsList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
-      this.listGrid.CreateManager((IModuleContext) CTX, new GridLayoutReader(this.GetDefaultLayout));
+      this.listGrid.CreateManager(CTX, new GridLayoutReader(this.GetDefaultLayout));
     }
 
     public void Open()
@@ -85,26 +85,26 @@ namespace MELDADEX.RMS.AR.Forms
         // item again. The blank entry goes first so that an unset ID still has display text.
         if (!this.loaded)
         {
-          this.listGrid.Config.Load(101113038);
-          loFinanceCharge dictionary1 = this.accountCreate.CH.Dictionary.FinanceCharges;
-          this.finChargeList.ValueListItems.Add((object) ((lorBase) dictionary1.Blank).ID, ((lorBase) dictionary1.Blank).Code);
-          foreach (lorFinanceCharge lorFinanceCharge in dictionary1)
-            this.finChargeList.ValueListItems.Add((object) lorFinanceCharge.ID, lorFinanceCharge.Code);
-          loPaymentTerms dictionary2 = this.accountCreate.CH.Dictionary.PaymentTerms;
-          this.payTermsList.ValueListItems.Add((object) ((lorBase) dictionary2.Blank).ID, ((lorBase) dictionary2.Blank).Code);
-          foreach (lorPaymentTerms lorPaymentTerms in dictionary2)
-            this.payTermsList.ValueListItems.Add((object) lorPaymentTerms.ID, lorPaymentTerms.Code);
+          this.listGrid.Config.Load(FORM_ID);
+          loFinanceCharge financeCharges = this.accountCreate.CH.Dictionary.FinanceCharges;
+          this.finChargeList.ValueListItems.Add(financeCharges.Blank.ID, financeCharges.Blank.Code);
+          foreach (lorFinanceCharge financeCharge in financeCharges)
+            this.finChargeList.ValueListItems.Add(financeCharge.ID, financeCharge.Code);
+          loPaymentTerms paymentTerms = this.accountCreate.CH.Dictionary.PaymentTerms;
+          this.payTermsList.ValueListItems.Add(paymentTerms.Blank.ID, paymentTerms.Blank.Code);
+          foreach (lorPaymentTerms paymentTerm in paymentTerms)
+            this.payTermsList.ValueListItems.Add(paymentTerm.ID, paymentTerm.Code);
           this.loaded = true;
         }
         // The group list is reloaded on every Open, but the value lists are not.
-        this.bindingSource.DataSource = (object) this.accountCreate.CH.Dictionary.AccountGroups.Select();
+        this.bindingSource.DataSource = this.accountCreate.CH.Dictionary.AccountGroups.Select();
       }
       // A setting of 0 means there is no default group, so the current row is left as it is.
       if (this.accountCreate.CH.Settings.Account.AccountGroup != 0)
         this.listGrid.ActivateRowByKey(this.accountCreate.CH.Settings.Account.AccountGroup, false);
       // Clears any billing account left from an earlier Open. If one was set, this also moves the
       // group back to the default for an account with no billing account.
-      this.SetBillingAccount((borAccountBase) null);
+      this.SetBillingAccount(null);
     }
 
     protected override void Dispose(bool disposing)
@@ -117,26 +117,26 @@ namespace MELDADEX.RMS.AR.Forms
     private void txtBillingAccount_Validating(object sender, CancelEventArgs e)
     {
       // If the text still matches the accepted account, the lookup is skipped.
-      string str = this.billingAccount == null ? string.Empty : ((IContact) this.billingAccount).Number;
+      string acceptedNumber = this.billingAccount == null ? string.Empty : ((IContact) this.billingAccount).Number;
       string text = this.txtBillingAccount.Text;
-      if (str == text)
+      if (acceptedNumber == text)
         return;
       try
       {
-        borAccountBase borAccountBase = (borAccountBase) null;
+        borAccountBase account = null;
         // Empty text leaves the account null and fails validation. Clearing the account is done
         // through the "D" button instead.
         if (!string.IsNullOrEmpty(text))
-          borAccountBase = this.accountCreate.ACCOUNT.Get(text, false, borAccountViewMode.Default);
-        if (borAccountBase == null)
-          throw new ValidationException(ResAppText.ValueInvalid((object) rhAccount.TableName, (object) rhAccount.Field.Number, (object) text));
-        this.SetBillingAccount(borAccountBase);
+          account = this.accountCreate.ACCOUNT.Get(text, false, borAccountViewMode.Default);
+        if (account == null)
+          throw new ValidationException(ResAppText.ValueInvalid(rhAccount.TableName, rhAccount.Field.Number, text));
+        this.SetBillingAccount(account);
       }
       catch (Exception ex)
       {
         // Cancelling keeps focus in the editor until the number resolves or Escape restores it.
         e.Cancel = true;
-        Dialog.HandleError((object) this, ex);
+        Dialog.HandleError(this, ex);
       }
     }
 
@@ -161,11 +161,11 @@ namespace MELDADEX.RMS.AR.Forms
             this.SetBillingAccount(account);
         }
         else
-          this.SetBillingAccount((borAccountBase) null);
+          this.SetBillingAccount(null);
       }
       catch (Exception ex)
       {
-        Dialog.HandleError((object) this, ex);
+        Dialog.HandleError(this, ex);
       }
     }
 
@@ -173,32 +173,32 @@ namespace MELDADEX.RMS.AR.Forms
     {
       // The amount rounding digits set both the display format and the input mask of CreditLimit.
       byte amount = this.accountCreate.CH.CoreSettings.General.Rounding.Amount;
-      string doubleMask = FormHelper.GetDoubleMask((int) amount, false);
-      string currencyFormat = FormHelper.GetCurrencyFormat((int) amount);
+      string doubleMask = FormHelper.GetDoubleMask(amount, false);
+      string currencyFormat = FormHelper.GetCurrencyFormat(amount);
       foreach (UltraGridColumn column in e.Layout.Bands[0].Columns)
       {
         switch (column.Key)
         {
           case "Code":
-            ((HeaderBase) column.Header).Caption = rhSysLookup.Field.Code;
+            column.Header.Caption = rhSysLookup.Field.Code;
             break;
           case "FinChargeID":
-            ((HeaderBase) column.Header).Caption = rhAccount.Field.FinChargeID;
-            column.ValueList = (IValueList) this.finChargeList;
+            column.Header.Caption = rhAccount.Field.FinChargeID;
+            column.ValueList = this.finChargeList;
             column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             column.FilterOperandStyle = FilterOperandStyle.DropDownList;
             break;
           case "Name":
-            ((HeaderBase) column.Header).Caption = rhSysLookup.Field.Name;
+            column.Header.Caption = rhSysLookup.Field.Name;
             break;
           case "PayTermsID":
-            ((HeaderBase) column.Header).Caption = rhAccount.Field.PayTermsID;
-            column.ValueList = (IValueList) this.payTermsList;
+            column.Header.Caption = rhAccount.Field.PayTermsID;
+            column.ValueList = this.payTermsList;
             column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             column.FilterOperandStyle = FilterOperandStyle.DropDownList;
             break;
           case "CreditLimit":
-            ((HeaderBase) column.Header).Caption = rhAccount.Field.CreditLimit;
+            column.Header.Caption = rhAccount.Field.CreditLimit;
             column.CellAppearance.TextHAlign = HAlign.Right;
             column.Format = currencyFormat;
             column.MaskInput = doubleMask;
@@ -245,8 +245,8 @@ namespace MELDADEX.RMS.AR.Forms
       this.lblBillingAccount.Text = "Billing Account";
       editorButton1.Key = "D";
       editorButton2.Key = "L";
-      this.txtBillingAccount.ButtonsRight.Add((EditorButtonBase) editorButton1);
-      this.txtBillingAccount.ButtonsRight.Add((EditorButtonBase) editorButton2);
+      this.txtBillingAccount.ButtonsRight.Add(editorButton1);
+      this.txtBillingAccount.ButtonsRight.Add(editorButton2);
       this.txtBillingAccount.Location = new Point(112, 7);
       this.txtBillingAccount.MaxLength = 20;
       this.txtBillingAccount.Name = "txtBillingAccount";
@@ -265,7 +265,7 @@ namespace MELDADEX.RMS.AR.Forms
       this.lblGroup.TabIndex = 20;
       this.lblGroup.Text = "Account Group";
       this.listGrid.DataMember = "";
-      this.listGrid.DataSource = (object) this.bindingSource;
+      this.listGrid.DataSource = this.bindingSource;
       this.listGrid.Location = new Point(4, 57);
       this.listGrid.Name = "listGrid";
       this.listGrid.Size = new Size(594, 320);
@@ -273,11 +273,11 @@ namespace MELDADEX.RMS.AR.Forms
       this.listGrid.InitializeLayout += new InitializeLayoutEventHandler(this.listGrid_InitializeLayout);
       this.AutoScaleDimensions = new SizeF(6f, 13f);
       this.AutoScaleMode = AutoScaleMode.Font;
-      this.Controls.Add((Control) this.lblGroup);
-      this.Controls.Add((Control) this.lblBillingAccountName);
-      this.Controls.Add((Control) this.lblBillingAccount);
-      this.Controls.Add((Control) this.txtBillingAccount);
-      this.Controls.Add((Control) this.listGrid);
+      this.Controls.Add(this.lblGroup);
+      this.Controls.Add(this.lblBillingAccountName);
+      this.Controls.Add(this.lblBillingAccount);
+      this.Controls.Add(this.txtBillingAccount);
+      this.Controls.Add(this.listGrid);
       this.Name = nameof (ctlCreateAccount5);
       this.RightToLeft = RightToLeft.No;
       this.Size = new Size(600, 380);
@@ -294,12 +294,12 @@ namespace MELDADEX.RMS.AR.Forms
     private rrListLayout GetDefaultLayout(int formId)
     {
       rrListLayout layout = new rrListLayout();
-      rrGridBand rrGridBand = layout.AddBand();
-      rrGridBand.AddColumn(new rrGridColumn("Code", 0, 100, true, true, false));
-      rrGridBand.AddColumn(new rrGridColumn("Name", 1, 200, true, true, false));
-      rrGridBand.AddColumn(new rrGridColumn("FinChargeID", 3, 100, true, false, false));
-      rrGridBand.AddColumn(new rrGridColumn("PayTermsID", 4, 100, true, false, false));
-      rrGridBand.AddColumn(new rrGridColumn("CreditLimit", 7, 80, true, false, false));
+      rrGridBand band = layout.AddBand();
+      band.AddColumn(new rrGridColumn("Code", 0, 100, true, true, false));
+      band.AddColumn(new rrGridColumn("Name", 1, 200, true, true, false));
+      band.AddColumn(new rrGridColumn("FinChargeID", 3, 100, true, false, false));
+      band.AddColumn(new rrGridColumn("PayTermsID", 4, 100, true, false, false));
+      band.AddColumn(new rrGridColumn("CreditLimit", 7, 80, true, false, false));
       return layout;
     }
 
@@ -313,7 +313,7 @@ namespace MELDADEX.RMS.AR.Forms
       else
       {
         this.txtBillingAccount.Text = string.Empty;
-        this.lblBillingAccountName.Text = (string) null;
+        this.lblBillingAccountName.Text = null;
       }
       // The group changes only when the panel switches between having and not having a billing
       // account. Picking a different billing account keeps the group the user chose.
