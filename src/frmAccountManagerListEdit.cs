@@ -56,27 +56,27 @@ namespace MELDADEX.RMS.AR.Forms
 				{
 					try
 					{
-						borAccountManager ar = e.Cell.Row.ListObject as borAccountManager;
+						borAccountManager manager = e.Cell.Row.ListObject as borAccountManager;
 						
 						// Rows whose list object is not a borAccountManager have no contact data
 						// to edit, so the click is ignored.
-						if (ar == null) return;
+						if (manager == null) return;
 						
 						bool recordChange = false;
 						switch (e.Cell.Column.Key)
 						{
 							case "PhoneNumber":
-								recordChange = OutlookEditor.Pnone(ar.PhoneNumber, (s) => { ar.PhoneNumber = s; });
+								recordChange = OutlookEditor.Pnone(manager.PhoneNumber, (s) => { manager.PhoneNumber = s; });
 								break;
 							
 							case "MobileNumber":
-								recordChange = OutlookEditor.Pnone(ar.MobileNumber, (s) => { ar.MobileNumber = s; });
+								recordChange = OutlookEditor.Pnone(manager.MobileNumber, (s) => { manager.MobileNumber = s; });
 								break;
 							
 							case "FullName":
 								// FullName is edited through DetailName and written back with
 								// SetName rather than assigned directly.
-								recordChange = OutlookEditor.Name(ar.DetailName, (n) => { ar.SetName(n); });
+								recordChange = OutlookEditor.Name(manager.DetailName, (n) => { manager.SetName(n); });
 								break;
 						}
 						
@@ -112,9 +112,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			CardInit();
 			
-			bool open = card.OpenRecord(CardFormAction.Add, 0);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenRecord(CardFormAction.Add, 0)) card.ShowDialog();
 			// The list is reloaded after Add and Copy even when the card did not open.
 			Open();
 		}
@@ -122,9 +120,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			CardInit();
 			
-			bool open = card.OpenCurrent(CardFormAction.Copy);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenCurrent(CardFormAction.Copy)) card.ShowDialog();
 			Open();
 		}
 		protected override void EditRecord()	//override in case admin
@@ -141,9 +137,7 @@ namespace MELDADEX.RMS.AR.Forms
 				:
 				CardFormAction.Edit;
 			
-			bool open = card.OpenCurrent(action);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenCurrent(action)) card.ShowDialog();
 		}
 		
 		
