@@ -67,7 +67,7 @@ namespace MELDADEX.RMS.AR.Forms
 		
 		#region Methods \ Process
 		
-		private void ShowCardForm()
+		private void EnsureCardForm()
 		{
 			// The card is created once and reused by Add, Copy and Edit, so its RecordList link is
 			// set only here.
@@ -80,10 +80,9 @@ namespace MELDADEX.RMS.AR.Forms
 		
 		protected override void AddRecord()
 		{
-			this.ShowCardForm();
+			this.EnsureCardForm();
 			
-			bool openned = this._frmEditNumberSeries.OpenRecord(CardFormAction.Add);
-			if (openned) this._frmEditNumberSeries.ShowDialog();
+			if (this._frmEditNumberSeries.OpenRecord(CardFormAction.Add)) this._frmEditNumberSeries.ShowDialog();
 			
 			// Reloads the list after the dialog closes, and also when the card did not open.
 			this.Open();
@@ -91,12 +90,11 @@ namespace MELDADEX.RMS.AR.Forms
 
 		protected override void CopyRecord()
 		{
-			this.ShowCardForm();
+			this.EnsureCardForm();
 			
 			// Opens the current row under the Add action, so saving makes a new series from the
 			// selected one.
-			bool openned = this._frmEditNumberSeries.OpenCurrent(CardFormAction.Add);
-			if (openned) this._frmEditNumberSeries.ShowDialog();
+			if (this._frmEditNumberSeries.OpenCurrent(CardFormAction.Add)) this._frmEditNumberSeries.ShowDialog();
 			
 			this.Open();
 		}
@@ -106,10 +104,9 @@ namespace MELDADEX.RMS.AR.Forms
 			// Edit needs a selected row; with none, no card is created or shown.
 			if (this.ActiveDataRowObject == null) return;
 			
-			this.ShowCardForm();
+			this.EnsureCardForm();
 			
-			bool openned = this._frmEditNumberSeries.OpenCurrent(CardFormAction.Edit);
-			if (openned) this._frmEditNumberSeries.ShowDialog();
+			if (this._frmEditNumberSeries.OpenCurrent(CardFormAction.Edit)) this._frmEditNumberSeries.ShowDialog();
 		}
 		#endregion
 
