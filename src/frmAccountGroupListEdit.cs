@@ -62,9 +62,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			CardInit();
 			
-			bool open = card.OpenRecord(CardFormAction.Insert, 0);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenRecord(CardFormAction.Insert, 0)) card.ShowDialog();
 			Open();
 		}
 		protected override void CopyRecord()
@@ -72,9 +70,7 @@ namespace MELDADEX.RMS.AR.Forms
 			CardInit();
 			
 			// The group card copies the record when Insert comes with an ID.
-			bool open = card.OpenCurrent(CardFormAction.Insert);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenCurrent(CardFormAction.Insert)) card.ShowDialog();
 			Open();
 		}
 		protected override void EditRecord()
@@ -89,9 +85,7 @@ namespace MELDADEX.RMS.AR.Forms
 				:
 				CardFormAction.Edit;
 			
-			bool open = card.OpenCurrent(action);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenCurrent(action)) card.ShowDialog();
 		}
 		
 		

@@ -75,9 +75,7 @@ namespace MELDADEX.RMS.AR.Forms
 			// The card is created once and reused; RecordList ties it back to this list.
 			CardInit();
 			
-			bool open = card.OpenRecord(CardFormAction.Add, 0);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenRecord(CardFormAction.Add, 0)) card.ShowDialog();
 			// The list is reloaded after Add and Copy even when the card did not open.
 			Open();
 		}
@@ -85,9 +83,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			CardInit();
 			
-			bool open = card.OpenCurrent(CardFormAction.Copy);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenCurrent(CardFormAction.Copy)) card.ShowDialog();
 			Open();
 		}
 		protected override void EditRecord()	//override in case admin
@@ -103,9 +99,7 @@ namespace MELDADEX.RMS.AR.Forms
 				:
 				CardFormAction.Edit;
 			
-			bool open = card.OpenCurrent(action);
-			
-			if (open) card.ShowDialog();
+			if (card.OpenCurrent(action)) card.ShowDialog();
 		}
 		
 		
