@@ -36,12 +36,12 @@ namespace MELDADEX.RMS.AR.Forms
 
 			// A new wizard is created for each call. It returns null unless the dialog closes with
 			// OK.
-			using (var t = new frmCreateAccountWizard(context))
+			using (var wizard = new frmCreateAccountWizard(context))
 			{
-				t.Open(rec);
-				if (t.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				wizard.Open(rec);
+				if (wizard.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
-					return t.GetAccountRec();
+					return wizard.GetAccountRec();
 				}
 				else return null;
 			}
