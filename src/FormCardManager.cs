@@ -15,7 +15,7 @@ namespace MELDADEX.RMS.AR.Forms
     {
         #region - Class declarations -
 
-        private readonly ModuleContext a;
+        private readonly ModuleContext context;
 
         internal FormCardManager(ModuleContext ctx)
         {
@@ -24,7 +24,7 @@ namespace MELDADEX.RMS.AR.Forms
                 // The reported parameter name is "context", not ctx.
                 throw new ArgumentNullException("context");
             }
-            this.a = ctx;
+            this.context = ctx;
         }
 
         #endregion
@@ -32,13 +32,13 @@ namespace MELDADEX.RMS.AR.Forms
         #region - Card -
 
         public void Account(int ID, bool edit = false) =>
-            FormFactory.OpenCard(this.a, typeof(frmAccountCard), 101113011, ID, edit);
+            FormFactory.OpenCard(this.context, typeof(frmAccountCard), frmAccountCard.FORM_ID, ID, edit);
 
         /// <summary>
         /// The ledger card is always opened with edit set to false.
         /// </summary>
         public void AccountLedger(int ID) =>
-            FormFactory.OpenCard(this.a, typeof(frmAccountLedgerCard), 101113021, ID, false);
+            FormFactory.OpenCard(this.context, typeof(frmAccountLedgerCard), frmAccountLedgerCard.FORM_ID, ID, false);
         #endregion
     }
 }
