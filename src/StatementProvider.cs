@@ -81,7 +81,7 @@ internal class StatementProvider
 		SortedList<int, IStatementDataset> datasets = new SortedList<int, IStatementDataset>();
 		// Dataset 0 is always present as the fallback. A module that registers ID 0 replaces it,
 		// and a later duplicate ID overwrites an earlier one.
-		datasets[0] = new StatementDataset(context, 0, ResArText.Text("STATEMENT_Standard"), 101104001);
+		datasets[0] = new StatementDataset(context, 0, ResArText.Text("STATEMENT_Standard"), ResArReport.STATEMENT);
 		foreach (IModuleContext module in context.Manager)
 		{
 			IStatementManager manager = module.QueryInterface<IStatementManager>();
