@@ -11,8 +11,8 @@ using MELDADEX.AR.DB;
 using MELDADEX.RMS.AR.BO;
 
 /// <summary>
-/// Delivers each statement in pasM by printing or e-mail and counts the successful deliveries per
-/// method.
+/// Delivers each statement in printParams by printing or e-mail and counts the successful
+/// deliveries per method.
 /// </summary>
 internal static class StatementPrinting
 {
@@ -28,45 +28,43 @@ internal static class StatementPrinting
     /// </summary>
     public static Tuple<int, Dictionary<StatementDeliveryMethod, int>> PrintStatements(ReportingManager pm,
                                                                                      StatementProvider psm,
-                                                                                     paPrintStatement pasM,
-                                                                                     BackgroundWorker du)
+                                                                                     paPrintStatement printParams,
+                                                                                     BackgroundWorker worker)
     {
-        if (pm == null || psm == null || pasM == null || du == null)
+        if (pm == null || psm == null || printParams == null || worker == null)
             throw new ArgumentNullException();
 
-        var accounts = pasM.GetStatements();
+        var accounts = printParams.GetStatements();
         var result = new Tuple<int, Dictionary<StatementDeliveryMethod, int>>(accounts == null ? 0 : accounts.Length,
                                                                               new Dictionary<StatementDeliveryMethod, int>
                                                                               {
                                                                                 { StatementDeliveryMethod.Email, 0 },
                                                                                 { StatementDeliveryMethod.Print, 0 }
                                                                               });
-        var values = new int[] { accounts == null ? 0 : accounts.Length };
         int percent = 0, i = 0;
-        while (i < values[0])
+        while (i < result.Item1)
         {
-            if (du.CancellationPending)
+            if (worker.CancellationPending)
                 return null;
 
             // Progress is reported only when the whole percent changes. For example, with 250
             // statements, i = 5 gives 2. The divisor is never zero here, because a null or empty
             // list skips the loop.
-            int x = i * 100 / values[0];
-            if (x != percent) { percent = x; du.ReportProgress(percent); }
+            int progress = i * 100 / result.Item1;
+            if (progress != percent) { percent = progress; worker.ReportProgress(percent); }
 
-            Tuple<StatementDeliveryMethod, bool> item = PrintStatement(pm, psm, pasM, accounts[i]);
+            Tuple<StatementDeliveryMethod, bool> item = PrintStatement(pm, psm, printParams, accounts[i]);
             // Statements with a null result or a failed send are still counted in Item1 but in
             // neither counter.
             if ((item != null) && item.Item2)
             {
-                var counter = result.Item2;
-                counter[item.Item1]++;
+                result.Item2[item.Item1]++;
             }
 
             i++;
         }
 
-        du.ReportProgress(100);
+        worker.ReportProgress(100);
 
         return result;
     }
@@ -77,33 +75,33 @@ internal static class StatementPrinting
     /// </summary>
     private static Tuple<StatementDeliveryMethod, bool> PrintStatement(ReportingManager pm,
                                                                        StatementProvider psm,
-                                                                       paPrintStatement pasM,
-                                                                       recAccountStatement rasM)
+                                                                       paPrintStatement printParams,
+                                                                       recAccountStatement statement)
     {
         // Mode is Printer for both printing and e-mail.
         var parameters = new datPrintStatement()
         {
             Mode = StatementPrintMode.Printer,
-            Number = rasM.Number,
-            StartingDate = rasM.StartingDate,
-            ClosingDate = rasM.ClosingDate
+            Number = statement.Number,
+            StartingDate = statement.StartingDate,
+            ClosingDate = statement.ClosingDate
         };
-        var adapter = psm.Generate(parameters, rasM.AccountID, rasM.StatementType);
+        var adapter = psm.Generate(parameters, statement.AccountID, statement.StatementType);
         if (adapter == null)
             return null;
 
         Tuple<StatementDeliveryMethod, bool> result = null;
-        var source = psm.GetReportSource(rasM.StatementType);
+        var source = psm.GetReportSource(statement.StatementType);
         Func<bool> fnPrint = () =>
         {
             pm.Print(source, adapter, null, false);
-            pasM.MarkStatement(rasM);
+            printParams.MarkStatement(statement);
             return true;
         };
         Func<bool> fnSend = () =>
         {
             // A statement with no address is neither sent nor marked.
-            if (string.IsNullOrEmpty(rasM.StatementAddress))
+            if (string.IsNullOrEmpty(statement.StatementAddress))
                 return false;
             #region Subject & Message
 
@@ -118,7 +116,7 @@ internal static class StatementPrinting
                     subject = _EmailSettings.Subject;
                     // The closing date uses the current culture's short date format.
                     if (subject.Contains("<ClosingDate>"))
-                        subject = subject.Replace("<ClosingDate>", string.Format("{0:d}", rasM.ClosingDate));
+                        subject = subject.Replace("<ClosingDate>", string.Format("{0:d}", statement.ClosingDate));
                 }
 
                 if (!string.IsNullOrEmpty(_EmailSettings.MessageBody))
@@ -129,21 +127,21 @@ internal static class StatementPrinting
 
             #endregion
             if (string.IsNullOrEmpty(subject))
-                subject = string.Format("Statement at {0:d}", rasM.ClosingDate);
+                subject = string.Format("Statement at {0:d}", statement.ClosingDate);
 
             // The seventh argument is the table name followed by the closing date as yyyyMMdd.
-            pm.SendMail(source, adapter, null, rasM.StatementAddress, subject, message,
-                        string.Format("{0}{1:yyyyMMdd}", rhAccountStatement.TableName, rasM.ClosingDate),
-                        pasM.CH.Communication.Smtp,
-                        pasM.CH.Statement.EMail.From);
-            pasM.MarkStatement(rasM);
+            pm.SendMail(source, adapter, null, statement.StatementAddress, subject, message,
+                        string.Format("{0}{1:yyyyMMdd}", rhAccountStatement.TableName, statement.ClosingDate),
+                        printParams.CH.Communication.Smtp,
+                        printParams.CH.Statement.EMail.From);
+            printParams.MarkStatement(statement);
             return true;
         };
         try
         {
             // A batch DeliveryMethod of Print or Email overrides each statement's own
             // StatementDelivery. Any other value falls back to the per-statement choice.
-            switch (pasM.DeliveryMethod)
+            switch (printParams.DeliveryMethod)
             {
                 case StatementDeliveryMethod.Print:
                     result = new Tuple<StatementDeliveryMethod, bool>(StatementDeliveryMethod.Print, fnPrint());
@@ -154,7 +152,7 @@ internal static class StatementPrinting
                     break;
 
                 default:
-                    switch (rasM.StatementDelivery)
+                    switch (statement.StatementDelivery)
                     {
                         case StatementDeliveryMethod.Print:
                             result = new Tuple<StatementDeliveryMethod, bool>(StatementDeliveryMethod.Print, fnPrint());
@@ -176,14 +174,13 @@ internal static class StatementPrinting
         {
             // Abort stops the whole run and Retry tries this statement again. For any other
             // answer, result is still null, so this statement is not counted.
-            var mbr = Dialog.HandleErrorAbortRetry(err.Message);
-            switch (mbr)
+            switch (Dialog.HandleErrorAbortRetry(err.Message))
             {
                 case DialogResult.Abort:
                     throw new CancelException();
 
                 case DialogResult.Retry:
-                    return PrintStatement(pm, psm, pasM, rasM);
+                    return PrintStatement(pm, psm, printParams, statement);
 
                 case DialogResult.Ignore:
                     result = null;
