@@ -18,8 +18,8 @@ namespace MELDADEX.RMS.AR.Forms
   public class frmRmsCustImportPost : Form
   {
     private const string COM_NAME_KEY = "WKS_RMSCUSTIMP";
-    private readonly boRmsCustImport import = (boRmsCustImport) null;
-    private Container components = (Container) null;
+    private readonly boRmsCustImport import = null;
+    private Container components = null;
     private UltraButton cmdOK;
     private UltraButton cmdCancel;
     private Label lblMessage;
@@ -73,7 +73,7 @@ namespace MELDADEX.RMS.AR.Forms
       BackgroundWorker worker = sender as BackgroundWorker;
       this.isRunning = true;
       // Commit is given the worker, which is set up to report progress and accept cancellation.
-      e.Result = (object) this.import.Commit(worker);
+      e.Result = this.import.Commit(worker);
       if (worker.CancellationPending)
         e.Cancel = true;
     }
@@ -87,7 +87,7 @@ namespace MELDADEX.RMS.AR.Forms
     {
       this.isRunning = false;
       if (e.Error != null)
-        Dialog.HandleError((object) this, e.Error);
+        Dialog.HandleError(this, e.Error);
       // Errors and cancellation both return Abort, and only a finished import returns OK.
       if (e.Error != null || e.Cancelled)
         this.DialogResult = DialogResult.Abort;
@@ -144,15 +144,15 @@ namespace MELDADEX.RMS.AR.Forms
       this.worker.ProgressChanged += new ProgressChangedEventHandler(this.worker_ProgressChanged);
       this.AutoScaleDimensions = new SizeF(6f, 13f);
       this.AutoScaleMode = AutoScaleMode.Font;
-      this.CancelButton = (IButtonControl) this.cmdCancel;
+      this.CancelButton = this.cmdCancel;
       // CancelButton gives the button DialogResult.Cancel, which would close the dialog while the
       // import runs; cmdCancel_Click closes it itself.
       this.cmdCancel.DialogResult = DialogResult.None;
       this.ClientSize = new Size(377, 83);
-      this.Controls.Add((Control) this.cmdOK);
-      this.Controls.Add((Control) this.cmdCancel);
-      this.Controls.Add((Control) this.lblMessage);
-      this.Controls.Add((Control) this.pgbProgress);
+      this.Controls.Add(this.cmdOK);
+      this.Controls.Add(this.cmdCancel);
+      this.Controls.Add(this.lblMessage);
+      this.Controls.Add(this.pgbProgress);
       this.FormBorderStyle = FormBorderStyle.FixedDialog;
       this.MaximizeBox = false;
       this.MinimizeBox = false;
