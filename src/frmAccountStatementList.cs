@@ -49,8 +49,7 @@ namespace MELDADEX.RMS.AR.Forms
             EnableToolBarCommand(ToolbarCommand.Preview);
             // Purge is offered only when the user holds this access right, while New is always
             // enabled. Both must be enabled before ValidateToolBarCommand runs.
-            bool purge = this.mBaseObj.CH.AccessOK("10.90.50");
-            if (purge)
+            if (this.mBaseObj.CH.AccessOK("10.90.50"))
                 EnableToolBarCommand(ToolbarCommand.Purge);
             base.ValidateToolBarCommand();
         }
@@ -68,8 +67,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             foreach (UltraGridColumn c in layout.Bands[0].Columns)
             {
-                string key = c.Key;
-                switch (key)
+                switch (c.Key)
                 {
                     case "Number":
                         c.Header.Caption = AppResource.SALESREP_COLUMN_NUMBER;
@@ -142,9 +140,7 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override void ToolbarClicked(ToolClickEventArgs e)
         {
-            string tool = e.Tool.Key;
-
-            switch (tool)
+            switch (e.Tool.Key)
             {
                 case "GridPrint":
                     // The cast yields null when no row is active or the row is not a statement.
@@ -177,7 +173,7 @@ namespace MELDADEX.RMS.AR.Forms
             Text = FilterCaption(AppResource.FRM_ACC_STATEMENT, this.mAccount.Number, this.mAccount.Name);
         }
 
-        private void PrintStatement(borAccountStatementBase a)
+        private void PrintStatement(borAccountStatementBase statement)
         {
             // mAccount is set only by Prepare, so printing before Prepare has run does nothing
             // rather than opening the dialog without an account.
@@ -187,7 +183,7 @@ namespace MELDADEX.RMS.AR.Forms
             // Print the statement
             using (dlgPrintStatement frm = new dlgPrintStatement(mContext))
             {
-                frm.Open(mAccount, a, false);
+                frm.Open(mAccount, statement, false);
                 frm.ShowDialog();
             }
         }
