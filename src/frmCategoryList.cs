@@ -127,8 +127,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			// SelectGroup is enabled only when access right "10.90.50" is granted. Otherwise it
 			// keeps whatever state the base layout gave it.
-			bool a = boo.CH.AccessOK("10.90.50");
-			if (a)
+			if (boo.CH.AccessOK("10.90.50"))
 			{
 				EnableToolBarCommand(ToolbarCommand.SelectGroup);
 			}
@@ -155,9 +154,7 @@ namespace MELDADEX.RMS.AR.Forms
 		/// <param name="layout">The layout.</param>
 		protected override void LayoutGrid(UltraGridLayout layout)
 		{
-			string key;
-			byte rAmount = boo.CH.CoreSettings.General.Rounding.Amount;
-			string requestFormat = FormHelper.GetCurrencyFormat(rAmount);
+			string requestFormat = FormHelper.GetCurrencyFormat(boo.CH.CoreSettings.General.Rounding.Amount);
 
 			// The base layout runs first, and the loop below then sets captions and visibility on
 			// its columns.
@@ -165,8 +162,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			foreach (UltraGridColumn item in layout.Bands[0].Columns)
 			{
-				key = item.Key;
-				switch (key)
+				switch (item.Key)
 				{
 					case "ID":
 						item.Header.Caption = AppResource.LBL_ID;
@@ -220,9 +216,9 @@ namespace MELDADEX.RMS.AR.Forms
 		protected override rrListLayout GetGridLayout(int index)
 		{
 			rrGridBand band;
-			var tsr = new rrListLayout();
+			var list = new rrListLayout();
 
-			band = tsr.AddBand();
+			band = list.AddBand();
 			// These keys must match the case labels in LayoutGrid, or the column is hidden. Only
 			// Code and Name pass true in the first flag.
 			band.AddColumn("HQID", 100, false, false, false);
@@ -231,7 +227,7 @@ namespace MELDADEX.RMS.AR.Forms
 			band.AddColumn("Code", 200, true, false, false);
 			band.AddColumn("Name", 200, true, false, false);
 			
-			return tsr;
+			return list;
 		}
 
 		/// <summary>
@@ -250,8 +246,7 @@ namespace MELDADEX.RMS.AR.Forms
 		/// <param name="e">The <see cref="ToolClickEventArgs"/> instance containing the event data.</param>
 		protected override void ToolbarClicked(ToolClickEventArgs e)
 		{
-			string key = e.Tool.Key;
-			switch (key)
+			switch (e.Tool.Key)
 			{
 				case "SelectGroup":
 
@@ -270,8 +265,7 @@ namespace MELDADEX.RMS.AR.Forms
 		/// <param name="e">The <see cref="ToolEventArgs"/> instance containing the event data.</param>
 		protected override void ToolbarValueChanged(ToolEventArgs e)
 		{
-			string key = e.Tool.Key;
-			switch (key)
+			switch (e.Tool.Key)
 			{
 
 			}

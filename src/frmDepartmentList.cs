@@ -110,8 +110,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			// MoveGiftDepartment is enabled only when access right "10.90.50" is granted, which is
 			// the same right the category list uses for SelectGroup.
-			bool a = boo.CH.AccessOK("10.90.50");
-			if (a)
+			if (boo.CH.AccessOK("10.90.50"))
 			{
 				EnableToolBarCommand(ToolbarCommand.MoveGiftDepartment);
 			}
@@ -138,9 +137,7 @@ namespace MELDADEX.RMS.AR.Forms
 		/// <param name="layout">The layout.</param>
 		protected override void LayoutGrid(UltraGridLayout layout)
 		{
-			string key;
-			byte rAmount = boo.CH.CoreSettings.General.Rounding.Amount;
-			string requestFormat = FormHelper.GetCurrencyFormat(rAmount);
+			string requestFormat = FormHelper.GetCurrencyFormat(boo.CH.CoreSettings.General.Rounding.Amount);
 
 			// The base layout runs first, and the loop below then sets captions and visibility on
 			// its columns.
@@ -148,8 +145,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			foreach (UltraGridColumn item in layout.Bands[0].Columns)
 			{
-				key = item.Key;
-				switch (key)
+				switch (item.Key)
 				{
 					case "ID":
 						item.Header.Caption = AppResource.LBL_ID;
@@ -197,9 +193,9 @@ namespace MELDADEX.RMS.AR.Forms
 		protected override rrListLayout GetGridLayout(int index)
 		{
 			rrGridBand band;
-			var tsr = new rrListLayout();
+			var list = new rrListLayout();
 
-			band = tsr.AddBand();
+			band = list.AddBand();
 			// These keys must match the case labels in LayoutGrid, or the column is hidden. Unlike
 			// the category list, there is no DepartmentID column.
 			band.AddColumn("HQID", 100, false, false, false);
@@ -207,7 +203,7 @@ namespace MELDADEX.RMS.AR.Forms
 			band.AddColumn("Code", 200, true, false, false);
 			band.AddColumn("Name", 200, true, false, false);
 			
-			return tsr;
+			return list;
 		}
 
 		/// <summary>
@@ -226,8 +222,7 @@ namespace MELDADEX.RMS.AR.Forms
 		/// <param name="e">The <see cref="ToolClickEventArgs"/> instance containing the event data.</param>
 		protected override void ToolbarClicked(ToolClickEventArgs e)
 		{
-			string key = e.Tool.Key;
-			switch (key)
+			switch (e.Tool.Key)
 			{
 			}
 
