@@ -87,7 +87,7 @@ namespace MELDADEX.RMS.AR.Forms
             components = null;
             InitializeComponent();
             // A blank record exists from construction, so RecordID is set before InitRecord runs.
-            _boFinanceChargeList = (boFinanceChargeList)ObjectFactory.GetObject(typeof(boFinanceChargeList), context.Context);
+            _boFinanceChargeList = ObjectFactory.GetObject<boFinanceChargeList>(context.Context);
             _borFinanceCharge = _boFinanceChargeList.Init();
 
             FormID = FORM_ID;
@@ -112,16 +112,12 @@ namespace MELDADEX.RMS.AR.Forms
             txtCode.Text = _borFinanceCharge.Code;
             txtName.Text = _borFinanceCharge.Name;
 
-            Boolean bInactive = _borFinanceCharge.Inactive;
-
-            if (bInactive)
+            if (_borFinanceCharge.Inactive)
                 chkInactive.Checked = true;
             else
                 chkInactive.Checked = false;
 
-            Boolean bInterest = _borFinanceCharge.ApplyToFinCharge;
-
-            if (bInterest)
+            if (_borFinanceCharge.ApplyToFinCharge)
                 chkApplyCharges.Checked = true;
             else
                 chkApplyCharges.Checked = false;
@@ -143,16 +139,12 @@ namespace MELDADEX.RMS.AR.Forms
             _borFinanceCharge.Code = txtCode.Text;
             _borFinanceCharge.Name = txtName.Text;
 
-            Boolean bInactive = chkInactive.Checked;
-
-            if (bInactive)
+            if (chkInactive.Checked)
                 _borFinanceCharge.Inactive = true;
             else
                 _borFinanceCharge.Inactive = false;
 
-            Boolean bInterest = chkApplyCharges.Checked;
-
-            if (bInterest)
+            if (chkApplyCharges.Checked)
                 _borFinanceCharge.ApplyToFinCharge = true;
             else
                 _borFinanceCharge.ApplyToFinCharge = false;
