@@ -163,27 +163,27 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override rrListLayout GetGridLayout(int index)
         {
-            rrGridBand b;
-            rrListLayout o = new rrListLayout();
+            rrGridBand band;
+            rrListLayout list = new rrListLayout();
 
             // Positions 0 to 13 give the default column order, and each key here must match a case
             // in LayoutGrid.
-            b = o.AddBand();
-            b.AddColumn(new rrGridColumn("Number", 0, 100, true, true, false));
-            b.AddColumn(new rrGridColumn("LinkType", 1, 70, true, false, false));
-            b.AddColumn(new rrGridColumn("Title", 2, 50, true, false, false));
-            b.AddColumn(new rrGridColumn("FirstName", 3, 100, true, true, false));
-            b.AddColumn(new rrGridColumn("LastName", 4, 200, true, true, false));
-            b.AddColumn(new rrGridColumn("Company", 5, 200, true, true, false));
-            b.AddColumn(new rrGridColumn("Address1", 6, 150, false, true, false));
-            b.AddColumn(new rrGridColumn("Address2", 7, 150, false, true, false));
-            b.AddColumn(new rrGridColumn("City", 8, 100, false, true, false));
-            b.AddColumn(new rrGridColumn("State", 9, 80, false, true, false));
-            b.AddColumn(new rrGridColumn("Zip", 10, 80, false, true, false));
-            b.AddColumn(new rrGridColumn("Country", 11, 100, false, true, false));
-            b.AddColumn(new rrGridColumn("PhoneNumber", 12, 120, true, true, false));
-            b.AddColumn(new rrGridColumn("EMail", 13, 150, true, true, false));
-            return o;
+            band = list.AddBand();
+            band.AddColumn(new rrGridColumn("Number", 0, 100, true, true, false));
+            band.AddColumn(new rrGridColumn("LinkType", 1, 70, true, false, false));
+            band.AddColumn(new rrGridColumn("Title", 2, 50, true, false, false));
+            band.AddColumn(new rrGridColumn("FirstName", 3, 100, true, true, false));
+            band.AddColumn(new rrGridColumn("LastName", 4, 200, true, true, false));
+            band.AddColumn(new rrGridColumn("Company", 5, 200, true, true, false));
+            band.AddColumn(new rrGridColumn("Address1", 6, 150, false, true, false));
+            band.AddColumn(new rrGridColumn("Address2", 7, 150, false, true, false));
+            band.AddColumn(new rrGridColumn("City", 8, 100, false, true, false));
+            band.AddColumn(new rrGridColumn("State", 9, 80, false, true, false));
+            band.AddColumn(new rrGridColumn("Zip", 10, 80, false, true, false));
+            band.AddColumn(new rrGridColumn("Country", 11, 100, false, true, false));
+            band.AddColumn(new rrGridColumn("PhoneNumber", 12, 120, true, true, false));
+            band.AddColumn(new rrGridColumn("EMail", 13, 150, true, true, false));
+            return list;
         }
 
         #endregion
@@ -291,9 +291,9 @@ namespace MELDADEX.RMS.AR.Forms
                 // linked.
                 if (_context.Core != null)
                 {
-                    borCustomerBase c = _context.Core.Lookup.Customer(_form.LookupRule, null);
-                    if (c != null)
-                        return _form._list.Add(c);
+                    borCustomerBase customer = _context.Core.Lookup.Customer(_form.LookupRule, null);
+                    if (customer != null)
+                        return _form._list.Add(customer);
                 }
 
                 return 0;
@@ -305,15 +305,12 @@ namespace MELDADEX.RMS.AR.Forms
             /// <returns></returns>
             public int AddOpticalContactLink()
             {
-                bool bChanged = false;
                 int iNr = 0;
 
                 // The lookup is limited to patients; a null result means the user chose nothing
                 // and 0 is returned.
                 var rec = _context.Lookup.OpticalContact(_form.LookupRule, OpticalContactType.Patient, null);
-                bChanged = (rec != null);
-
-                if (bChanged)
+                if (rec != null)
                     iNr = _form._list.Add(rec, AccountLinkType.OtherInsured);
 
                 return iNr;
@@ -394,7 +391,7 @@ namespace MELDADEX.RMS.AR.Forms
         protected override void UpdateListStatus()
         {
             base.UpdateListStatus();
-            ((ButtonTool)this.btnRecDel).SharedProps.Visible = _list.AccessOK(AccessTokenType.All) && _list.List.Count > 1;
+            this.btnRecDel.SharedProps.Visible = _list.AccessOK(AccessTokenType.All) && _list.List.Count > 1;
 
             // A missing AccessManager counts as not view-only, so visibility then rests on the
             // rule above alone.
@@ -402,7 +399,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             if (hasViewOnlyAccess)
             {
-                ((ButtonTool)this.btnRecDel).SharedProps.Visible = false;
+                this.btnRecDel.SharedProps.Visible = false;
             }
         }
 
