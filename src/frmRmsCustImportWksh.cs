@@ -124,7 +124,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             // Builds the currency display format from the amount rounding setting, for the
             // AccountBalance column.
-            String currencyFormat = FormHelper.GetCurrencyFormat((Int32)Worksheet.CH.CoreSettings.General.Rounding.Amount);
+            String currencyFormat = FormHelper.GetCurrencyFormat(Worksheet.CH.CoreSettings.General.Rounding.Amount);
 
             // The base layout runs first; the switch below then overrides captions, editing and
             // styles column by column.
@@ -331,18 +331,18 @@ namespace MELDADEX.RMS.AR.Forms
         {
             try
             {
-                var ri = e.Cell.Row.ListObject as borRmsCustImport;
-                if (ri == null) return;
+                var record = e.Cell.Row.ListObject as borRmsCustImport;
+                if (record == null) return;
 
                 switch (e.Cell.Column.Key)
                 {
                     case "AccountCode":
-                        borAccountBase account = Context.Lookup.Account(base.LookupRule, false, ri.AccountCode);
+                        borAccountBase account = Context.Lookup.Account(base.LookupRule, false, record.AccountCode);
                         // A null result means the lookup was cancelled. In balance mode the chosen
                         // account is ignored, so the row keeps its current account.
                         if (account != null && !Worksheet.Parameters.ImportBalance)
                         {
-                            ri.SetAccount(account);
+                            record.SetAccount(account);
                             // Redraws the cell so the account just set on the row shows at once.
                             GridHelper.RefreshCellButton(base.ListGrid, e.Cell);
                         }
