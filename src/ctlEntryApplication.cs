@@ -69,8 +69,7 @@ namespace MELDADEX.RMS.AR.Forms
             listGrid.Grid.CellChange += Grid_CellChange;
             listGrid.Grid.BeforeCellUpdate += Grid_BeforeCellUpdate;
             listGrid.Grid.InitializeRow += Grid_InitializeRow;
-            string mask = FormHelper.GetCurrencyMask(0, true);
-            numAmount.MaskInput = mask;
+            numAmount.MaskInput = FormHelper.GetCurrencyMask(0, true);
         }
 
         /// <summary>
@@ -138,8 +137,7 @@ namespace MELDADEX.RMS.AR.Forms
             string format = FormHelper.GetCurrencyFormat(bo.CH.CoreSettings.General.Rounding.Amount);
             foreach (var col in e.Layout.Bands[0].Columns)
             {
-                string key = col.Key;
-                switch (key)
+                switch (col.Key)
                 {
                     case "PostingDate":
                         col.Header.Caption = Field.PostingDate;
@@ -288,10 +286,10 @@ namespace MELDADEX.RMS.AR.Forms
                 if (e.Cell.Column.Key == "Apply")
                     e.Cell.Row.Update();
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
                 e.Cell.CancelUpdate();
-                Dialog.HandleError(this, xx);
+                Dialog.HandleError(this, ex);
             }
         }
 
@@ -313,10 +311,10 @@ namespace MELDADEX.RMS.AR.Forms
                     }
                 }
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
                 e.Cancel = true;
-                Dialog.HandleError(this, xx);
+                Dialog.HandleError(this, ex);
             }
         }
 
@@ -327,9 +325,9 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private rrListLayout GetLayout(int id)
         {
-            var band = new rrListLayout();
+            var layout = new rrListLayout();
             rrGridBand gridBand;
-            gridBand = band.AddBand();
+            gridBand = layout.AddBand();
             gridBand.AddColumn(new rrGridColumn("PostingDate", 0, 70, true, false, false));
             gridBand.AddColumn(new rrGridColumn("DueDate", 1, 70, true, false, false));
             gridBand.AddColumn(new rrGridColumn("LedgerType", 2, 70, true, false, false));
@@ -347,7 +345,7 @@ namespace MELDADEX.RMS.AR.Forms
             gridBand.AddColumn(new rrGridColumn("UndoReasonID", 14, 80, true, false, false));
             gridBand.AddColumn(new rrGridColumn("ID", 15, 80, true, false, false));
             gridBand.AddColumn(new rrGridColumn("LastUpdated", 16, 70, false, false, false));
-            return band;
+            return layout;
         }
 
         /// <summary>
