@@ -34,7 +34,7 @@ namespace MELDADEX.RMS.AR.Forms
         #region Local	Variables
 
         private readonly IModuleContext     mvrContext;
-        private readonly paCloseBillingCycle mvrportCycle;
+        private readonly paCloseBillingCycle mvrCloseCycle;
         private int                         mviCurrentStep;
         private bool                        mvbIsClosing;
         private const int                   mvcStepCount = 3;
@@ -62,25 +62,25 @@ namespace MELDADEX.RMS.AR.Forms
             FormID = FORM_ID;
 
             mvrContext = context;
-            mvrportCycle = (paCloseBillingCycle)ObjectFactory.GetObject(typeof (paCloseBillingCycle), context.Context);
+            mvrCloseCycle = ObjectFactory.GetObject<paCloseBillingCycle>(context.Context);
 
             InitializeComponent();
             SuspendLayout();
 
-            ctlMain.Init(context, mvrportCycle);
+            ctlMain.Init(context, mvrCloseCycle);
 
             // On this database type, the query is limited to the current store.
             if (AppSettings.Database.DatabaseType == DatabaseType.SingleStoreEodSups)
-                mvrportCycle.Query.Parameter = string.Format("StoreID:{0}", ApplicationSession.Configuration.StoreID);
+                mvrCloseCycle.Query.Parameter = string.Format("StoreID:{0}", ApplicationSession.Configuration.StoreID);
 
             ctlFilter.Init(rhAccount.TableName);
             ctlFilter.AdvFilter.Init(context);
-            ctlFilter.AdvFilter.Open(mvrportCycle.Table, "Number");
+            ctlFilter.AdvFilter.Open(mvrCloseCycle.Table, "Number");
 
             ctlFilter.StdFilter.Init(context);
             ctlFilter.StdFilter.AddNoFilter();
-            ctlFilter.StdFilter.AddTableFilter(mvrportCycle.Table["GroupID"]);
-            ctlFilter.StdFilter.AddAdvancedFilter(mvrportCycle.Table, "Number");
+            ctlFilter.StdFilter.AddTableFilter(mvrCloseCycle.Table["GroupID"]);
+            ctlFilter.StdFilter.AddAdvancedFilter(mvrCloseCycle.Table, "Number");
             ctlFilter.StdFilter.Open();
 
             // All step panels start hidden and disabled. Open activates step 0, and ActivateStep
@@ -102,18 +102,15 @@ namespace MELDADEX.RMS.AR.Forms
 
         public bool Open()
         {
-            var lbOpen = false;
+            mvrCloseCycle.Init();
 
-            mvrportCycle.Init();
-
-            mvrportCycle.PropertyChanged += BoPropertyChanged;
+            mvrCloseCycle.PropertyChanged += BoPropertyChanged;
 
             ctlMain.Open();
 
             ActivateStep(0, WizardStepDirection.None);
-            lbOpen = true;
 
-            return lbOpen;
+            return true;
         }
 
         #endregion
@@ -121,11 +118,9 @@ namespace MELDADEX.RMS.AR.Forms
         #region Local Methods
         private void CmdCancel_Click(object sender, EventArgs e)
         {
-            var llClosing = mvbIsClosing;
-
             // Before the closing has started, or after it has finished, Cancel simply dismisses
             // the wizard.
-            if (!llClosing)
+            if (!mvbIsClosing)
             {
                 DialogResult = DialogResult.Cancel;
                 return;
@@ -163,7 +158,7 @@ namespace MELDADEX.RMS.AR.Forms
             try
             {
                 var llOk = MessageBox.Show(string.Format(AppResource.WZD_CLOSECYCLE_MSG1,
-                                                         mvrportCycle.ClosingDate.ToShortDateString()),
+                                                         mvrCloseCycle.ClosingDate.ToShortDateString()),
                                            AppResource.STORE_OPR_MANAGER,
                                            MessageBoxButtons.YesNo,
                                            MessageBoxIcon.Question) == DialogResult.Yes;
@@ -171,7 +166,7 @@ namespace MELDADEX.RMS.AR.Forms
                 if (!llOk)
                     return;
 
-                var llFuture = mvrportCycle.ClosingDate > mvrportCycle.SystemDate;
+                var llFuture = mvrCloseCycle.ClosingDate > mvrCloseCycle.SystemDate;
 
                 // The future-date warning defaults to No (Button2), so pressing Enter does not
                 // close a future cycle.
@@ -208,16 +203,14 @@ namespace MELDADEX.RMS.AR.Forms
                         case 2:
                             // The filter is applied only when arriving from step 1. When Finish is
                             // pressed on step 0 (FilterType 0), the query runs without a filter.
-                            var lbFinish = mviCurrentStep == 1;
-
-                            if (lbFinish)
-                                ctlFilter.Apply(mvrportCycle.Query);
+                            if (mviCurrentStep == 1)
+                                ctlFilter.Apply(mvrCloseCycle.Query);
 
                             ctlProgress.Open();
                             break;
                         case 1:
                             // The flag is true only for FilterType values above 1.
-                            ctlFilter.Open(mvrportCycle.FilterType > 1);
+                            ctlFilter.Open(mvrCloseCycle.FilterType > 1);
                             break;
                     }
 
@@ -254,9 +247,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             mviCurrentStep = iCurrentStep;
 
-            var lbEnabled = cmdNext.Enabled;
-
-            if(lbEnabled)
+            if(cmdNext.Enabled)
                 EnableNextButton();
         }
 
@@ -266,7 +257,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private void EnableNextButton()
         {
-            cmdNext.Enabled = mvrportCycle.FilterType != 0;
+            cmdNext.Enabled = mvrCloseCycle.FilterType != 0;
             cmdFinish.Enabled = !cmdNext.Enabled;
         }
 
@@ -365,13 +356,11 @@ namespace MELDADEX.RMS.AR.Forms
 
             mvbIsClosing = true;
 
-            e.Result = mvrportCycle.Post(bgw);
+            e.Result = mvrCloseCycle.Post(bgw);
 
             // Cancellation is cooperative: Post receives the worker and must stop on its own.
             // Cancel is flagged only after Post returns.
-            var lbCancel = bgw.CancellationPending;
-
-            if (!lbCancel)
+            if (!bgw.CancellationPending)
                 return;
 
             e.Cancel = true;
@@ -388,9 +377,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             mvbIsClosing = false;
 
-            var llError = e.Error != null ;
-
-            if (llError)
+            if (e.Error != null)
             {
                 Dialog.HandleError(this, e.Error);
             }
@@ -398,17 +385,13 @@ namespace MELDADEX.RMS.AR.Forms
             {
                 // Result is read only when the run was not cancelled, because reading Result after
                 // a cancellation throws InvalidOperationException.
-                var llCancelled = e.Cancelled;
-
-                if (!llCancelled)
+                if (!e.Cancelled)
                     lrcResult = e.Result as Tuple<int, int>;
             }
 
             // A missing result or one of another type counts as not completed, and the wizard
             // returns to step 0.
-            var llOpen = lrcResult != null;
-
-            if (llOpen)
+            if (lrcResult != null)
             {
                 // Item1 is the number of accounts closed and Item2 the number of statements
                 // generated.
