@@ -57,7 +57,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.FormID = FORM_ID;
 
             m_context = context;
-            m_bo      = (boAccountCreate)ObjectFactory.GetObject(typeof(boAccountCreate), context.Context);
+            m_bo      = ObjectFactory.GetObject<boAccountCreate>(context.Context);
 
             this.InitializeComponent();
 
@@ -80,11 +80,11 @@ namespace MELDADEX.RMS.AR.Forms
             // show exactly one.
             for (int i = 0 ; i < m_steps ; i++)
             {
-                Control p = getControl(i);
+                Control page = getControl(i);
 
-                p.Location = new System.Drawing.Point(0,0);
-                p.Enabled  = false;
-                p.Visible  = false;
+                page.Location = new System.Drawing.Point(0,0);
+                page.Enabled  = false;
+                page.Visible  = false;
             }
 
             this.ResumeLayout(false);
@@ -105,7 +105,6 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         public bool Open(int customerid, bool indirect)
         {
-            bool bReturn = false;
             cmdIndirect.Visible = indirect;
 
             m_bo.Init(customerid);
@@ -114,9 +113,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             wizard(0, MELDADEX.APP.Forms.WizardStepDirection.Current);
 
-            bReturn = true;
-
-            return bReturn;
+            return true;
         }
 
         /// <summary>
@@ -125,7 +122,6 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         public bool Open(recAccountCreate rec)
         {
-            bool bReturn = false;
             cmdIndirect.Visible = false;
 
             m_bo.Init(rec);
@@ -134,9 +130,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             wizard(0, MELDADEX.APP.Forms.WizardStepDirection.Current);
 
-            bReturn = true;
-
-            return bReturn;
+            return true;
         }
 
         public IAccountRecord GetAccountRec()
@@ -188,8 +182,8 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private void wizard(int destination, WizardStepDirection direction)
         {
-            Control o       = getControl(m_currentStep);
-            Control p       = getControl(destination);
+            Control currentPage     = getControl(m_currentStep);
+            Control destinationPage = getControl(destination);
 
             try
             {
@@ -284,12 +278,12 @@ namespace MELDADEX.RMS.AR.Forms
 
                 // This is reached only if the preparation above did not throw. On an error the old
                 // page stays visible and m_currentStep is unchanged.
-                o.Visible = false;
-                o.Enabled = false;
+                currentPage.Visible = false;
+                currentPage.Enabled = false;
 
-                p.Enabled = true;
-                p.Visible = true;
-                p.Focus();
+                destinationPage.Enabled = true;
+                destinationPage.Visible = true;
+                destinationPage.Focus();
                                 
                 initTitle(destination);
 
@@ -344,15 +338,11 @@ namespace MELDADEX.RMS.AR.Forms
         private void setDefaultButton()
         {
             // Enter triggers Next where it is enabled, otherwise Finish on the last page.
-            bool blnAccept = cmdNext.Enabled;
-
-            if (blnAccept)
+            if (cmdNext.Enabled)
                 this.AcceptButton = cmdNext;
             else
             {
-                bool blnSave = cmdFinish.Enabled;
-
-                if (blnSave)
+                if (cmdFinish.Enabled)
                     this.AcceptButton = cmdFinish;
                 else
                     this.AcceptButton = null; // Damit ENTER nicht von den Buttons der ctlWizardbase gefangen wird
@@ -362,28 +352,28 @@ namespace MELDADEX.RMS.AR.Forms
         private void initTitle(int step)
         {
             // Titel des Dialogs setzen
-            string az = ResArText.Text(ID_UI_PRF + ID_UI_TIT);
+            string title = ResArText.Text(ID_UI_PRF + ID_UI_TIT);
 
             switch (step)
             {
                 case 1:
-                    this.Text = string.Format("{0} - {1}", az, ResArText.Text("WZD_ACCOUNT_TITLE1"));
+                    this.Text = string.Format("{0} - {1}", title, ResArText.Text("WZD_ACCOUNT_TITLE1"));
                     break;
 
                 case 2:
-                    this.Text = string.Format("{0} - {1}", az, ResArText.Text("WZD_ACCOUNT_TITLE2"));
+                    this.Text = string.Format("{0} - {1}", title, ResArText.Text("WZD_ACCOUNT_TITLE2"));
                     break;
 
                 case 3:
-                    this.Text = string.Format("{0} - {1}", az, ResArText.Text("WZD_ACCOUNT_TITLE3"));
+                    this.Text = string.Format("{0} - {1}", title, ResArText.Text("WZD_ACCOUNT_TITLE3"));
                     break;
 
                 case 4:
-                    this.Text = string.Format("{0} - {1}", az, ResArText.Text("WZD_ACCOUNT_TITLE4"));
+                    this.Text = string.Format("{0} - {1}", title, ResArText.Text("WZD_ACCOUNT_TITLE4"));
                     break;
 
                 default:
-                    this.Text = az;
+                    this.Text = title;
                     break;
             }
         }
