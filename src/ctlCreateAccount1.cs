@@ -98,7 +98,7 @@ namespace MELDADEX.RMS.AR.Forms
 		public ctlCreateAccount1()
 		{
 			this.InitializeComponent();
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccount).ButtonsRight[0].Appearance.Image = ImgAppCore.Lookup;
+			this.txtAccount.ButtonsRight[0].Appearance.Image = ImgAppCore.Lookup;
 			this.bindingSrcExt = new BindingSrcExt(this.bindingSource);
 			this.bindingSrcExt.ChangeNotification = true;
 			this.bindingSrcExt.FieldChanged += new FieldChangedEventHandler(this.BindingSrc_FieldChanged);
@@ -114,11 +114,10 @@ namespace MELDADEX.RMS.AR.Forms
 		public void Open()
 		{
 			this.lblRMSA.Text = (this.lblRMS.Text = OptionText.GetText(ResArText.Text("WZD_ACCOUNT_ORIGIN"), this.accountCreate.ContactOrigin) + ":");
-			((Infragistics.Win.UltraWinTabControl.UltraTabControlBase)this.ultraTC).Tabs[1].Text = (this.lblContact.Text = rhAccountLink.Option.Value.LinkType(this.accountCreate.Contact.LinkType));
+			this.ultraTC.Tabs[1].Text = (this.lblContact.Text = rhAccountLink.Option.Value.LinkType(this.accountCreate.Contact.LinkType));
 			// AccountID 0 means no linked account, so Update is disabled and Find is preselected.
 			// Otherwise Update is the default.
-			bool flag = this.accountCreate.AccountID == 0;
-			if (flag)
+			if (this.accountCreate.AccountID == 0)
 			{
 				this.optAccountU.Enabled = false;
 				this.optAccountF.Checked = true;
@@ -144,15 +143,9 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			try
 			{
-				bool flag = false;
-				bool flag2 = e.FieldName == null;
-				if (flag2)
-				{
-					flag = true;
-				}
+				bool wholeObjectChanged = e.FieldName == null;
 				this.RefreshControls();
-				bool flag3 = this.fieldChanged != null & flag;
-				if (flag3)
+				if (this.fieldChanged != null & wholeObjectChanged)
 				{
 					this.fieldChanged(this, null);
 				}
@@ -180,15 +173,13 @@ namespace MELDADEX.RMS.AR.Forms
 				}
 				else
 				{
-					bool flag = this.optAccountC.Checked;
-					if (flag)
+					if (this.optAccountC.Checked)
 					{
 						result = AccountCreateMode.Create;
 					}
 					else
 					{
-						bool flag2 = this.optAccountU.Checked;
-						if (flag2)
+						if (this.optAccountU.Checked)
 						{
 							result = AccountCreateMode.Update;
 						}
@@ -212,16 +203,14 @@ namespace MELDADEX.RMS.AR.Forms
 		/// </summary>
 		private void optAccount_CheckedChanged(object sender, EventArgs e)
 		{
-			bool flag = this.fieldChanged == null;
-			if (!flag)
+			if (this.fieldChanged != null)
 			{
 				this.fieldChanged(this, null);
 			}
 		}
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -395,18 +384,18 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblAccount.Size = new System.Drawing.Size(100, 13);
 			this.lblAccount.TabIndex = 60;
 			this.lblAccount.Text = "Account";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccount).ButtonsRight.Add(item);
+			this.txtAccount.ButtonsRight.Add(item);
 			this.txtAccount.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountCode", true));
 			this.txtAccount.Location = new System.Drawing.Point(112, 99);
 			this.txtAccount.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccount).MaxLength = 20;
+			this.txtAccount.MaxLength = 20;
 			this.txtAccount.Name = "txtAccount";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccount).ReadOnly = true;
+			this.txtAccount.ReadOnly = true;
 			this.txtAccount.Size = new System.Drawing.Size(200, 21);
 			this.txtAccount.TabIndex = 61;
 			this.txtAccount.TabStop = false;
 			this.txtAccount.Text = "01";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccount).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.txtAccount_EditorButtonClick);
+			this.txtAccount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.txtAccount_EditorButtonClick);
 			this.lblAR.AutoSize = true;
 			this.lblAR.BackColor = System.Drawing.Color.Transparent;
 			this.lblAR.ForeColor = System.Drawing.SystemColors.ActiveCaption;
@@ -444,12 +433,12 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblContact.TabIndex = 2;
 			this.lblContact.Text = "Customer";
 			item2.Visible = false;
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContact).ButtonsRight.Add(item2);
+			this.txtContact.ButtonsRight.Add(item2);
 			this.txtContact.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactCode", true));
 			this.txtContact.Location = new System.Drawing.Point(112, 33);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContact).MaxLength = 20;
+			this.txtContact.MaxLength = 20;
 			this.txtContact.Name = "txtContact";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContact).ReadOnly = true;
+			this.txtContact.ReadOnly = true;
 			this.txtContact.Size = new System.Drawing.Size(200, 21);
 			this.txtContact.TabIndex = 3;
 			this.txtContact.TabStop = false;
@@ -488,9 +477,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtAccountPhone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountPhone", true));
 			this.txtAccountPhone.Location = new System.Drawing.Point(335, 258);
 			this.txtAccountPhone.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountPhone).MaxLength = 30;
+			this.txtAccountPhone.MaxLength = 30;
 			this.txtAccountPhone.Name = "txtAccountPhone";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountPhone).ReadOnly = true;
+			this.txtAccountPhone.ReadOnly = true;
 			this.txtAccountPhone.Size = new System.Drawing.Size(160, 21);
 			this.txtAccountPhone.TabIndex = 41;
 			this.txtAccountPhone.TabStop = false;
@@ -508,54 +497,54 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtContactPhone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactPhone", true));
 			this.txtContactPhone.Location = new System.Drawing.Point(117, 259);
 			this.txtContactPhone.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactPhone).MaxLength = 30;
+			this.txtContactPhone.MaxLength = 30;
 			this.txtContactPhone.Name = "txtContactPhone";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactPhone).ReadOnly = true;
+			this.txtContactPhone.ReadOnly = true;
 			this.txtContactPhone.Size = new System.Drawing.Size(160, 21);
 			this.txtContactPhone.TabIndex = 41;
 			this.txtContactPhone.TabStop = false;
 			this.txtContactPhone.Text = "1";
 			this.txtAccountCountry.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountCountry", true));
 			this.txtAccountCountry.Location = new System.Drawing.Point(335, 227);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountCountry).MaxLength = 20;
+			this.txtAccountCountry.MaxLength = 20;
 			this.txtAccountCountry.Name = "txtAccountCountry";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountCountry).ReadOnly = true;
+			this.txtAccountCountry.ReadOnly = true;
 			this.txtAccountCountry.Size = new System.Drawing.Size(160, 21);
 			this.txtAccountCountry.TabIndex = 36;
 			this.txtAccountCountry.TabStop = false;
 			this.txtAccountCountry.Text = "1";
 			this.txtAccountZip.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountZip", true));
 			this.txtAccountZip.Location = new System.Drawing.Point(335, 200);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountZip).MaxLength = 20;
+			this.txtAccountZip.MaxLength = 20;
 			this.txtAccountZip.Name = "txtAccountZip";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountZip).ReadOnly = true;
+			this.txtAccountZip.ReadOnly = true;
 			this.txtAccountZip.Size = new System.Drawing.Size(160, 21);
 			this.txtAccountZip.TabIndex = 33;
 			this.txtAccountZip.TabStop = false;
 			this.txtAccountZip.Text = "1";
 			this.txtAccountState.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountState", true));
 			this.txtAccountState.Location = new System.Drawing.Point(335, 173);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountState).MaxLength = 20;
+			this.txtAccountState.MaxLength = 20;
 			this.txtAccountState.Name = "txtAccountState";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountState).ReadOnly = true;
+			this.txtAccountState.ReadOnly = true;
 			this.txtAccountState.Size = new System.Drawing.Size(160, 21);
 			this.txtAccountState.TabIndex = 30;
 			this.txtAccountState.TabStop = false;
 			this.txtAccountState.Text = "1";
 			this.txtAccountCity.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountCity", true));
 			this.txtAccountCity.Location = new System.Drawing.Point(335, 146);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountCity).MaxLength = 50;
+			this.txtAccountCity.MaxLength = 50;
 			this.txtAccountCity.Name = "txtAccountCity";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountCity).ReadOnly = true;
+			this.txtAccountCity.ReadOnly = true;
 			this.txtAccountCity.Size = new System.Drawing.Size(200, 21);
 			this.txtAccountCity.TabIndex = 27;
 			this.txtAccountCity.TabStop = false;
 			this.txtAccountCity.Text = "1";
 			this.txtAccountAddress2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountAddress2", true));
 			this.txtAccountAddress2.Location = new System.Drawing.Point(335, 119);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountAddress2).MaxLength = 50;
+			this.txtAccountAddress2.MaxLength = 50;
 			this.txtAccountAddress2.Name = "txtAccountAddress2";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountAddress2).ReadOnly = true;
+			this.txtAccountAddress2.ReadOnly = true;
 			this.txtAccountAddress2.Size = new System.Drawing.Size(200, 21);
 			this.txtAccountAddress2.TabIndex = 24;
 			this.txtAccountAddress2.TabStop = false;
@@ -563,9 +552,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtAccountAddress1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountAddress1", true));
 			this.txtAccountAddress1.Location = new System.Drawing.Point(335, 92);
 			this.txtAccountAddress1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountAddress1).MaxLength = 50;
+			this.txtAccountAddress1.MaxLength = 50;
 			this.txtAccountAddress1.Name = "txtAccountAddress1";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountAddress1).ReadOnly = true;
+			this.txtAccountAddress1.ReadOnly = true;
 			this.txtAccountAddress1.Size = new System.Drawing.Size(200, 21);
 			this.txtAccountAddress1.TabIndex = 22;
 			this.txtAccountAddress1.TabStop = false;
@@ -580,9 +569,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblCountry.Text = "Country";
 			this.txtContactCountry.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactCountry", true));
 			this.txtContactCountry.Location = new System.Drawing.Point(117, 227);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactCountry).MaxLength = 20;
+			this.txtContactCountry.MaxLength = 20;
 			this.txtContactCountry.Name = "txtContactCountry";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactCountry).ReadOnly = true;
+			this.txtContactCountry.ReadOnly = true;
 			this.txtContactCountry.Size = new System.Drawing.Size(160, 21);
 			this.txtContactCountry.TabIndex = 35;
 			this.txtContactCountry.TabStop = false;
@@ -597,9 +586,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblZip.Text = "Zip";
 			this.txtContactZip.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactZip", true));
 			this.txtContactZip.Location = new System.Drawing.Point(117, 200);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactZip).MaxLength = 20;
+			this.txtContactZip.MaxLength = 20;
 			this.txtContactZip.Name = "txtContactZip";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactZip).ReadOnly = true;
+			this.txtContactZip.ReadOnly = true;
 			this.txtContactZip.Size = new System.Drawing.Size(160, 21);
 			this.txtContactZip.TabIndex = 32;
 			this.txtContactZip.TabStop = false;
@@ -614,9 +603,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblState.Text = "State";
 			this.txtContactState.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactState", true));
 			this.txtContactState.Location = new System.Drawing.Point(117, 173);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactState).MaxLength = 20;
+			this.txtContactState.MaxLength = 20;
 			this.txtContactState.Name = "txtContactState";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactState).ReadOnly = true;
+			this.txtContactState.ReadOnly = true;
 			this.txtContactState.Size = new System.Drawing.Size(160, 21);
 			this.txtContactState.TabIndex = 19;
 			this.txtContactState.TabStop = false;
@@ -631,18 +620,18 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblCity.Text = "City";
 			this.txtContactCity.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactCity", true));
 			this.txtContactCity.Location = new System.Drawing.Point(117, 146);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactCity).MaxLength = 50;
+			this.txtContactCity.MaxLength = 50;
 			this.txtContactCity.Name = "txtContactCity";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactCity).ReadOnly = true;
+			this.txtContactCity.ReadOnly = true;
 			this.txtContactCity.Size = new System.Drawing.Size(200, 21);
 			this.txtContactCity.TabIndex = 26;
 			this.txtContactCity.TabStop = false;
 			this.txtContactCity.Text = "1";
 			this.txtContactAddress2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactAddress2", true));
 			this.txtContactAddress2.Location = new System.Drawing.Point(117, 119);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactAddress2).MaxLength = 50;
+			this.txtContactAddress2.MaxLength = 50;
 			this.txtContactAddress2.Name = "txtContactAddress2";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactAddress2).ReadOnly = true;
+			this.txtContactAddress2.ReadOnly = true;
 			this.txtContactAddress2.Size = new System.Drawing.Size(200, 21);
 			this.txtContactAddress2.TabIndex = 23;
 			this.txtContactAddress2.TabStop = false;
@@ -659,18 +648,18 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtContactAddress1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactAddress1", true));
 			this.txtContactAddress1.Location = new System.Drawing.Point(117, 92);
 			this.txtContactAddress1.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactAddress1).MaxLength = 50;
+			this.txtContactAddress1.MaxLength = 50;
 			this.txtContactAddress1.Name = "txtContactAddress1";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactAddress1).ReadOnly = true;
+			this.txtContactAddress1.ReadOnly = true;
 			this.txtContactAddress1.Size = new System.Drawing.Size(200, 21);
 			this.txtContactAddress1.TabIndex = 21;
 			this.txtContactAddress1.TabStop = false;
 			this.txtContactAddress1.Text = "1";
 			this.txtAccountFullName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountFullName", true));
 			this.txtAccountFullName.Location = new System.Drawing.Point(335, 60);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountFullName).MaxLength = 255;
+			this.txtAccountFullName.MaxLength = 255;
 			this.txtAccountFullName.Name = "txtAccountFullName";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountFullName).ReadOnly = true;
+			this.txtAccountFullName.ReadOnly = true;
 			this.txtAccountFullName.Size = new System.Drawing.Size(200, 21);
 			this.txtAccountFullName.TabIndex = 10;
 			this.txtAccountFullName.TabStop = false;
@@ -685,9 +674,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblFullName.Text = "Full Name";
 			this.txtContactFullName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactFullName", true));
 			this.txtContactFullName.Location = new System.Drawing.Point(117, 60);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactFullName).MaxLength = 255;
+			this.txtContactFullName.MaxLength = 255;
 			this.txtContactFullName.Name = "txtContactFullName";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactFullName).ReadOnly = true;
+			this.txtContactFullName.ReadOnly = true;
 			this.txtContactFullName.Size = new System.Drawing.Size(200, 21);
 			this.txtContactFullName.TabIndex = 9;
 			this.txtContactFullName.TabStop = false;
@@ -703,9 +692,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblARA.Text = "A/R:";
 			this.txtAccountCompany.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "AccountCompany", true));
 			this.txtAccountCompany.Location = new System.Drawing.Point(335, 33);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtAccountCompany).MaxLength = 50;
+			this.txtAccountCompany.MaxLength = 50;
 			this.txtAccountCompany.Name = "txtAccountCompany";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtAccountCompany).ReadOnly = true;
+			this.txtAccountCompany.ReadOnly = true;
 			this.txtAccountCompany.Size = new System.Drawing.Size(200, 21);
 			this.txtAccountCompany.TabIndex = 4;
 			this.txtAccountCompany.TabStop = false;
@@ -730,9 +719,9 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtContactCompany.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ContactCompany", true));
 			this.txtContactCompany.Location = new System.Drawing.Point(117, 33);
 			this.txtContactCompany.Margin = new System.Windows.Forms.Padding(3, 10, 3, 3);
-			((Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.txtContactCompany).MaxLength = 50;
+			this.txtContactCompany.MaxLength = 50;
 			this.txtContactCompany.Name = "txtContactCompany";
-			((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)this.txtContactCompany).ReadOnly = true;
+			this.txtContactCompany.ReadOnly = true;
 			this.txtContactCompany.Size = new System.Drawing.Size(200, 21);
 			this.txtContactCompany.TabIndex = 3;
 			this.txtContactCompany.TabStop = false;
