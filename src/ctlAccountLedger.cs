@@ -227,8 +227,8 @@ namespace MELDADEX.RMS.AR.Forms
 			else
 				this.datPostingDate.Appearance.ForeColor = Color.Green;
 
-			bool[] error = new bool[] { _BOR.ErrorAccountStatus, _BOR.ErrorCustomerStatus };
-			bool[] error2 = new bool[] { _BOR.ErrorAccountAvailableCredit, _BOR.ErrorCustomerAvailableCredit };
+			bool[] statusError = new bool[] { _BOR.ErrorAccountStatus, _BOR.ErrorCustomerStatus };
+			bool[] creditError = new bool[] { _BOR.ErrorAccountAvailableCredit, _BOR.ErrorCustomerAvailableCredit };
 
 			// In both flag arrays, slot 0 holds the billing account and slot 1 the customer. The
 			// summary fields show whichever one CustomerSummary selects, so their colour must
@@ -236,19 +236,19 @@ namespace MELDADEX.RMS.AR.Forms
 			int index = _BOR.CustomerSummary ? 1 : 0;
 
 			// Status
-			if (error[index])
+			if (statusError[index])
 				this.cmbAccountStatus.Appearance.ForeColor = Color.Red;
 			else
 				this.cmbAccountStatus.Appearance.ForeColor = Color.Green;
 
 			// Available Credit
-			if (error2[index])
+			if (creditError[index])
 				this.numAccountAvailableCredit.Appearance.ForeColor = Color.Red;
 			else
 				this.numAccountAvailableCredit.Appearance.ForeColor = Color.Green;
 
 			// Account Label
-			if (error[0] || error2[0])
+			if (statusError[0] || creditError[0])
 				this.optAccount.ForeColor = Color.Red;
 			else
 				this.optAccount.ForeColor = Color.Green;
@@ -258,7 +258,7 @@ namespace MELDADEX.RMS.AR.Forms
 			this.lblAccLabel.ForeColor = this.optAccount.ForeColor;
 
 			// Customer Label
-			if (error[1] || error2[1])
+			if (statusError[1] || creditError[1])
 				this.optCustomer.ForeColor = Color.Red;
 			else
 				this.optCustomer.ForeColor = Color.Green;
@@ -363,11 +363,11 @@ namespace MELDADEX.RMS.AR.Forms
 
 			AccountChanged();
 
-			bool b = (_BOR.Mode == borAccountJournalMode.Apply) || (_BOR.Mode == borAccountJournalMode.Unapply);
+			bool applyMode = (_BOR.Mode == borAccountJournalMode.Apply) || (_BOR.Mode == borAccountJournalMode.Unapply);
 
 			// In Apply and Unapply modes the hold reason is drawn red. In all other modes it is
 			// drawn black.
-			this.comHold.Combo.Appearance.ForeColor = b ? Color.Red : Color.Black;
+			this.comHold.Combo.Appearance.ForeColor = applyMode ? Color.Red : Color.Black;
 		}
 
 		/// <summary>
