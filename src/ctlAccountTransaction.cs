@@ -111,22 +111,22 @@ public class ctlAccountTransaction : UserControl {
 	public void CustomerChanged() {
 		// An AccountID of 0 means no billing account. An AccountID equal to CustomerID means the
 		// customer pays its own account, so only one summary exists.
-		bool _C = BOR_.AccountID != 0 && BOR_.AccountID != BOR_.CustomerID;
+		bool hasSeparateAccount = BOR_.AccountID != 0 && BOR_.AccountID != BOR_.CustomerID;
 		// Header
-		lblAccount.Visible = _C;
+		lblAccount.Visible = hasSeparateAccount;
 		// Data
-		txtAccount.Visible = _C;
+		txtAccount.Visible = hasSeparateAccount;
 		// Header
-		lblAccountName.Visible = _C;
+		lblAccountName.Visible = hasSeparateAccount;
 		// Summary selection
-		optAccount.Visible = _C;
-		optCustomer.Visible = _C;
+		optAccount.Visible = hasSeparateAccount;
+		optCustomer.Visible = hasSeparateAccount;
 		// Summary label
-		lblAccLabel.Visible = !_C;
+		lblAccLabel.Visible = !hasSeparateAccount;
 		//
-		m_Customer();
-		// Called after m_Customer so AccountChanged indexes by the CustomerSummary value just
-		// synced.
+		UpdateSummaryType();
+		// Called after UpdateSummaryType so AccountChanged indexes by the CustomerSummary value
+		// just synced.
 		AccountChanged();
 	}
 	#endregion Change display
@@ -138,11 +138,11 @@ public class ctlAccountTransaction : UserControl {
 	/// </summary>
 	public void AccountChanged() {
 		// Customer
-		bool[] cust = { BOR_.ErrorAccountStatus, BOR_.ErrorCustomerStatus };
-		bool[] acct = { BOR_.ErrorAccountAvailableCredit, BOR_.ErrorCustomerAvailableCredit };
-		// Index into cust and acct: 0 is the billing account, 1 is the customer. For example, with
-		// CustomerSummary true, ErrorCustomerStatus decides the status colour.
-		int x = BOR_.CustomerSummary ? 1 : 0;
+		bool[] statusError = { BOR_.ErrorAccountStatus, BOR_.ErrorCustomerStatus };
+		bool[] creditError = { BOR_.ErrorAccountAvailableCredit, BOR_.ErrorCustomerAvailableCredit };
+		// Index into statusError and creditError: 0 is the billing account, 1 is the customer. For
+		// example, with CustomerSummary true, ErrorCustomerStatus decides the status colour.
+		int index = BOR_.CustomerSummary ? 1 : 0;
 		// Set ForeColor = red on the error element
 		if(BOR_.ErrorPostingDate) {
 			datPostingDate.Appearance.ForeColor = System.Drawing.Color.Red;
@@ -150,20 +150,20 @@ public class ctlAccountTransaction : UserControl {
 		else {
 			datPostingDate.Appearance.ForeColor = System.Drawing.Color.Green;
 		}
-		if(cust[x]) {
+		if(statusError[index]) {
 			cmbAccountStatus.Appearance.ForeColor = System.Drawing.Color.Red;
 		}
 		else {
 			cmbAccountStatus.Appearance.ForeColor = System.Drawing.Color.Green;
 		}
-		if(acct[x]) {
+		if(creditError[index]) {
 			numAccountAvailableCredit.Appearance.ForeColor = System.Drawing.Color.Red;
 		}
 		else {
 			numAccountAvailableCredit.Appearance.ForeColor = System.Drawing.Color.Green;
 		}
 		// Summary
-		if(cust[0] || acct[0]) {
+		if(statusError[0] || creditError[0]) {
 			optAccount.ForeColor = System.Drawing.Color.Red;
 		}
 		else {
@@ -172,7 +172,7 @@ public class ctlAccountTransaction : UserControl {
 		// lblAccLabel replaces the radio buttons when only one account exists, so it takes the
 		// account colour.
 		lblAccLabel.ForeColor = optAccount.ForeColor;
-		if(cust[1] || acct[1]) {
+		if(statusError[1] || creditError[1]) {
 			optCustomer.ForeColor = System.Drawing.Color.Red;
 		}
 		else {
@@ -199,10 +199,10 @@ public class ctlAccountTransaction : UserControl {
 	}
 	#region Customer
 	private void CheckedChanged(Object sender, EventArgs e) {
-		m_Customer();
+		UpdateSummaryType();
 		AccountChanged();
 	}
-	private void m_Customer() {
+	private void UpdateSummaryType() {
 		// CheckedChanged fires on both radio buttons for one switch, once for the uncheck and once
 		// for the check. Both calls read optCustomer, so this guard stops the second call from
 		// writing the same value again.
