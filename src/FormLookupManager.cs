@@ -13,7 +13,7 @@ namespace MELDADEX.RMS.AR.Forms
     {
         #region - Class declarations -
 
-        private readonly ModuleContext a;
+        private readonly ModuleContext context;
 
         internal FormLookupManager(ModuleContext ctx)
         {
@@ -21,7 +21,7 @@ namespace MELDADEX.RMS.AR.Forms
             {
                 throw new ArgumentNullException("context");
             }
-            this.a = ctx;
+            this.context = ctx;
         }
 
         #endregion
@@ -39,7 +39,7 @@ namespace MELDADEX.RMS.AR.Forms
                 case "AR_Account":
                     return this.Account(rule, false, key);
                 default:
-                    return this.a.Manager.LookupTable(table, subtype, rule, key);
+                    return this.context.Manager.LookupTable(table, subtype, rule, key);
             }
         }
 
@@ -58,14 +58,13 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         public borAccountBase Account(ILookupFormRule rule, bool account, string key, LookupFormAction action, LookupFormHandler<borAccountBase> handler, string param)
         {
-            borAccountBase lbo;
-            bool lo;
+            borAccountBase selected;
 
-            frmAccountList frm = FormFactory.CreateLookup<frmAccountList>(this.a, 101113010);
+            frmAccountList frm = FormFactory.CreateLookup<frmAccountList>(this.context, frmAccountList.FORM_ID);
             {
                 if (frm == null)
                 {
-                    lbo = null;
+                    selected = null;
                 }
                 else
                 {
@@ -76,24 +75,22 @@ namespace MELDADEX.RMS.AR.Forms
                     if (frm.Open(rule, action, handler, param))
                     {
                         frm.FindByKey(key);
-                        lo = frm.ShowDialog() == System.Windows.Forms.DialogResult.OK;
-
-                        if (lo)
+                        if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
-                            lbo = frm.GetSelected<borAccountBase>();
+                            selected = frm.GetSelected<borAccountBase>();
                         }
                         else
                         {
-                            lbo = null;
+                            selected = null;
                         }
                     }
                     else
                     {
-                        lbo = null;
+                        selected = null;
                     }
                 }
             }
-            return lbo;
+            return selected;
         }
         #endregion
 
