@@ -70,7 +70,7 @@ namespace MELDADEX.RMS.AR.Forms
 		private void EnsureBusinessObject()
 		{
 			if (accountCreate != null) return;
-			accountCreate = (boAccountCreate)ObjectFactory.GetObject(typeof(boAccountCreate), context.Context);
+			accountCreate = ObjectFactory.GetObject<boAccountCreate>(context.Context);
 		}
 
 		public override object InitializeLifetimeService()
