@@ -208,8 +208,7 @@ namespace MELDADEX.RMS.AR.Forms {
 				case "O":
 					// Throws when the key is shorter than two characters. Only "ACC" is handled,
 					// and any other sub-key does nothing.
-					var key2 = key.Substring(2);
-					switch (key2) {
+					switch (key.Substring(2)) {
 						case "ACC":
 							// Convert.ToInt32 throws on non-numeric text and gives 0 for a null
 							// param.
@@ -228,17 +227,17 @@ namespace MELDADEX.RMS.AR.Forms {
 			switch (ModuleAppHelper.GetKeyNumber(key)) {
 				// list
 				case 101113010: {
-						FormFactory.OpenList(this, typeof(frmAccountList), 101113010);
+						FormFactory.OpenList(this, typeof(frmAccountList), frmAccountList.FORM_ID);
 						break;
 					}
 				// list
 				case 101113019: {
-						FormFactory.OpenList(this, typeof(frmDepartmentList), 101113019);
+						FormFactory.OpenList(this, typeof(frmDepartmentList), frmDepartmentList.FORM_ID);
 						break;
 					}
 				// list
 				case 101113020: {
-						FormFactory.OpenList(this, typeof(frmCategoryList), 101113020);
+						FormFactory.OpenList(this, typeof(frmCategoryList), frmCategoryList.FORM_ID);
 						break;
 					}
 				// list
@@ -274,37 +273,37 @@ namespace MELDADEX.RMS.AR.Forms {
 					}
 				// button
 				case 901003001: {
-						FormFactory.OpenList(this, typeof(frmNumberSeriesListEdit), 901003001);
+						FormFactory.OpenList(this, typeof(frmNumberSeriesListEdit), frmNumberSeriesListEdit.FORM_ID);
 						break;
 					}
 				// button
 				case 101113008: {
-						FormFactory.OpenList(this, typeof(frmAccountGroupListEdit), 101113008);
+						FormFactory.OpenList(this, typeof(frmAccountGroupListEdit), frmAccountGroupListEdit.FORM_ID);
 						break;
 					}
 				// button
 				case 101113006: {
-						FormFactory.OpenList(this, typeof(frmAccountManagerListEdit), 101113006);
+						FormFactory.OpenList(this, typeof(frmAccountManagerListEdit), frmAccountManagerListEdit.FORM_ID);
 						break;
 					}
 				// button
 				case 101113001: {
-						FormFactory.OpenList(this, typeof(frmFinanceChargeListEdit), 101113001);
+						FormFactory.OpenList(this, typeof(frmFinanceChargeListEdit), frmFinanceChargeListEdit.FORM_ID);
 						break;
 					}
 				// button
 				case 101113002: {
-						FormFactory.OpenList(this, typeof(frmPaymentTermsListEdit), 101113002);
+						FormFactory.OpenList(this, typeof(frmPaymentTermsListEdit), frmPaymentTermsListEdit.FORM_ID);
 						break;
 					}
 				// button
 				case 101113003: {
-						FormFactory.OpenList(this, typeof(frmReasonCodeListEdit), 101113003);
+						FormFactory.OpenList(this, typeof(frmReasonCodeListEdit), frmReasonCodeListEdit.FORM_ID);
 						break;
 					}
 				// button
 				case 101113031: {
-						FormFactory.OpenList(this, typeof(frmStatementTypeListEdit), 101113031);
+						FormFactory.OpenList(this, typeof(frmStatementTypeListEdit), frmStatementTypeListEdit.FORM_ID);
 						break;
 					}
 				// button
@@ -374,7 +373,7 @@ namespace MELDADEX.RMS.AR.Forms {
 			switch (ModuleAppHelper.GetKeyNumber(key)) {
 				// button
 				case 101113050: {
-						FormFactory.OpenWorksheet(this, typeof(frmRmsCustImportWksh), 101113050);
+						FormFactory.OpenWorksheet(this, typeof(frmRmsCustImportWksh), frmRmsCustImportWksh.FORM_ID);
 						break;
 					}
 			}
