@@ -179,7 +179,7 @@ namespace MELDADEX.RMS.AR.Forms
 			this.cmbLedgerType.ReadOnly = mAccountJournal.AccountBalance >= 0;
 		}
 
-		private void lblCustomer_EditorButtonClick(object sender, EditorButtonEventArgs e)
+		private void txtCustomer_EditorButtonClick(object sender, EditorButtonEventArgs e)
 		{
 			// The lookup buttons can be clicked before any record is opened.
 			if (mAccountJournal == null)
@@ -187,7 +187,7 @@ namespace MELDADEX.RMS.AR.Forms
 			this.mCTX.Card.Account(mAccountJournal.CustomerID);
 		}
 
-		private void lblAccount_EditorButtonClick(object sender, EditorButtonEventArgs e)
+		private void txtAccount_EditorButtonClick(object sender, EditorButtonEventArgs e)
 		{
 			if (mAccountJournal == null)
         return;
@@ -786,7 +786,7 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtAccount.TabStop = false;
 			this.txtAccount.Text = "01";
 			this.txtAccount.Visible = false;
-			this.txtAccount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.lblAccount_EditorButtonClick);
+			this.txtAccount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.txtAccount_EditorButtonClick);
 			//
 			// lblCustomerName
 			//
@@ -822,7 +822,7 @@ namespace MELDADEX.RMS.AR.Forms
 			this.txtCustomer.TabIndex = 4;
 			this.txtCustomer.TabStop = false;
 			this.txtCustomer.Text = "01";
-			this.txtCustomer.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.lblCustomer_EditorButtonClick);
+			this.txtCustomer.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.txtCustomer_EditorButtonClick);
 			//
 			// lblRmsCustomerName
 			//
