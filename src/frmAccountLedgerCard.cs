@@ -43,12 +43,12 @@ namespace MELDADEX.RMS.AR.Forms
 
         #region Instance Variables
 
-        private ModuleContext fc;
-        private boAccountLedger fd;
-        private borAccountLedgerEdit fe;
+        private ModuleContext context;
+        private boAccountLedger ledgerBO;
+        private borAccountLedgerEdit entry;
 
-        private ValueList ff;
-        private ValueList fg;
+        private ValueList detailTypeList;
+        private ValueList unapplyReasonList;
 
         #endregion Instance Variables
 
@@ -133,8 +133,8 @@ namespace MELDADEX.RMS.AR.Forms
         {
             this.FormID = FORM_ID;
 
-            fc = context;
-            fd = (boAccountLedger)ObjectFactory.GetObject(typeof(boAccountLedger), context.Context);
+            this.context = context;
+            ledgerBO = ObjectFactory.GetObject<boAccountLedger>(context.Context);
 
             this.Mode = CardFormMode.ReadOnly;
             this.InitializeComponent();
@@ -142,16 +142,16 @@ namespace MELDADEX.RMS.AR.Forms
             // The "DetailType" and "UnapplyReasonID" value lists belong to the grid layout and are
             // attached to their columns in AccountLedgerDetailGrid_InitializeLayout. Detail types
             // are filled here; unapply reasons are filled in InitForm.
-            ff = gridDetail.Grid.DisplayLayout.ValueLists.Add("DetailType");
-            ff.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
+            detailTypeList = gridDetail.Grid.DisplayLayout.ValueLists.Add("DetailType");
+            detailTypeList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
             FormOptionText.StringToValueListCollection(typeof(AccountLedgerDetailType),
-                ff.ValueListItems, rhAccountLedgerDetail.Option.DetailType(true));
+                detailTypeList.ValueListItems, rhAccountLedgerDetail.Option.DetailType(true));
 
-            fg = gridDetail.Grid.DisplayLayout.ValueLists.Add("UnapplyReasonID");
-            fg.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
+            unapplyReasonList = gridDetail.Grid.DisplayLayout.ValueLists.Add("UnapplyReasonID");
+            unapplyReasonList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
 
             gridDetail.EnableUpdate(false);
-            gridDetail.CreateManager(this.fc, this.AccountLedgerDetailLayoutReader);
+            gridDetail.CreateManager(this.context, this.AccountLedgerDetailLayoutReader);
             gridDetail.Config.DefaultSettings.AutoFit = rrGridAutoFit.Never;
             gridDetail.InitializeLayout += new InitializeLayoutEventHandler(this.AccountLedgerDetailGrid_InitializeLayout);
 
@@ -199,14 +199,14 @@ namespace MELDADEX.RMS.AR.Forms
         protected override Int32 RecordID
         {
             // With no entry loaded the record ID is 0.
-            get { return (fe == null ? 0 : fe.ID); }
+            get { return (entry == null ? 0 : entry.ID); }
         }
 
         /// <inheritdoc/>
         protected override Boolean HasChanges
         {
             // With no entry loaded there is nothing to save, so this is false.
-            get { return (fe == null ? false : fe.HasChanges()); }
+            get { return (entry == null ? false : entry.HasChanges()); }
         }
 
         #endregion Properties
@@ -216,7 +216,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// <inheritdoc/>
         protected override Boolean AccessOK(AccessTokenType access)
         {
-            return (fd.AccessOK(access));
+            return (ledgerBO.AccessOK(access));
         }
 
         /// <inheritdoc/>
@@ -231,13 +231,13 @@ namespace MELDADEX.RMS.AR.Forms
 
             // The blank reason code is added before the real codes so detail rows with no unapply
             // reason still map to an item in the list.
-            loReasonCode reasonCodeView = fd.CH.Dictionary.ReasonCodes;
+            loReasonCode reasonCodeView = ledgerBO.CH.Dictionary.ReasonCodes;
 
             // setup combo
 
-            fg.ValueListItems.Add(reasonCodeView.Blank.ID, reasonCodeView.Blank.Code);
+            unapplyReasonList.ValueListItems.Add(reasonCodeView.Blank.ID, reasonCodeView.Blank.Code);
             foreach (lorReasonCode lorCode in reasonCodeView)
-                fg.ValueListItems.Add(lorCode.ID, lorCode.Code);
+                unapplyReasonList.ValueListItems.Add(lorCode.ID, lorCode.Code);
 
         }
 
@@ -271,9 +271,9 @@ namespace MELDADEX.RMS.AR.Forms
             {
                 // The entry is always fetched in the read-only edit mode; a null result, such as
                 // an unknown ID, makes the open fail with false.
-                fe = fd.Edit(ID, borAccountLedgerEditMode.ReadOnly);
+                entry = ledgerBO.Edit(ID, borAccountLedgerEditMode.ReadOnly);
 
-                if (fe == null)
+                if (entry == null)
                 {
                     retValue = false;
                 }
@@ -282,23 +282,22 @@ namespace MELDADEX.RMS.AR.Forms
                     // A closed entry (Open false) is never handed to the base as Edit: the action
                     // drops to View before base.InitRecord sees it, so only open entries can have
                     // their hold reason and comment changed.
-                    Boolean openEdit = !fe.Open && action == CardFormAction.Edit;
-                    if (openEdit)
+                    if (!entry.Open && action == CardFormAction.Edit)
                         action = CardFormAction.View;
 
                     base.InitRecord(action, ID);
 
-                    this.recSource.DataSource = fe;
+                    this.recSource.DataSource = entry;
 
-                    this.recSourceDetail.DataSource = fe.Details.List;
+                    this.recSourceDetail.DataSource = entry.Details.List;
 
-                    // This reads fe, so it must run after fe is set and bound.
+                    // This reads entry, so it must run after entry is set and bound.
                     this.InitFormAfterWork();
 
                     // The title is the localized card caption plus the entry ID, for example
                     // "<caption>: 42".
                     this.Text = String.Format("{0}: {1}",
-                        ResArText.Text("FRM_LEDGER_CARD"), fe.ID);
+                        ResArText.Text("FRM_LEDGER_CARD"), entry.ID);
 
                     retValue = true;
                 }
@@ -313,7 +312,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // This always reports success; any failure in Update comes out as an exception rather
             // than a false return.
-            fe.Update();
+            entry.Update();
             return true;
 
         }
@@ -352,15 +351,15 @@ namespace MELDADEX.RMS.AR.Forms
         {
             // When the account and the customer are the same, the customer row would repeat the
             // account, so its label, code and name stay hidden.
-            Boolean isSameDocument = fe.AccountID == fe.CustomerID;
+            Boolean isSameAccount = entry.AccountID == entry.CustomerID;
 
-            lblCustomer.Visible = !isSameDocument;
-            txtCustomer.Visible = !isSameDocument;
-            lblCustomerName.Visible = !isSameDocument;
+            lblCustomer.Visible = !isSameAccount;
+            txtCustomer.Visible = !isSameAccount;
+            lblCustomerName.Visible = !isSameAccount;
 
             // Closing entries show the posting date in blue; the else branch restores the default
             // color for every other entry.
-            if (fe.ClosingEntry)
+            if (entry.ClosingEntry)
                 this.datPostingDate.Appearance.ForeColor = Color.Blue;
             else
                 this.datPostingDate.Appearance.ResetForeColor();
@@ -370,7 +369,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             // Decimal places for the amount columns come from the general amount rounding setting,
             // so all three amount columns share one format.
-            byte round = fd.CH.CoreSettings.General.Rounding.Amount;
+            byte round = ledgerBO.CH.CoreSettings.General.Rounding.Amount;
             String minusMask = FormHelper.GetCurrencyFormat((int)round);
 
             foreach (UltraGridColumn col in e.Layout.Bands[0].Columns)
@@ -382,7 +381,7 @@ namespace MELDADEX.RMS.AR.Forms
                         break;
                     case "DetailType":
                         col.Header.Caption = AppResource.COL_DETAIL_TYPE;
-                        col.ValueList = ff;
+                        col.ValueList = detailTypeList;
                         break;
                     case "Reference":
                         col.Header.Caption = AppResource.COL_REF;
@@ -408,7 +407,7 @@ namespace MELDADEX.RMS.AR.Forms
                         break;
                     case "UnapplyReasonID":
                         col.Header.Caption = AppResource.COL_UNAPPLY_REASONID;
-                        col.ValueList = fg;
+                        col.ValueList = unapplyReasonList;
                         col.FilterOperandStyle = FilterOperandStyle.Combo;
                         break;
                     case "ID":
@@ -434,7 +433,7 @@ namespace MELDADEX.RMS.AR.Forms
             if (combo == null)
                 return;
 
-            frmReasonCodeListEdit.LayoutLookup(e.Layout, this.fd.Context);
+            frmReasonCodeListEdit.LayoutLookup(e.Layout, this.ledgerBO.Context);
         }
 
         private void HoldReason_LoadList(object sender, EventArgs e)
@@ -445,7 +444,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // Only reason codes of the Hold type are offered, so no other reason type can be
             // chosen as a hold reason.
-            combo.DataSource = fd.CH.Dictionary.ReasonCodes.Select(ReasonCodeTypeEnum.Hold);
+            combo.DataSource = ledgerBO.CH.Dictionary.ReasonCodes.Select(ReasonCodeTypeEnum.Hold);
 
         }
         #endregion Look up
@@ -455,14 +454,14 @@ namespace MELDADEX.RMS.AR.Forms
         private void txtAccount_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
             // This opens the account card for the entry's account.
-            this.fc.Card.Account(this.fe.AccountID, false);
+            this.context.Card.Account(this.entry.AccountID, false);
         }
 
         private void txtCustomer_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
             // This opens the card for the customer's account. The button can only be reached when
             // the customer differs from the account, because the row is hidden otherwise.
-            this.fc.Card.Account(this.fe.CustomerID, false);
+            this.context.Card.Account(this.entry.CustomerID, false);
         }
 
 
