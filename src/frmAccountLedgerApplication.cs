@@ -30,7 +30,7 @@ namespace MELDADEX.RMS.AR.Forms {
 
 		public frmAccountLedgerApplication(ModuleContext context) : base(context) {
 			MinimumSize = new Size(640, 400);
-			base.FormID = 101113022;
+			base.FormID = FORM_ID;
 			moduleContext = context;
 			ledgerApplication = GetObject<boAccountLedgerApplication>(context.Context);
 			unapplyHandler = new frmAccountLedgerApplication.LedgerUnapplyHandler(context, this);
@@ -61,7 +61,7 @@ namespace MELDADEX.RMS.AR.Forms {
 			// The blank reason code is added before the real codes, so it is always the first item
 			// in the list.
 			loReasonCode reasonCodes = ledgerApplication.CH.Dictionary.ReasonCodes;
-			reasonCodeList.ValueListItems.Add(((loBase<lorReasonCode>)reasonCodes).Blank.ID, ((loBase<lorReasonCode>)reasonCodes).Blank.Code);
+			reasonCodeList.ValueListItems.Add(reasonCodes.Blank.ID, reasonCodes.Blank.Code);
 			foreach (lorReasonCode current in reasonCodes) {
 				reasonCodeList.ValueListItems.Add(current.ID, current.Code);
 			}
@@ -148,28 +148,27 @@ namespace MELDADEX.RMS.AR.Forms {
 
 		protected override rrListLayout GetGridLayout(int index) {
 			rrListLayout listLayout = new rrListLayout();
-			rrGridBand rrGridBand = listLayout.AddBand();
-			rrGridBand.AddColumn(new rrGridColumn("ApplicationDate", 0, 70, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("PostingDate", 1, 70, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("DueDate", 2, 70, false, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("LedgerType", 3, 70, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("Amount", 4, 80, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("Open", 5, 50, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("ClosingDate", 6, 70, false, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("DocumentType", 7, 70, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("DocumentID", 8, 80, false, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("Reference", 9, 100, true, true, false));
-			rrGridBand.AddColumn(new rrGridColumn("Description", 10, 200, true, true, false));
-			rrGridBand.AddColumn(new rrGridColumn("ReasonID", 11, 80, true, false, false));
-			rrGridBand.AddColumn(new rrGridColumn("ApplicationReference", 12, 100, false, true, false));
-			rrGridBand.AddColumn(new rrGridColumn("LedgerEntryID", 13, 80, false, false, false));
+			rrGridBand band = listLayout.AddBand();
+			band.AddColumn(new rrGridColumn("ApplicationDate", 0, 70, true, false, false));
+			band.AddColumn(new rrGridColumn("PostingDate", 1, 70, true, false, false));
+			band.AddColumn(new rrGridColumn("DueDate", 2, 70, false, false, false));
+			band.AddColumn(new rrGridColumn("LedgerType", 3, 70, true, false, false));
+			band.AddColumn(new rrGridColumn("Amount", 4, 80, true, false, false));
+			band.AddColumn(new rrGridColumn("Open", 5, 50, true, false, false));
+			band.AddColumn(new rrGridColumn("ClosingDate", 6, 70, false, false, false));
+			band.AddColumn(new rrGridColumn("DocumentType", 7, 70, true, false, false));
+			band.AddColumn(new rrGridColumn("DocumentID", 8, 80, false, false, false));
+			band.AddColumn(new rrGridColumn("Reference", 9, 100, true, true, false));
+			band.AddColumn(new rrGridColumn("Description", 10, 200, true, true, false));
+			band.AddColumn(new rrGridColumn("ReasonID", 11, 80, true, false, false));
+			band.AddColumn(new rrGridColumn("ApplicationReference", 12, 100, false, true, false));
+			band.AddColumn(new rrGridColumn("LedgerEntryID", 13, 80, false, false, false));
 			return listLayout;
 		}
 
 		protected override void ToolbarClicked(ToolClickEventArgs e) {
-			string key = e.Tool.Key;
 			// The unapply command is handled here and never reaches the base handler.
-			if (key == "LEDGER_UNAPPLY") {
+			if (e.Tool.Key == "LEDGER_UNAPPLY") {
 				ApplyUnapplyResult(unapplyHandler.UnapplyEntry(base.ActiveDataRowObject as borAccountLedgerApplication));
 				return;
 			}
@@ -181,11 +180,11 @@ namespace MELDADEX.RMS.AR.Forms {
 		/// active row this does nothing.
 		/// </summary>
 		protected override void EditRecord() {
-			borAccountLedgerApplication borAccountLedgerApplication = base.ActiveDataRowObject as borAccountLedgerApplication;
-			if (borAccountLedgerApplication == null) {
+			borAccountLedgerApplication application = base.ActiveDataRowObject as borAccountLedgerApplication;
+			if (application == null) {
 				return;
 			}
-			moduleContext.Card.AccountLedger(borAccountLedgerApplication.LedgerEntryID);
+			moduleContext.Card.AccountLedger(application.LedgerEntryID);
 		}
 
 		protected override void UpdateListStatus() {
@@ -201,7 +200,7 @@ namespace MELDADEX.RMS.AR.Forms {
 		/// </summary>
 		public void Prepare(borAccountLedgerBase ledger, bool edit) {
 			modified = false;
-			((ToolBase)unapplyTool).SharedProps.Visible = (edit && ledgerApplication.CH.AccessOK("10.70.70"));
+			unapplyTool.SharedProps.Visible = (edit && ledgerApplication.CH.AccessOK("10.70.70"));
 			ledgerApplication.Open(ledger.ID);
 			// For ledger 42 the caption reads "<card text>: 42 <application text>".
 			Text = string.Format("{0}: {1} {2}", ResArText.Text("FRM_LEDGER_CARD"), ledger.ID, ResArText.Text("FRM_LEDGER_APPLICATION"));
@@ -217,8 +216,7 @@ namespace MELDADEX.RMS.AR.Forms {
 				return;
 			}
 			base.RefreshData();
-			bool flag = id > 0;
-			if (!flag) {
+			if (id <= 0) {
 				return;
 			}
 			// The reload must come first so that FindByID searches the refreshed rows for the
