@@ -41,11 +41,11 @@ namespace MELDADEX.RMS.AR.Forms
 
         #region "Fields"
 
-        private readonly boAccountList _obj;
+        private readonly boAccountList _accountList;
         private readonly ModuleContext _context;
         private frmAccountCard _frm;
         private AccountFilterBar _filter;
-        private AccountNavigator _toolbarExtraUtis;
+        private AccountNavigator _navigator;
         private PopupMenuTool _toolbarExport;
         private ButtonTool _toolbarAccountCust;
         private ButtonTool _toolbarLedger;
@@ -70,22 +70,22 @@ namespace MELDADEX.RMS.AR.Forms
             base.FormID = FORM_ID;
             
             _context = context;
-            _obj = GetObject<boAccountList>(context.Context);
+            _accountList = GetObject<boAccountList>(context.Context);
             if (AppSettings.Database.DatabaseType == DatabaseType.Headquarters)
             {
                 // On a headquarters database the list query is limited to the session's store, for
                 // example "StoreID:12".
-                _obj.View.Query.Parameter = string.Format("StoreID:{0}", ApplicationSession.Configuration.StoreID);
+                _accountList.View.Query.Parameter = string.Format("StoreID:{0}", ApplicationSession.Configuration.StoreID);
             }
                 
             this.ListConfig.DefaultSettings.AutoFit = rrGridAutoFit.None;
 
             this._frm = null;
             this._filter = new AccountFilterBar(this);
-            this._toolbarExtraUtis = new AccountNavigator(context, this);
-            this._toolbarExport = AccountNavigator.CreateAccountMenu(this.ToolBar, _obj.CH);
-            this._toolbarLedger = AccountNavigator.CreateLedgerButton(this.ToolBar, _obj.CH);
-            this._toolbarRegister = AccountNavigator.CreateRegisterButton(this.ToolBar, _obj.CH);
+            this._navigator = new AccountNavigator(context, this);
+            this._toolbarExport = AccountNavigator.CreateAccountMenu(this.ToolBar, _accountList.CH);
+            this._toolbarLedger = AccountNavigator.CreateLedgerButton(this.ToolBar, _accountList.CH);
+            this._toolbarRegister = AccountNavigator.CreateRegisterButton(this.ToolBar, _accountList.CH);
             // ACCOUNT_CUST must exist in the popup built by CreateAccountMenu and must be a
             // ButtonTool. DataRowActivated enables and disables it through this field.
             this._toolbarAccountCust = (ButtonTool)this._toolbarExport.Tools["ACCOUNT_CUST"];
@@ -140,7 +140,7 @@ namespace MELDADEX.RMS.AR.Forms
             }
 
             // This also closes the list forms opened through the navigator.
-            _toolbarExtraUtis.DisposeListForms(this);
+            _navigator.DisposeListForms(this);
         }
 
         #endregion
@@ -149,21 +149,21 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override void BindForm()
         {
-            loAccountGroup groupList = _obj.CH.Dictionary.AccountGroups;
+            loAccountGroup groupList = _accountList.CH.Dictionary.AccountGroups;
             // Each lookup starts with the dictionary's Blank entry, so a blank ID still shows that
             // entry's code.
             _vlGroup.ValueListItems.Add(groupList.Blank.ID, groupList.Blank.Code);
             foreach (lorAccountGroup group in groupList)
                 _vlGroup.ValueListItems.Add(group.ID, group.Code);
-            loFinanceCharge finList = _obj.CH.Dictionary.FinanceCharges;
+            loFinanceCharge finList = _accountList.CH.Dictionary.FinanceCharges;
             _vlFinCharge.ValueListItems.Add(finList.Blank.ID, finList.Blank.Code);
             foreach (lorFinanceCharge fin in finList)
                 _vlFinCharge.ValueListItems.Add(fin.ID, fin.Code);
-            loPaymentTerms payList = _obj.CH.Dictionary.PaymentTerms;
+            loPaymentTerms payList = _accountList.CH.Dictionary.PaymentTerms;
             _vlTerms.ValueListItems.Add(payList.Blank.ID, payList.Blank.Code);
             foreach (lorPaymentTerms term in payList)
                 _vlTerms.ValueListItems.Add(term.ID, term.Code);
-            loAccountManager manList = _obj.CH.Dictionary.AccountManagers;
+            loAccountManager manList = _accountList.CH.Dictionary.AccountManagers;
             _vlManager.ValueListItems.Add(manList.Blank.ID, manList.Blank.Code);
             foreach (lorAccountManager man in manList)
                 _vlManager.ValueListItems.Add(man.ID, man.Code);
@@ -183,8 +183,7 @@ namespace MELDADEX.RMS.AR.Forms
             EnableToolBarCommand(ToolbarCommand.Fastsearch);
 
             // The Custom command is enabled only when AccessOK passes for this right key.
-            bool customerAccess = this._obj.CH.AccessOK("10.90.50");
-            if (customerAccess)
+            if (this._accountList.CH.AccessOK("10.90.50"))
             {
                 EnableToolBarCommand(ToolbarCommand.Custom);
             }
@@ -205,15 +204,13 @@ namespace MELDADEX.RMS.AR.Forms
 
             // CreditLimit and Balance share one format, built from the window's currency digit
             // setting.
-            int rnd = this._obj.CH.CoreSettings.General.Rounding.GetWindowSetting_CurrencyDigit;
-            currencyFormat = FormHelper.GetCurrencyFormat(rnd);
+            currencyFormat = FormHelper.GetCurrencyFormat(this._accountList.CH.CoreSettings.General.Rounding.GetWindowSetting_CurrencyDigit);
             base.LayoutGrid(layout);
 
             // Some columns without input
             foreach (UltraGridColumn col in layout.Bands[0].Columns)
             {
-                string key = col.Key;
-                switch (key)
+                switch (col.Key)
                 {
                     case "Number": col.Header.Caption = AppResource.SALESREP_COLUMN_NUMBER; break;
                     case "Type": col.Header.Caption = AppResource.SUPPLIER_COLUMN_TYPE;
@@ -342,36 +339,35 @@ namespace MELDADEX.RMS.AR.Forms
         {
             bool refreshRequired;
 
-            string key = e.Tool.Key;
-            switch (key)
+            switch (e.Tool.Key)
             {
                 // More information nav
                 case "ACCOUNT_LEDGER":
                     // The current record is refreshed only when the ledger list reports a change.
                     // A non-account row is passed as null.
-                    refreshRequired = _toolbarExtraUtis.ShowLedgerList(this.ActiveDataRowObject as borAccountBase, true);
+                    refreshRequired = _navigator.ShowLedgerList(this.ActiveDataRowObject as borAccountBase, true);
                     if (refreshRequired) { this.RefreshRecord(); }
                     break;
                 case "ACCOUNT_REGISTER":
                     // The current record is refreshed only when the wizard reports a change.
-                    refreshRequired = _toolbarExtraUtis.RunRegisterWizard(this.ActiveDataRowObject as borAccountBase);
+                    refreshRequired = _navigator.RunRegisterWizard(this.ActiveDataRowObject as borAccountBase);
                     if (refreshRequired) { this.RefreshRecord(); }
                     break;
                 case "ACCOUNT_LINK":
-                    _toolbarExtraUtis.ShowAccountLink(this.ActiveDataRowObject as borAccountBase);
+                    _navigator.ShowAccountLink(this.ActiveDataRowObject as borAccountBase);
                     break;
 
                 // Customer role actions
                 case "ACCOUNT_CUST":
-                    this._toolbarExtraUtis.ShowAccountList(this.ActiveDataRowObject as borAccountBase);
+                    this._navigator.ShowAccountList(this.ActiveDataRowObject as borAccountBase);
                     break;
                 case "ACCOUNT_STATEMENT":
-                    _toolbarExtraUtis.ShowStatementList(this.ActiveDataRowObject as borAccountBase);
+                    _navigator.ShowStatementList(this.ActiveDataRowObject as borAccountBase);
                     break;
 
                 // Printing
                 case "FN_PRINT":
-                    _toolbarExtraUtis.PrintStatement(this.ActiveDataRowObject as borAccountBase);
+                    _navigator.PrintStatement(this.ActiveDataRowObject as borAccountBase);
                     break;
 
                 default:
@@ -382,8 +378,7 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override void ToolbarValueChanged(ToolEventArgs e)
         {
-            string itemKey = e.Tool.Key;
-            switch (itemKey)
+            switch (e.Tool.Key)
             {
                 // A user change to a filter combobox reapplies the filter with a full data
                 // refresh.
@@ -425,8 +420,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             this.EnsureCardForm();
 
-            bool success = _frm.OpenCurrent(CardFormAction.Edit);
-            if (!success) { return; }
+            if (!_frm.OpenCurrent(CardFormAction.Edit)) { return; }
             _frm.ShowDialog();
         }
 
@@ -457,7 +451,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             _frm = FormFactory.CreateCard<frmAccountCard>(_context);
             _frm.RecordList = this;
-            _frm.SetAccountBase(_toolbarExtraUtis);
+            _frm.SetAccountBase(_navigator);
         }
 
         /// <summary>
@@ -600,7 +594,7 @@ namespace MELDADEX.RMS.AR.Forms
             public const string GroupFilterKey = "FILTER_GROUP";
 
             // Variables
-            private readonly frmAccountList _context;
+            private readonly frmAccountList _form;
             private readonly PopupMenuTool _filterGroup;
             private readonly ComboBoxTool _cbStatus;
             private readonly ComboBoxTool _cbRole;
@@ -608,7 +602,7 @@ namespace MELDADEX.RMS.AR.Forms
             private bool _ignore;
 
             // Properties
-            public borAccountBase SelectedAccount => _context._toolbarExtraUtis.CurrentAccount;
+            public borAccountBase SelectedAccount => _form._navigator.CurrentAccount;
 
             /// <summary>
             /// Constructor
@@ -617,7 +611,7 @@ namespace MELDADEX.RMS.AR.Forms
             public AccountFilterBar(frmAccountList form)
             {
                 // Save the parameters
-                _context = form;
+                _form = form;
 
                 // Define the parameters
                 _cbStatus = new ComboBoxTool(StatusFilterKey);
@@ -634,11 +628,11 @@ namespace MELDADEX.RMS.AR.Forms
                 _cbRole.Value = 0;
 
                 // Add to toolbar
-                _context.ToolBar.Tools.AddRange(
+                _form.ToolBar.Tools.AddRange(
                     new ToolBase[] { _cbStatus, _cbRole });
                 // The HOME tab must already have a "FILTER" group. The tools are added to
                 // ToolBar.Tools first, because the group adds them by key.
-                _context.ToolBar.Ribbon.Tabs["HOME"].Groups["FILTER"].Tools.AddToolRange(
+                _form.ToolBar.Ribbon.Tabs["HOME"].Groups["FILTER"].Tools.AddToolRange(
                     new string[] { StatusFilterKey, RoleFilterKey });
             }
             public void ApplyFilters(bool active, bool account, borAccountBase bor)
@@ -686,7 +680,7 @@ namespace MELDADEX.RMS.AR.Forms
                 // This must run before ApplyFilter, because ApplyFilter reads SelectedAccount from
                 // the navigator's CurrentAccount. It runs even when nothing changed, and a null
                 // bor sets the account to null.
-                _context._toolbarExtraUtis.SetAccount(bor);
+                _form._navigator.SetAccount(bor);
                 if (!changed) { return; }
 
                 // Calls from Prepare pass false, so the data is invalidated rather than reloaded
@@ -732,7 +726,7 @@ namespace MELDADEX.RMS.AR.Forms
                     name.AppendFormat(": {0} - {1}", ((IContact)this.SelectedAccount).Number, ((IContact)this.SelectedAccount).Name);
                 }
                 // Apply filter
-                rrFilterConditions conditions = this._context._obj.View.CreateFilters();
+                rrFilterConditions conditions = this._form._accountList.View.CreateFilters();
                 // Status value 0 shows every account except Deleted ones. Any other value, here
                 // only 1, shows Deleted accounts only.
                 if (Convert.ToInt32(_cbStatus.Value) == 0)
@@ -761,16 +755,16 @@ namespace MELDADEX.RMS.AR.Forms
                     conditions.AddFilter("BillingAccount", rrFilterComparisionOperator.Equals, ((IRecord)this.SelectedAccount).ID);
                 }
 
-                this._context._obj.View.CopySystemFilters(conditions);
+                this._form._accountList.View.CopySystemFilters(conditions);
                 if (refresh)
                 {
-                    this._context.RefreshData(0);
+                    this._form.RefreshData(0);
                 }
                 else
                 {
-                    this._context.InvalidateData();
+                    this._form.InvalidateData();
                 }
-                this._context.Text = name.ToString();
+                this._form.Text = name.ToString();
 
                 // Once this is set, later ApplyFilters calls with no account and unchanged
                 // comboboxes return early without touching the data.
