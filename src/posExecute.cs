@@ -27,13 +27,13 @@ namespace MELDADEX.RMS.AR.Forms
 		/// Set by the WithHandler entry points and never reset, so a later call without a handler
 		/// still notifies the last one.
 		/// </summary>
-		private static Action<ARPosEventArgs> INotifyPOSUserEvent;
+		private static Action<ARPosEventArgs> notifyPOSUserEvent;
 		/// <summary>
 		/// The batch waiting to be posted, shared by every call in this class. Resolve and Execute
 		/// clear it before they start and set it only on success. PostTransaction accepts a request
 		/// only when the GUIDs match, then clears it.
 		/// </summary>
-		private static boAccountJournalBatch trans = null;
+		private static boAccountJournalBatch pendingBatch = null;
 
 #endregion
 
@@ -87,7 +87,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 		internal static recAccountRequest ResolveAccountRequest(ModuleContext CTX, recAccountRequest request)
 		{
-			trans = null;
+			pendingBatch = null;
 
 			if (request == null)
 				return null;
@@ -149,13 +149,13 @@ namespace MELDADEX.RMS.AR.Forms
 
 			if (dialogResult == DialogResult.OK && batch.BOR != null)
 			{
-				trans = batch;
-				request.GUID = trans.GUID;
-				request.PostingDate = trans.BOR.PostingDate;
+				pendingBatch = batch;
+				request.GUID = pendingBatch.GUID;
+				request.PostingDate = pendingBatch.BOR.PostingDate;
 				// Values go back to the register negated, so a journal balance of -50 is reported
 				// as 50.
-				request.Balance = -trans.BOR.Balance;
-				request.Amount = -trans.BOR.Amount;
+				request.Balance = -pendingBatch.BOR.Balance;
+				request.Amount = -pendingBatch.BOR.Amount;
 				return request;
 			}
 
@@ -167,7 +167,7 @@ namespace MELDADEX.RMS.AR.Forms
 		/// </summary>
 		public static recAccountRequest VoidPayment(ModuleContext CTX, recAccountRequest req)
 		{
-			trans = null;
+			pendingBatch = null;
 			return null;
 		}
 
@@ -182,7 +182,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 		internal static recAccountRequest ExecuteAccountRequest(ModuleContext CTX, recAccountRequest request)
 		{
-			trans = null;
+			pendingBatch = null;
 
 			if (request == null || request.CustomerID == 0 || request.DocumentType == 0)
 				return null;
@@ -217,8 +217,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			if (!ignoreManual && !accountTransaction.CustomerResolved)
 			{
-				DialogResult addResult = AddCustomer(CTX, accountTransaction, true, request);
-				switch (addResult)
+				switch (AddCustomer(CTX, accountTransaction, true, request))
 				{
 					case DialogResult.Ignore:
 						{
@@ -247,8 +246,8 @@ namespace MELDADEX.RMS.AR.Forms
 				// validate.
 				if (batch.Indirect)
 				{
-					trans = batch;
-					request.GUID = trans.GUID;
+					pendingBatch = batch;
+					request.GUID = pendingBatch.GUID;
 					return request;
 				}
 			}
@@ -306,8 +305,8 @@ namespace MELDADEX.RMS.AR.Forms
 			// Tests Empty rather than BOR because an indirect batch can finish with BOR cleared.
 			if (dialogResult == DialogResult.OK && !batch.Empty)
 			{
-				trans = batch;
-				request.GUID = trans.GUID;
+				pendingBatch = batch;
+				request.GUID = pendingBatch.GUID;
 				return request;
 			}
 
@@ -325,19 +324,19 @@ namespace MELDADEX.RMS.AR.Forms
 
 		internal static recAccountState PostTransactionWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
 		{
-			INotifyPOSUserEvent = pNotifyPOSUserEvent;
+			notifyPOSUserEvent = pNotifyPOSUserEvent;
 			return PostTransaction(CTX, request);
 		}
 
 		internal static recAccountRequest ExecuteWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
 		{
-			INotifyPOSUserEvent = pNotifyPOSUserEvent;
+			notifyPOSUserEvent = pNotifyPOSUserEvent;
 			return posExecute.ResolveAccountRequest(CTX, request);
 		}
 
 		internal static recAccountRequest ResolveWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
 		{
-			INotifyPOSUserEvent = pNotifyPOSUserEvent;
+			notifyPOSUserEvent = pNotifyPOSUserEvent;
 			return posExecute.ExecuteAccountRequest(CTX, request);
 		}
 
@@ -345,7 +344,7 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			// Posts only the batch prepared by the last Resolve or Execute; a stale or foreign
 			// GUID yields null.
-			if (req == null || trans == null || trans.GUID != req.GUID)
+			if (req == null || pendingBatch == null || pendingBatch.GUID != req.GUID)
 				return null;
 
 			int docID;
@@ -400,8 +399,8 @@ namespace MELDADEX.RMS.AR.Forms
 			}
 
 			// Payments shift the journal by the negated request amount before posting.
-			if (req.DocumentType == 0 && trans.BOR != null)
-				trans.BOR.AdjustAmount(-req.Amount);
+			if (req.DocumentType == 0 && pendingBatch.BOR != null)
+				pendingBatch.BOR.AdjustAmount(-req.Amount);
 
 			bool post = false;
 			// Repeats until the post succeeds; when the user declines to retry, the error is
@@ -410,7 +409,7 @@ namespace MELDADEX.RMS.AR.Forms
 			{
 				try
 				{
-					trans.Post(docID, docType, req.DocumentID, req.Reference);
+					pendingBatch.Post(docID, docType, req.DocumentID, req.Reference);
 					post = true;
 				}
 				catch (Exception e)
@@ -422,17 +421,17 @@ namespace MELDADEX.RMS.AR.Forms
 
 			recAccountState state = null;
 
-			borAccountJournal acc = trans.BOR;
+			borAccountJournal journal = pendingBatch.BOR;
 			// Cleared only after a successful post, so the same GUID cannot be posted twice.
-			trans = null;
+			pendingBatch = null;
 
-			if (acc == null)
+			if (journal == null)
 				return state;
 
 			state = new recAccountState();
-			state.ID = acc.AccountID;
+			state.ID = journal.AccountID;
 
-			borAccount arAccount = acc.GetParent().Account.Get(state.ID, borAccountViewMode.navCompact);
+			borAccount arAccount = journal.GetParent().Account.Get(state.ID, borAccountViewMode.navCompact);
 			if (arAccount == null)
 				return state;
 
@@ -452,11 +451,11 @@ namespace MELDADEX.RMS.AR.Forms
 
 		internal static string PendingGuidIfMatch(ModuleContext CTX, string code)
 		{
-			if (trans == null)
+			if (pendingBatch == null)
 				return null;
-			if (trans.GUID != code)
+			if (pendingBatch.GUID != code)
 				return null;
-			return trans.GUID;
+			return pendingBatch.GUID;
 		}
 
 		private static int ResolveDocument(IBusinessContext CTX, recAccountRequest req)
@@ -530,11 +529,11 @@ namespace MELDADEX.RMS.AR.Forms
 			// Extensibility point
 			ARPosEventArgs args = new ARPosEventArgs();
 			args.RunActionType = default(ActionType);
-			if (INotifyPOSUserEvent != null)
-				INotifyPOSUserEvent(args);
+			if (notifyPOSUserEvent != null)
+				notifyPOSUserEvent(args);
 			if (args.Handled)
 			{
-				boAccountCreate boCreate = (boAccountCreate)ObjectFactory.GetObject(typeof(boAccountCreate), CTX.Context);
+				boAccountCreate boCreate = ObjectFactory.GetObject<boAccountCreate>(CTX.Context);
 				boCreate.Init(request.CustomerID);
 				XDocument data = XDocument.Parse(args.Data);
 				if (data == null) throw new Exception("Required data not supplied");
@@ -587,8 +586,7 @@ namespace MELDADEX.RMS.AR.Forms
 
 			// Actual profiles validate the journal and calculate payments before one payment line
 			// is added per profile; Validate runs last in every case.
-			bool paymentProfile = (request.PaymentProfileType == PaymentProfileType.Actual);
-			if (paymentProfile)
+			if (request.PaymentProfileType == PaymentProfileType.Actual)
 			{
 				journal.ValidateJournal();
 				bocAccountJournalPayment payments = journal.GetPayment();
