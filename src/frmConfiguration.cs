@@ -41,7 +41,7 @@ namespace MELDADEX.RMS.AR.Forms
 
     private readonly IModuleContext context;
     private readonly boConfiguration m_CardBo;
-    private readonly BindingSrcExt m_Binger;
+    private readonly BindingSrcExt m_Binder;
 
     #endregion
 
@@ -68,11 +68,11 @@ namespace MELDADEX.RMS.AR.Forms
       FormID = FORM_ID;
 
       this.context = context;
-      m_CardBo = (boConfiguration) ObjectFactory.GetObject(typeof(boConfiguration), context.Context);
+      m_CardBo = ObjectFactory.GetObject<boConfiguration>(context.Context);
 
       InitializeComponent();
       // Must follow InitializeComponent, which creates uxBindingSource.
-      m_Binger = new BindingSrcExt(uxBindingSource);
+      m_Binder = new BindingSrcExt(uxBindingSource);
 
       KeyUp += frmKeyupHandle;
 
@@ -96,11 +96,9 @@ namespace MELDADEX.RMS.AR.Forms
 
       #endregion
 
-      var objRights = ToolBar.Tools["SAVE1"].SharedProps;
-
       // Save stays enabled only with menu access, on a database that is not Managed, and when
       // there is no AccessManager or it grants neither general nor per-right view-only access.
-      objRights.Enabled = m_CardBo.AccessOK(AccessTokenType.MenuAccess) 
+      ToolBar.Tools["SAVE1"].SharedProps.Enabled = m_CardBo.AccessOK(AccessTokenType.MenuAccess) 
         && AppSettings.Database.DatabaseType != DatabaseType.Managed
         && (AccessManager == null 
         || (AccessManager != null && !AccessManager.HasViewOnlyAccess 
@@ -140,8 +138,6 @@ namespace MELDADEX.RMS.AR.Forms
     #region <Open Method>
     public bool Open()
     {
-      bool Success = true;
-
       // Load runs before binding so the controls show the loaded values. Exceptions from Load
       // reach the caller; otherwise this always returns true.
       m_CardBo.Load();
@@ -154,7 +150,7 @@ namespace MELDADEX.RMS.AR.Forms
         this.SetAsReadOnly();
       }
 
-      return Success;
+      return true;
     }
     #endregion
 
