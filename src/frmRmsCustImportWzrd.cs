@@ -141,9 +141,8 @@ namespace MELDADEX.RMS.AR.Forms
                 return;
             }
 
-            bool ok = (MessageBox.Show(ResAppText.QuestionCancel(), AppResource.STORE_OPR_MANAGER, MessageBoxButtons.YesNo,
-                MessageBoxIcon.Question) == DialogResult.Yes);
-            if (!ok) return;
+            if (MessageBox.Show(ResAppText.QuestionCancel(), AppResource.STORE_OPR_MANAGER, MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question) != DialogResult.Yes) return;
 
             ctlProgress.Message(ResAppText.MessageCancelling());
             cmdCancel.Enabled = false;
@@ -179,8 +178,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             try
             {
-                bool next = (direction == WizardStepDirection.Forward);
-                if (next)
+                if (direction == WizardStepDirection.Forward)
                 {
                     switch (step)
                     {
