@@ -58,7 +58,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             InitializeComponent();
             this.cmbDataset.Items.Add(new ValueListItem(EnumDataSet.Standard, AppResource.LBL_STANDARD));
-            this.statementTypeList = ObjectFactory.GetObject(typeof(boStatementTypeList), context.Context) as boStatementTypeList;
+            this.statementTypeList = ObjectFactory.GetObject<boStatementTypeList>(context.Context);
             reportingManager = ReportingManager.Create(context.Context);
             printStatement = new datPrintStatement();
             this.statementTypeList.LoadDataset(StatementProvider.GetDatasets(context));
@@ -92,16 +92,13 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override bool InitRecord(CardFormAction action, int ID)
         {
-            bool createNew = action == CardFormAction.New;
-            if (createNew)
+            if (action == CardFormAction.New)
             {
                 ActiveControl = this.txtCode;
             }
-            bool edit = action == CardFormAction.New;
-            if (edit)
+            if (action == CardFormAction.New)
             {
-                bool editExisting = ID != 0;
-                if (editExisting)
+                if (ID != 0)
                 {
                     // A non-zero ID with New starts the new record as a copy of that existing
                     // type.
@@ -123,8 +120,7 @@ namespace MELDADEX.RMS.AR.Forms
                 this.Text = AppResource.SUB_MNU_STAT_TYPES + " : " + this.statementType.Name + " - " + this.statementType.Code;
             }
             // Base setup, binding and hiding Refresh run only when a record was actually loaded.
-            bool noRecord = this.statementType == null;
-            if (noRecord)
+            if (this.statementType == null)
             {
                 return false;
             }
@@ -143,8 +139,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.txtCode.Text = this.statementType.Code;
             this.txtName.Text = this.statementType.Name;
             this.cmbDataset.SelectedIndex = this.statementType.DataSet;
-            bool inactive = this.statementType.Inactive;
-            if (inactive)
+            if (this.statementType.Inactive)
             {
                 this.chkInactive.Checked = true;
             }
@@ -166,8 +161,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.statementType.Inactive = this.chkInactive.Checked;
             // Clearing Customised discards the designed template on save. Leaving it ticked keeps
             // whatever template the record already has.
-            bool cansel = !this.chkCustomised.Checked;
-            if (cansel)
+            if (!this.chkCustomised.Checked)
             {
                 this.statementType.Template = null;
             }
@@ -185,13 +179,12 @@ namespace MELDADEX.RMS.AR.Forms
             // Starts from the saved template when the type is customised, otherwise from the
             // dataset's default report.
             InlineReportSource report = this.statementType.Customized ? new InlineReportSource(this.statementType.Template) : new InlineReportSource(dataset.GetReport());
-            string designedTemplate = null;
-            designedTemplate = this.reportingManager.Design(report, GenerateDataset(dataset.CreateGenerator(this.moduleContext.Context, this.statementType.Options)), null);
+            string designedTemplate = this.reportingManager.Design(report, GenerateDataset(dataset.CreateGenerator(this.moduleContext.Context, this.statementType.Options)), null);
             // The record changes only when the designer returns a template that is not null and
             // differs from the starting one. Otherwise Template, the Customised box and the change
             // flag stay as they were.
-            bool hasChang = designedTemplate != null && designedTemplate != report.Template;
-            if (!hasChang)
+            bool hasChanged = designedTemplate != null && designedTemplate != report.Template;
+            if (!hasChanged)
                 return;
             this.statementType.Template = designedTemplate;
             this.chkCustomised.Checked = true;
@@ -200,13 +193,13 @@ namespace MELDADEX.RMS.AR.Forms
 
         private object GenerateDataset(IStatementGenerator generator)
         {
-            int acc = -11111;
+            int sampleAccountID = -11111;
             // Writes a sample account and statement into the database so the generator has data to
             // build from. The account row is inserted only if ID -11111 is missing, and
             // IDENTITY_INSERT lets it take that fixed ID. Its number is the first 20 of the 36
             // characters of a new GUID string. Earlier statements for the account are deleted
             // first, so each design run leaves exactly one.
-            string str = string.Format(@"IF NOT EXISTS(SELECT id FROM AR_Account WHERE ID={0})
+            string sql = string.Format(@"IF NOT EXISTS(SELECT id FROM AR_Account WHERE ID={0})
                     BEGIN
                     SET IDENTITY_INSERT AR_account ON
                     INSERT INTO AR_ACCOUNT(ID, NUMBER, [NAME], [STATUS])
@@ -215,17 +208,17 @@ namespace MELDADEX.RMS.AR.Forms
                     END
                     DELETE FROM AR_Statement WHERE AccountID={3}
                     INSERT INTO AR_Statement(ACCOUNTID,Number,ClosingDate,ClosingBalance,PreviousDate,Voided,FinChargeID,AuditEntryID,PRINTCOUNT,USERID,LastUpdated)
-                    VALUES({4},1,GETDATE(),100.00,GETDATE(),0,0,0,0,0,GETDATE())", acc, acc, Guid.NewGuid().ToString().Substring(0, 20), acc, acc);
-            IDatabaseContext iContext = this.moduleContext.Context as IDatabaseContext;
-            var context = iContext.Database.DefaultScope;
-            context.ExecuteNonQuery(CommandType.Text, str);
-            var result = generator.Generate(this.printStatement, acc);
+                    VALUES({4},1,GETDATE(),100.00,GETDATE(),0,0,0,0,0,GETDATE())", sampleAccountID, sampleAccountID, Guid.NewGuid().ToString().Substring(0, 20), sampleAccountID, sampleAccountID);
+            IDatabaseContext databaseContext = this.moduleContext.Context as IDatabaseContext;
+            var scope = databaseContext.Database.DefaultScope;
+            scope.ExecuteNonQuery(CommandType.Text, sql);
+            var result = generator.Generate(this.printStatement, sampleAccountID);
             // Only a non-empty List<rorStatementBase> gets dummy data on its first entry; any
             // other result is returned unchanged.
             var list = result as List<rorStatementBase>;
             if (list != null && list.Count > 0)
             {
-                list.First().PrepareDummyData(acc);
+                list.First().PrepareDummyData(sampleAccountID);
             }
             return result;
         }
@@ -237,8 +230,7 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override void Dispose(bool disposing)
         {
-            bool iscomp = disposing && (this.components != null);
-            if (iscomp)
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }
