@@ -78,8 +78,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             this.InitializeCard();
 
-            var opened = this._card.OpenRecord(CardFormAction.AddNew, 0);
-            if (opened)
+            if (this._card.OpenRecord(CardFormAction.AddNew, 0))
             {
                 this._card.ShowDialog();
             }
@@ -91,8 +90,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             this.InitializeCard();
 
-            var opened = this._card.OpenCurrent(CardFormAction.AddNew);
-            if (opened)
+            if (this._card.OpenCurrent(CardFormAction.AddNew))
             {
                 this._card.ShowDialog();
             }
@@ -118,8 +116,7 @@ namespace MELDADEX.RMS.AR.Forms
                 CardFormAction.EditFromPrimeKey :     // cross RMS
                 CardFormAction.Edit;
 
-            var opened = this._card.OpenCurrent(mode);
-            if (opened)
+            if (this._card.OpenCurrent(mode))
             {
                 this._card.ShowDialog();
             }
