@@ -55,11 +55,9 @@ namespace MELDADEX.RMS.AR.Forms
 
         private void ShowRecord()
         {
-            bool inactive;
             this.txtCode.Text = this.numberSeries.Code;
             this.txtName.Text = this.numberSeries.Name;
-            inactive = this.numberSeries.Inactive;
-            if (inactive)
+            if (this.numberSeries.Inactive)
             {
                 this.chkInactive.Checked = true;
             }
@@ -200,8 +198,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             this.components = null;
             this.InitializeComponent();
-            this.numberSeriesList = (boNumberSeriesList) ObjectFactory.GetObject(typeof(boNumberSeriesList),
-                context.Context);
+            this.numberSeriesList = ObjectFactory.GetObject<boNumberSeriesList>(context.Context);
             // Starts with a fresh record so numberSeries is not null before InitRecord runs.
             this.numberSeries = this.numberSeriesList.Init();
             base.FormID = FORM_ID;
@@ -258,11 +255,9 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override bool SaveRecord(int action)
         {
-            bool insertOnly;
             this.numberSeries.Code = this.txtCode.Text;
             this.numberSeries.Name = this.txtName.Text;
-            insertOnly = this.chkInactive.Checked;
-            if (insertOnly)
+            if (this.chkInactive.Checked)
             {
                 this.numberSeries.Inactive = true;
             }
