@@ -93,7 +93,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // Every step panel starts hidden and disabled, and Display then shows exactly one at a
             // time.
-            for (int i = 0; i < StepCount; i++) { Control c1 = ControlStep(i); c1.Enabled = false; c1.Visible = false; }
+            for (int i = 0; i < StepCount; i++) { Control panel = ControlStep(i); panel.Enabled = false; panel.Visible = false; }
             ControlText();
             ResumeLayout(false);
         }
@@ -190,8 +190,8 @@ namespace MELDADEX.RMS.AR.Forms
                             break;
                     }
                 }
-                Control c1 = ControlStep(currentStep); c1.Visible = false; c1.Enabled = false;
-                Control c2 = ControlStep(step); c2.Enabled = true; c2.Visible = true; c2.Focus();
+                Control previous = ControlStep(currentStep); previous.Visible = false; previous.Enabled = false;
+                Control next = ControlStep(step); next.Enabled = true; next.Visible = true; next.Focus();
                 SetText(step);
                 SetButtons(step);
                 SetDefaultButton();
