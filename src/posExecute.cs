@@ -328,13 +328,13 @@ namespace MELDADEX.RMS.AR.Forms
 			return PostTransaction(CTX, request);
 		}
 
-		internal static recAccountRequest ExecuteWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
+		internal static recAccountRequest ResolveWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
 		{
 			notifyPOSUserEvent = pNotifyPOSUserEvent;
 			return posExecute.ResolveAccountRequest(CTX, request);
 		}
 
-		internal static recAccountRequest ResolveWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
+		internal static recAccountRequest ExecuteWithHandler(ModuleContext CTX, recAccountRequest request, Action<ARPosEventArgs> pNotifyPOSUserEvent)
 		{
 			notifyPOSUserEvent = pNotifyPOSUserEvent;
 			return posExecute.ExecuteAccountRequest(CTX, request);

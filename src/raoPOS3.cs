@@ -119,13 +119,13 @@ namespace MELDADEX.RMS.AR.Forms
 		public recAccountRequest ReceivePayment(recAccountRequest req,Action <ARPosEventArgs> actionToExecute)
 		{
 			_posEventHandler = actionToExecute;
-			return posExecute.ExecuteWithHandler(_ctx, req, actionToExecute);
+			return posExecute.ResolveWithHandler(_ctx, req, actionToExecute);
 		}
 
 		public recAccountRequest TenderEnd(recAccountRequest req,Action <ARPosEventArgs> actionToExecute)
 		{
 			_posEventHandler = actionToExecute;
-			return posExecute.ResolveWithHandler(_ctx, req, actionToExecute);
+			return posExecute.ExecuteWithHandler(_ctx, req, actionToExecute);
 		}
 	}
 }
