@@ -27,13 +27,13 @@ internal class StatementProvider
 	/// <summary>
 	/// Returns null when no dataset matches the statement type.
 	/// </summary>
-	public object Generate(datPrintStatement data, int copyType, int statementType)
+	public object Generate(datPrintStatement data, int accountID, int statementType)
 	{
 		if (data == null) throw new ArgumentNullException("data");
 		IStatementGenerator generator = GetGenerator(statementType);
 		if (generator == null)
 			return null;
-		return generator.Generate(data, copyType);
+		return generator.Generate(data, accountID);
 	}
 
 	public IStatementGenerator GetGenerator(int statementType)
