@@ -23,19 +23,19 @@ namespace MELDADEX.RMS.AR.Forms
         /// <summary>
         /// Passes the entered text straight to the account, with no trimming or checks here.
         /// </summary>
-        private void SetAddressPhone(string a)
+        private void SetAddressPhone(string phone)
         {
-            this.accountEdit.AddressPhone = a;
+            this.accountEdit.AddressPhone = phone;
         }
 
-        private void SetAddressMobile(string a)
+        private void SetAddressMobile(string mobile)
         {
-            this.accountEdit.AddressMobile = a;
+            this.accountEdit.AddressMobile = mobile;
         }
 
-        private void SetAddressFax(string a)
+        private void SetAddressFax(string fax)
         {
-            this.accountEdit.AddressFax = a;
+            this.accountEdit.AddressFax = fax;
         }
     }
 }

@@ -58,7 +58,7 @@ namespace MELDADEX.RMS.AR.Forms
                     return;
                 }
 
-                ((MELDADEX.Store.Core.EntityFramework.Models.ARBaseModel)(model)).SyncGuid = ((MELDADEX.Store.Core.EntityFramework.Models.ARBaseModel)Newtonsoft.Json.JsonConvert.DeserializeObject<MELDADEX.Store.Core.EntityFramework.Models.ARAccountModel>(result)).SyncGuid;
+                model.SyncGuid = Newtonsoft.Json.JsonConvert.DeserializeObject<MELDADEX.Store.Core.EntityFramework.Models.ARAccountModel>(result).SyncGuid;
             }
             MELDADEX.Store.Core.EntityFramework.MELDADEXStoreEntityFramework.Instance.ARService.AccountSave(model);
         }
