@@ -36,26 +36,24 @@ namespace MELDADEX.RMS.AR.Forms
 
 			FormID = FORM_ID;
 			moduleContext = context;
-			accountBo = (boAccount)ObjectFactory.GetObject(typeof(boAccount)
-							, context.Context); 
-			configurationBo = (boConfiguration)ObjectFactory.GetObject(typeof(boConfiguration)
-							, context.Context); 
+			accountBo = ObjectFactory.GetObject<boAccount>(context.Context); 
+			configurationBo = ObjectFactory.GetObject<boConfiguration>(context.Context); 
 		     	configurationBo.Load();
 			InitializeComponent();
 
             applicationSession = (ApplicationSession)ServiceProvider.Instance.GetObject(typeof(ApplicationSession));
 
-	        state = new AccountNavigator(context, this);
+	        accountNavigator = new AccountNavigator(context, this);
 
-            popupMenuTool = AccountNavigator.CreateAccountMenu(this.ToolBar, accountBo.CH);
-            firstButtonTool = AccountNavigator.CreateLedgerButton(this.ToolBar, accountBo.CH);
-		    secondButtonTool = AccountNavigator.CreateRegisterButton(this.ToolBar, accountBo.CH);
-		    thirdButtonTool = (ButtonTool)popupMenuTool.Tools["ACCOUNT_CUST"];
+            accountMenuTool = AccountNavigator.CreateAccountMenu(this.ToolBar, accountBo.CH);
+            ledgerButtonTool = AccountNavigator.CreateLedgerButton(this.ToolBar, accountBo.CH);
+		    registerButtonTool = AccountNavigator.CreateRegisterButton(this.ToolBar, accountBo.CH);
+		    customerButtonTool = (ButtonTool)accountMenuTool.Tools["ACCOUNT_CUST"];
 		
-		    firstButtonTool.SharedProps.Caption = AppResource.TOOL_LEDGER;
-		    secondButtonTool.SharedProps.Caption = AppResource.REGISTER_NEW;
-		    thirdButtonTool.SharedProps.Caption = AppResource.COL_CUSTOMERID;
-		    popupMenuTool.SharedProps.Caption = AppResource.FRM_NAME_ACCOUNT;
+		    ledgerButtonTool.SharedProps.Caption = AppResource.TOOL_LEDGER;
+		    registerButtonTool.SharedProps.Caption = AppResource.REGISTER_NEW;
+		    customerButtonTool.SharedProps.Caption = AppResource.COL_CUSTOMERID;
+		    accountMenuTool.SharedProps.Caption = AppResource.FRM_NAME_ACCOUNT;
 		    ToolBar.Tools["ACCOUNT_LINK"].SharedProps.Caption = AppResource.TOOL_LINK;
             ToolBar.Tools["ACCOUNT_STATEMENT"].SharedProps.Caption = AppResource.LBL_STATEMENT;
 			
@@ -95,7 +93,7 @@ namespace MELDADEX.RMS.AR.Forms
 		    this.numericEditorCo.Enter += numberEditorEnter;
 		    this.tenderCurrencyLabel.Visible = false;
 		    this.comboDm.Visible = false;
-		    this.comboEz.ValueList = FillContryList();
+		    this.comboEz.ValueList = FillCountryList();
 		
 		    comboDn.AddBinding(recSource, "GroupCode");
             comboDn.InitializeLayout += this.OnLookupLayoutInitialized;
@@ -237,17 +235,17 @@ namespace MELDADEX.RMS.AR.Forms
 		    tabControl.Tabs["NT"].Text = rhAccount.Field.Notes;
 			
             _bindExt.FieldChanged += this.OnBusinessFieldChanged;
-            var uniqueFormat = FormHelper.GetCurrencyMask(0, true);
-            numericEditorDs.MaskInput = uniqueFormat;
-            numericEditorDv.MaskInput = uniqueFormat;
-            numericEditorDl.MaskInput = uniqueFormat;
-            numericEditorDp.MaskInput = uniqueFormat;
-            numericEditorEv.MaskInput = uniqueFormat;         
+            var currencyMask = FormHelper.GetCurrencyMask(0, true);
+            numericEditorDs.MaskInput = currencyMask;
+            numericEditorDv.MaskInput = currencyMask;
+            numericEditorDl.MaskInput = currencyMask;
+            numericEditorDp.MaskInput = currencyMask;
+            numericEditorEv.MaskInput = currencyMask;         
             LoadCaptions();
 
             numberEditor.Leave += ValidateEmailAddress;
 
-            secondButtonTool.SharedProps.Enabled =
+            registerButtonTool.SharedProps.Enabled =
                 !(AppSettings.Database.DatabaseType == DatabaseType.SqlCE);
             ToolBar.Ribbon.Tabs["HOME"].Groups["DATAOPT"].Visible = true;
 
@@ -257,20 +255,19 @@ namespace MELDADEX.RMS.AR.Forms
 		
 	    private void ValidateEmailAddress(Object sender, System.EventArgs e)
 	    {
-			bool boolEmailNull;
+			bool refocusEmail;
 
             try
 			{
-			    boolEmailNull = System.Convert.ToString(numberEditor.Value) != "";
+			    refocusEmail = System.Convert.ToString(numberEditor.Value) != "";
 
-                if (boolEmailNull)
+                if (refocusEmail)
 				{
 
-                    bool bollEmailValidation = Mail.isValidEmail(numberEditor.Text);
-                    boolEmailNull = !bollEmailValidation;
+                    refocusEmail = !Mail.isValidEmail(numberEditor.Text);
                 }
 
-                if (boolEmailNull)
+                if (refocusEmail)
                    {
                         ActiveControl = this.numberEditor;
                    }
@@ -283,20 +280,19 @@ namespace MELDADEX.RMS.AR.Forms
 
 	    private void ValidateSecondEmailAddress(Object sender, System.EventArgs e)
 	    {
-            bool boolEmailNull;
+            bool refocusEmail;
 
             try
             {
-                boolEmailNull = System.Convert.ToString(textEditorEn.Value) != "";
+                refocusEmail = System.Convert.ToString(textEditorEn.Value) != "";
 
-                if (boolEmailNull)
+                if (refocusEmail)
                 {
 
-                    bool bollEmailValidation = Mail.isValidEmail(textEditorEn.Text);
-                    boolEmailNull = !bollEmailValidation;
+                    refocusEmail = !Mail.isValidEmail(textEditorEn.Text);
                 }
 
-                if (boolEmailNull)
+                if (refocusEmail)
                 {
                     ActiveControl = this.textEditorEn;
                 }
@@ -340,7 +336,7 @@ namespace MELDADEX.RMS.AR.Forms
 			return dt;
 		}
 
-		public ValueList FillContryList()
+		public ValueList FillCountryList()
 		{
 			var ds = new DataSet();
 		    DataTable dt = GetCountries();
@@ -365,7 +361,7 @@ namespace MELDADEX.RMS.AR.Forms
 		protected override void FormUnloaded()
 		{
 			base.FormUnloaded();
-			state.DisposeListForms(this);
+			accountNavigator.DisposeListForms(this);
 		}
         
 		#region IParentForm Members
@@ -381,11 +377,11 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			get
 			{
-				return this.pendingValue;
+				return this.connectionString;
 			}
 			set
 			{
-				this.pendingValue = value;
+				this.connectionString = value;
 			}
 		}
 		#endregion

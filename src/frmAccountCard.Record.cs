@@ -25,7 +25,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         internal void SetAccountBase(AccountNavigator navigator)
         {
-            state = navigator;
+            accountNavigator = navigator;
         }
 
         /// <summary>
@@ -85,23 +85,23 @@ namespace MELDADEX.RMS.AR.Forms
             switch (e.Tool.Key)
             {
                 case AccountNavigator.LedgerToolKey:
-                    if (state.ShowLedgerList(accountEdit, true)) OpenRecord(CardFormAction.Edit, RecordID);
+                    if (accountNavigator.ShowLedgerList(accountEdit, true)) OpenRecord(CardFormAction.Edit, RecordID);
                     break;
                 case AccountNavigator.RegisterToolKey:
-                    if (state.RunRegisterWizard(accountEdit)) OpenRecord(CardFormAction.Edit, RecordID);
+                    if (accountNavigator.RunRegisterWizard(accountEdit)) OpenRecord(CardFormAction.Edit, RecordID);
                     break;
                 case AccountNavigator.AccountLinkToolKey:
-                    state.ShowAccountLink(accountEdit);
+                    accountNavigator.ShowAccountLink(accountEdit);
                     break;
                 case AccountNavigator.CustomerToolKey:
-                    state.ShowAccountList(accountEdit);
+                    accountNavigator.ShowAccountList(accountEdit);
                     break;
                 case AccountNavigator.StatementToolKey:
-                    state.ShowStatementList(accountEdit);
+                    accountNavigator.ShowStatementList(accountEdit);
                     break;
                 default:
                     if (e.Tool.Key == btnRecPrint.Key)
-                        state.PrintStatement(accountEdit);
+                        accountNavigator.PrintStatement(accountEdit);
                     else
                         base.ToolbarClicked(e);
                     break;

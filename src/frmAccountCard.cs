@@ -45,12 +45,12 @@ namespace MELDADEX.RMS.AR.Forms
         protected override string GetManagerRightKey => ManagerRights.Customer.ACCOUNT;
 
 
-        private AccountNavigator state;
+        private AccountNavigator accountNavigator;
 
-        private PopupMenuTool popupMenuTool;
-        private ButtonTool firstButtonTool;
-        private ButtonTool secondButtonTool;
-        private ButtonTool thirdButtonTool;
+        private PopupMenuTool accountMenuTool;
+        private ButtonTool ledgerButtonTool;
+        private ButtonTool registerButtonTool;
+        private ButtonTool customerButtonTool;
         private ApplicationSession applicationSession;
 
         private const string AccountFormPrefix = "FRM_ACCOUNT_";
@@ -66,7 +66,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// Hidden from debugger variable windows only; this has no effect on runtime behaviour.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pendingValue;
+        private string connectionString;
 
         private IContainer components = null;
 
