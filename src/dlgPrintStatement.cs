@@ -29,7 +29,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             FormID = FORM_ID;
             _moduleContext = context;
-            _printStatement = (paPrintStatement)ObjectFactory.GetObject(typeof(paPrintStatement), context.Context);
+            _printStatement = ObjectFactory.GetObject<paPrintStatement>(context.Context);
             _reportingManager = ReportingManager.Create(context.Context);
 
             // Must run before the next line, because ButtonsRight[0] is created inside
@@ -41,8 +41,8 @@ namespace MELDADEX.RMS.AR.Forms
                 (typeof(StatementPrintMode), _cmbMode.Items, rhPeriodicActivity.Option.StatementMode);
 
             _comStatement.AddBinding(_bindingSource, "StatementTypeCode");   
-            _comStatement.InitializeLayout+= new InitializeLayoutEventHandler(this.frmStatementTypeListEdit_InitializeLayout);
-            _comStatement.LoadList+= new EventHandler(this.frmStatementTypeListEdit_load); 
+            _comStatement.InitializeLayout+= new InitializeLayoutEventHandler(this._comStatement_InitializeLayout);
+            _comStatement.LoadList+= new EventHandler(this._comStatement_LoadList); 
 
             LoadLanguage();
             Text = FORM_NAME;
@@ -86,15 +86,15 @@ namespace MELDADEX.RMS.AR.Forms
             _cmdPrint.Text = AppResource.CMD_PRINT;
             _cmdPreview.Text = AppResource.CMD_PREVIEW;
             _cmdCancel.Text = AppResource.CMD_CANCEL;
-            foreach (Infragistics.Win.UltraWinTabControl.UltraTab x in _ultraTC.Tabs)
+            foreach (Infragistics.Win.UltraWinTabControl.UltraTab tab in _ultraTC.Tabs)
             {
-                switch (x.Index)
+                switch (tab.Index)
                 {
                     case 0:
-                        x.Text = AppResource.TAB_PRNSTATEMENT_DEFAULT;
+                        tab.Text = AppResource.TAB_PRNSTATEMENT_DEFAULT;
                         break;
                     case 1:
-                        x.Text = AppResource.TAB_PRNSTATEMENT_OPTIONS;
+                        tab.Text = AppResource.TAB_PRNSTATEMENT_OPTIONS;
                         break;
 
                 }
@@ -225,7 +225,7 @@ namespace MELDADEX.RMS.AR.Forms
                     // eight digits, year then month then day.
                     _reportingManager.SendMail(template, report, null, sendTo, subject, message
                                     , string.Format("{0}{1:yyyyMMdd}", rhAccountStatement.TableName, _printStatement.Account.ClosingDate)
-                                    , (ISmtpConnection)_printStatement.CH.Communication.Smtp
+                                    , _printStatement.CH.Communication.Smtp
                                     , _printStatement.CH.Statement.EMail.From);
 
                     Cursor = System.Windows.Forms.Cursors.Default;
@@ -316,12 +316,12 @@ namespace MELDADEX.RMS.AR.Forms
                 throw new MessageException(ResAppText.ErrorReportData());
             return report;
         }
-        private void frmStatementTypeListEdit_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        private void _comStatement_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         => frmStatementTypeListEdit.LayoutLookup(e.Layout, _printStatement.Context);
         /// <summary>
         /// The statement type list is filled only when the combo asks to load it.
         /// </summary>
-        private void frmStatementTypeListEdit_load(object sender, EventArgs e)
+        private void _comStatement_LoadList(object sender, EventArgs e)
          => this._comStatement.DataSource = _printStatement.CH.Dictionary.StatementTypes.Select();
 
     }
