@@ -47,7 +47,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
 		    base.FormID = FORM_ID;
 		    this.m_context = context;
-		    this.m_params = (paPrintStatement)ObjectFactory.GetObject(typeof(paPrintStatement), context.Context);
+		    this.m_params = ObjectFactory.GetObject<paPrintStatement>(context.Context);
 		    // On an enterprise store database, the account query is limited to the current store.
 		    if (AppSettings.Database.DatabaseType == DatabaseType.RetailEnterpriseStore)
             {
@@ -68,7 +68,7 @@ namespace MELDADEX.RMS.AR.Forms
 		    // All three pages sit at the same location, so each starts hidden and disabled and
 		    // GoToStep shows one at a time.
 		    Control stepControl;
-		    for (Int32 step = 0; step < 3; step++)
+		    for (Int32 step = 0; step < STEP_COUNT; step++)
             {
 			    stepControl = GetStepControl(step);
 			    stepControl.Enabled = false;
@@ -91,25 +91,21 @@ namespace MELDADEX.RMS.AR.Forms
 	    /// </summary>
 	    public bool Open()
         {
-		    bool opened;
 		        m_params.Init();
 		        m_params.PropertyChanged += new PropertyChangedEventHandler(this.OnParamsChanged);
 		        ctlMain.Open();
 		        GoToStep(0, WizardStepDirection.None);
-		        opened = true;
-		    return opened;
+		    return true;
 	    }
         #region - Event Handlers -------------------------------------------
 
 	    private void OnCancel(object sender, EventArgs e)
         {
-		    bool busy = m_busy;
-		    if (busy)
+		    if (m_busy)
             {
 			    // Cancelling while the worker runs only requests cancellation. The form stays open
 			    // until OnResult runs, and the button is disabled so the request is made once.
-			    bool Cancelling = MessageBox.Show(AppResource.MSG_ASK_CANCEL, AppResource.STORE_OPR_MANAGER, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
-			    if (Cancelling)
+			    if (MessageBox.Show(AppResource.MSG_ASK_CANCEL, AppResource.STORE_OPR_MANAGER, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			    {
 				    ctlProgress.Message(AppResource.MSG_CANCELLING);
 				    cmdCancel.Enabled = false;
@@ -171,8 +167,7 @@ namespace MELDADEX.RMS.AR.Forms
 					        // The filter goes into the query only when Finish comes from the
 					        // filter page. With FilterType 0, Finish is pressed on the first page
 					        // and the query keeps its parameter.
-					        bool fromFilter = m_step == 1;
-					        if (fromFilter)
+					        if (m_step == 1)
 						        ctlFilter.Apply(m_params.Query);
 					        ctlProgress.Open();
 					        break;
@@ -204,8 +199,7 @@ namespace MELDADEX.RMS.AR.Forms
 		    cmdNext.Enabled = step < 1;
 		    cmdFinish.Enabled = step == 1;
 		    m_step = step;
-		    bool b = cmdNext.Enabled;
-		    if (b)
+		    if (cmdNext.Enabled)
             {
 			    UpdateFinishButtons();
 		    }
@@ -242,8 +236,7 @@ namespace MELDADEX.RMS.AR.Forms
             {
 			    return m_step;
 		    }
-		    bool b = direction == WizardStepDirection.Forward;
-		    if (b)
+		    if (direction == WizardStepDirection.Forward)
             {
 			    return m_step + 1;
 		    }
@@ -270,8 +263,7 @@ namespace MELDADEX.RMS.AR.Forms
 		    try
             {
 			    filterChanged = false;
-			    string Property = e.PropertyName;
-			    switch (Property)
+			    switch (e.PropertyName)
                 {
 				    case "StatementMode":
 					    modeChanged = true;
@@ -286,14 +278,11 @@ namespace MELDADEX.RMS.AR.Forms
 					    break;
 			    }
 			    // Changes are acted on only while the first page is shown.
-			    bool b = m_step == 0;
-			    if (b)
+			    if (m_step == 0)
 			    {
-				    bool c = filterChanged;
-				    if (c)
+				    if (filterChanged)
 					    UpdateFinishButtons();
-				    bool d = modeChanged;
-				    if (d)
+				    if (modeChanged)
 					    ctlMain.StatementPrintModeChanged();
 			    }
 		    }
@@ -310,8 +299,7 @@ namespace MELDADEX.RMS.AR.Forms
 		    e.Result = StatementPrinting.PrintStatements(this.m_reporting, new StatementProvider(this.m_context), this.m_params, worker);
 		    // Checked after PrintStatements returns. Setting e.Cancel makes OnResult treat the run
 		    // as cancelled, so no summary is shown even though a result was produced.
-		    bool cancelled = worker.CancellationPending;
-		    if (cancelled)
+		    if (worker.CancellationPending)
             {
 			    e.Cancel = true;
 		    }
@@ -325,8 +313,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
 		    this.m_busy = false;
 		    Tuple<Int32, Dictionary<StatementDeliveryMethod, Int32>> result = null;
-		    bool d = e.Error != null;
-		    if (d)
+		    if (e.Error != null)
             {
 			    Dialog.HandleError(this, e.Error);
 		    }
@@ -334,14 +321,12 @@ namespace MELDADEX.RMS.AR.Forms
             {
 			    // BackgroundWorker throws on reading Result of a cancelled or failed run, so
 			    // Result is read only after both are ruled out.
-			    bool b = e.Cancelled;
-			    if (!b)
+			    if (!e.Cancelled)
                 {
 				    result = (e.Result as Tuple<Int32, Dictionary<StatementDeliveryMethod, Int32>>);
 			    }
 		    }
-		    bool hasResult = result != null;
-		    if (hasResult)
+		    if (result != null)
             {
 			    string Message = String.Empty;
 			    switch (m_params.DeliveryMethod)
@@ -361,9 +346,8 @@ namespace MELDADEX.RMS.AR.Forms
 			    MessageBox.Show(Message, AppResource.STORE_OPR_MANAGER, MessageBoxButtons.OK, MessageBoxIcon.Information);
 			    // Dropping the cached card form under this key means a later Pick for it won't
 			    // return the instance from before the run.
-			    frmBaseCard cachedForm = this.m_context.Manager.CardForm.Cache.Pick(frmBase.MakeFormKey(101113011)) as frmBaseCard;
-			    bool hasForm = cachedForm != null;
-			    if (hasForm)
+			    frmBaseCard cachedForm = this.m_context.Manager.CardForm.Cache.Pick(frmBase.MakeFormKey(frmAccountCard.FORM_ID)) as frmBaseCard;
+			    if (cachedForm != null)
 			    {
 				    this.m_context.Manager.CardForm.Cache.Remove(cachedForm.FormKey);
 			    }
@@ -475,7 +459,7 @@ namespace MELDADEX.RMS.AR.Forms
             // picLogo
             // 
             this.picLogo.BorderStyle = BorderStyle.Fixed3D;
-            this.picLogo.Image = (System.Drawing.Image)ImageResources2._4_Print_Statement_Wizard_a;
+            this.picLogo.Image = ImageResources2._4_Print_Statement_Wizard_a;
             this.picLogo.Location = new System.Drawing.Point(4, 4);
             this.picLogo.Name = "picLogo";
             this.picLogo.Size = new Size(164, 312);
