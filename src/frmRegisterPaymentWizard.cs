@@ -132,8 +132,6 @@ namespace MELDADEX.RMS.AR.Forms
         /// <returns>True if successful</returns>
         public Boolean Open(borAccountJournal bor)
         {
-            Boolean ok = false;
-
             _bor = bor;
             _bor.PropertyChanged += _bor_PropertyChanged;
             ctlAccountPayment.Open(bor);
@@ -142,9 +140,7 @@ namespace MELDADEX.RMS.AR.Forms
             // forward checks.
             ShowStep(0, WizardStepDirection.Initial);
 
-            ok = true;
-
-            return ok;
+            return true;
         }
 
         // ==================================================================
@@ -249,8 +245,6 @@ namespace MELDADEX.RMS.AR.Forms
         private void EnableNavigationButtons(
             Int32 i)
         {
-            Boolean bFinish;
-
             switch (i)
             {
                 case 0:
@@ -280,9 +274,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // Only step 0 leaves Next enabled, so only there are Next and Finish recomputed from
             // the journal.
-            bFinish = this.cmdNext.Enabled;
-
-            if (bFinish == true)
+            if (this.cmdNext.Enabled)
             {
                 this.EnableFinish();
             }
