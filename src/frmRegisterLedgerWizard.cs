@@ -46,7 +46,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             FormID = FORM_ID;
             moduleContext = context;
-            journalManager = (boAccountJournal)ObjectFactory.GetObject(typeof(boAccountJournal), context.Context);
+            journalManager = ObjectFactory.GetObject<boAccountJournal>(context.Context);
 
             InitializeComponent();
 
@@ -260,9 +260,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // The switch's button states are final except on a screen where Next is enabled. On
             // the account screen, updateNextButton recomputes Next and Finish from the journal.
-            var enabled = cmdNext.Enabled;
-
-            if (enabled)
+            if (cmdNext.Enabled)
                 updateNextButton();
         }
 
@@ -286,9 +284,7 @@ namespace MELDADEX.RMS.AR.Forms
                 return;
             }
 
-            var finish_enabled = cmdFinish.Enabled;
-
-            if (finish_enabled)
+            if (cmdFinish.Enabled)
             {
                 AcceptButton = cmdFinish;
                 return;
@@ -302,8 +298,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             switch (screen)
             {
-                // 1 is stepApplication.
-                case 1:
+                case stepApplication:
                     this.Text = string.Format("{0} - {1}", AppResource.FRM_REGISTER_LEDGER_WIZ, AppResource.TOOL_APPLICATION);
                     break;
                 default:
@@ -343,7 +338,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             try
             {                
-                var chanded = false;
+                var changed = false;
 
                 switch (e.PropertyName)
                 {
@@ -352,13 +347,13 @@ namespace MELDADEX.RMS.AR.Forms
                     case nameof(borAccountJournal.Amount):
                     case nameof(borAccountJournal.Balance):
                     case null:
-                        chanded = true;
+                        changed = true;
                         break;
                 }
 
                 // Only edits made on the account screen refresh its buttons. A null property name
                 // counts as a change to every property.
-                var accountChanged = chanded && currentStep == 0;
+                var accountChanged = changed && currentStep == stepAccount;
 
                 if (accountChanged)
                 {
