@@ -155,17 +155,13 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override void LayoutGrid(UltraGridLayout layout)
         {
-            String key;
-
             base.LayoutGrid(layout);
 
             // Only the five listed columns stay visible. All others are hidden and kept out of the
             // column chooser.
             foreach (UltraGridColumn col in layout.Bands[0].Columns)
             {
-                key = col.Key;
-
-                switch (key)
+                switch (col.Key)
                 {
                     case "Code":
                         col.Header.Caption = AppResource.FRM_SELECT_CODE;
@@ -219,9 +215,7 @@ namespace MELDADEX.RMS.AR.Forms
 
         protected override void ToolbarClicked(ToolClickEventArgs e)
         {
-            String key = e.Tool.Key;
-
-            switch (key)
+            switch (e.Tool.Key)
             {
                 case TOOL_IMPORT:
                     ImportReport(); break;
@@ -249,17 +243,13 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         public static void LayoutLookup(UltraGridLayout layout, BusinessContext context)
         {
-            String key;
-
             try
             {
                 SortedList<Int32, UltraGridColumn> sort = new SortedList<Int32, UltraGridColumn>();
 
                 foreach (UltraGridColumn col in layout.Bands[0].Columns)
                 {
-                    key = col.Key;
-
-                    switch (key)
+                    switch (col.Key)
                     {
                         case rhSysLookup.Field.Code:
                             col.Header.Caption = rhSysLookup.Field.Code;
