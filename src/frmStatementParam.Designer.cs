@@ -10,9 +10,9 @@ namespace MELDADEX.RMS.AR.Forms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Infragistics.Win.UltraWinTabControl.UltraTab _frmStatementParam_Toolbars_Dock_Area_Left_0 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab _frmStatementParam_Toolbars_Dock_Area_Left_1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.UltraWinTabControl.UltraTab _frmStatementParam_Toolbars_Dock_Area_Left_2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab3 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             this.ultraTCP1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ultraTCP2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.lblDunningNotice4 = new System.Windows.Forms.Label();
@@ -225,20 +225,20 @@ namespace MELDADEX.RMS.AR.Forms
             this.ultraTC.SharedControlsPage = this.ultraTCP0;
             this.ultraTC.Size = new System.Drawing.Size(391, 250);
             this.ultraTC.TabIndex = 2;
-            _frmStatementParam_Toolbars_Dock_Area_Left_0.Key = "D";
-            _frmStatementParam_Toolbars_Dock_Area_Left_0.TabPage = this.ultraTCP1;
-            _frmStatementParam_Toolbars_Dock_Area_Left_0.Text = "Default";
-            _frmStatementParam_Toolbars_Dock_Area_Left_0.Visible = false;
-            _frmStatementParam_Toolbars_Dock_Area_Left_1.Key = "N";
-            _frmStatementParam_Toolbars_Dock_Area_Left_1.TabPage = this.ultraTCP2;
-            _frmStatementParam_Toolbars_Dock_Area_Left_1.Text = "Dunning Notice";
-            _frmStatementParam_Toolbars_Dock_Area_Left_2.Key = "M";
-            _frmStatementParam_Toolbars_Dock_Area_Left_2.TabPage = this.ultraTabPageControl1;
-            _frmStatementParam_Toolbars_Dock_Area_Left_2.Text = "E-Mail";
+            ultraTab1.Key = "D";
+            ultraTab1.TabPage = this.ultraTCP1;
+            ultraTab1.Text = "Default";
+            ultraTab1.Visible = false;
+            ultraTab2.Key = "N";
+            ultraTab2.TabPage = this.ultraTCP2;
+            ultraTab2.Text = "Dunning Notice";
+            ultraTab3.Key = "M";
+            ultraTab3.TabPage = this.ultraTabPageControl1;
+            ultraTab3.Text = "E-Mail";
             this.ultraTC.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            _frmStatementParam_Toolbars_Dock_Area_Left_0,
-            _frmStatementParam_Toolbars_Dock_Area_Left_1,
-            _frmStatementParam_Toolbars_Dock_Area_Left_2});
+            ultraTab1,
+            ultraTab2,
+            ultraTab3});
             //
             // ultraTCP0
             //

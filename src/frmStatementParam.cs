@@ -46,7 +46,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             this.FormID = FORM_ID;
             moduleContext = context;
-            statementParam = (boStatementParam)ObjectFactory.GetObject(typeof(boStatementParam), context.Context);
+            statementParam = ObjectFactory.GetObject<boStatementParam>(context.Context);
             this.InitializeComponent();
             // This needs statementParamBindingSource, which InitializeComponent creates, so it
             // must stay after that call.
