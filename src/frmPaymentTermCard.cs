@@ -28,7 +28,7 @@ namespace MELDADEX.RMS.AR.Forms
     {
         public const int FORM_ID = 941000139;
 
-        private readonly ModuleContext mx;
+        private readonly ModuleContext moduleContext;
         private readonly MELDADEX.RMS.AR.BO.boPaymentTermsList moPaymentTermsList;
         private MELDADEX.RMS.AR.BO.borPaymentTerms mor;
 
@@ -66,11 +66,11 @@ namespace MELDADEX.RMS.AR.Forms
         public frmPaymentTermCard(ModuleContext context) : base(context)
         {
             this.InitializeComponent();
-            moPaymentTermsList = (MELDADEX.RMS.AR.BO.boPaymentTermsList)MELDADEX.APP.BO.ObjectFactory.GetObject(typeof(MELDADEX.RMS.AR.BO.boPaymentTermsList), context.Context);
+            moPaymentTermsList = MELDADEX.APP.BO.ObjectFactory.GetObject<MELDADEX.RMS.AR.BO.boPaymentTermsList>(context.Context);
             mor = moPaymentTermsList.Init();
 
             this.FormID = FORM_ID;
-            mx = context;
+            moduleContext = context;
 
             this.Icon = ImageResources2.Payment_Terms_4_16;
 
@@ -90,8 +90,7 @@ namespace MELDADEX.RMS.AR.Forms
         }
         protected override bool InitRecord(MELDADEX.APP.Forms.CardFormAction action, int ID)
         {
-            bool newPaymentTerm = (action == MELDADEX.APP.Forms.CardFormAction.ActionNew);
-            if (newPaymentTerm)
+            if (action == MELDADEX.APP.Forms.CardFormAction.ActionNew)
                 this.ActiveControl = txtCode;
 
             // The list is rebuilt on every record load; keep the Closing then Invoice order,
@@ -99,14 +98,11 @@ namespace MELDADEX.RMS.AR.Forms
             cmbDueAfterDate.Items.Clear();
             cmbDueAfterDate.Items.Add(new ValueListItem(EnumDueAfterDate.Closing, "Closing"));
             cmbDueAfterDate.Items.Add(new ValueListItem(EnumDueAfterDate.Invoice, "Invoice"));
-            bool newPT = action == MELDADEX.APP.Forms.CardFormAction.ActionNew;
-            if (newPT)
+            if (action == MELDADEX.APP.Forms.CardFormAction.ActionNew)
             {
-                bool PTchange;
                 // A non-zero ID on a new action copies an existing term as the starting point;
                 // zero starts a blank term.
-                PTchange = ID != 0;
-                if (PTchange)
+                if (ID != 0)
                     this.mor = this.moPaymentTermsList.Copy(ID, MELDADEX.RMS.AR.BO.borPaymentTermEditMode.EditMode_Change);
                 else
                     this.mor = this.moPaymentTermsList.Init();
@@ -138,8 +134,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.txtCode.Text = mor.Code;
             this.txtName.Text = mor.Name;
 
-            var inactive = mor.Inactive;
-            if (inactive)
+            if (mor.Inactive)
             {
                 this.chkInactive.Checked = true;
             }
@@ -164,8 +159,7 @@ namespace MELDADEX.RMS.AR.Forms
             mor.Code = txtCode.Text;
             mor.Name = txtName.Text;
 
-            var inactive = chkInactive.Checked;
-            if (inactive)
+            if (chkInactive.Checked)
             {
                 mor.Inactive = true;
             }
@@ -323,8 +317,8 @@ namespace MELDADEX.RMS.AR.Forms
             this.cmbDueAfterDate.TabIndex = 8;
 
             this.txtGracePeriod.Location = new Point(137, 133);
-            this.txtGracePeriod.MaxValue = (object)9999;
-            this.txtGracePeriod.MinValue = (object)0;
+            this.txtGracePeriod.MaxValue = 9999;
+            this.txtGracePeriod.MinValue = 0;
             this.txtGracePeriod.Name = "txtGracePeriod";
             this.txtGracePeriod.PromptChar = ' ';
             this.txtGracePeriod.Size = new Size(95, 21);
