@@ -87,7 +87,7 @@ namespace MELDADEX.RMS.AR.Forms
         {
             components = null;
             InitializeComponent();
-            list = (boReasonCodeList)ObjectFactory.GetObject(typeof(boReasonCodeList), context.Context);
+            list = ObjectFactory.GetObject<boReasonCodeList>(context.Context);
             borReasonCode = list.Init();
 
             FormID = FORM_ID;
@@ -134,13 +134,11 @@ namespace MELDADEX.RMS.AR.Forms
             this.cmbType.Items.Add(ReasonCodeTypeEnum.Unapply, AppResource.LBL_UNAPPLY);
 
 
-            Boolean blnAdd = (action == CardFormAction.Add);
-            if (blnAdd)
+            if (action == CardFormAction.Add)
             {
                 // An add with a non-zero ID starts from a copy of that record. Zero starts a blank
                 // one, matching the 0 that RecordID reports when no record is held.
-                Boolean blnFound = (ID != 0);
-                if (blnFound)
+                if (ID != 0)
                     borReasonCode = list.Copy(ID, borReasonCodeEditMode.EditMode);
                 else
                     borReasonCode = list.Init();
@@ -180,8 +178,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.txtName.Text = this.borReasonCode.Name;
 
             // Here we are setting the value for the inactive flag in the UI
-            Boolean blnChecked = this.borReasonCode.Inactive;
-            if (blnChecked)
+            if (this.borReasonCode.Inactive)
                 this.chkInactive.Checked = true;
             else
                 this.chkInactive.Checked = false;
@@ -203,8 +200,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.borReasonCode.Code = this.txtCode.Text;
             this.borReasonCode.Name = this.txtName.Text;
 
-            Boolean blnChecked = this.chkInactive.Checked;
-            if (blnChecked)
+            if (this.chkInactive.Checked)
                 this.borReasonCode.Inactive = true;
             else
                 this.borReasonCode.Inactive = false;
