@@ -49,8 +49,7 @@ namespace MELDADEX.RMS.AR.Forms
 
             // Set after InitializeComponent so this currency mask replaces whatever mask the
             // designer set.
-            string mask = FormHelper.GetCurrencyMask(0, true);
-            this.numAmount.MaskInput = mask;
+            this.numAmount.MaskInput = FormHelper.GetCurrencyMask(0, true);
         }
 
         private void SetCaptions()
@@ -86,8 +85,6 @@ namespace MELDADEX.RMS.AR.Forms
 
         private void cmdOK_Click(object sender, EventArgs e)
         {
-            bool lo;
-
             try
             {
                 // Customer and amount checks apply only to a Transaction (index 0). A Payment is
@@ -97,8 +94,7 @@ namespace MELDADEX.RMS.AR.Forms
                     throw new ValidationException(AppResource.VAL_SPECIFY_CUSTOMER);
                 }
 
-                lo = this.Amount == 0 && this.cmbType.SelectedIndex == 0;
-                if (lo)
+                if (this.Amount == 0 && this.cmbType.SelectedIndex == 0)
                 {
                     throw new ValidationException(AppResource.VAL_SPECIFY_AMOUNT);
                 }
