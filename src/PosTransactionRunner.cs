@@ -12,7 +12,6 @@ internal static class PosTransactionRunner
     {
         recAccountRequest lrecTransaction;
         recAccountRequest lrecLedger;
-        bool lb;
 
         using (var frmForm = new frmPOSTester(context))
         {
@@ -21,9 +20,7 @@ internal static class PosTransactionRunner
                 var documentType = frmForm.DocumentType;
                 // The numbering is reversed. Combo index 0 (Transaction) posts DocumentType 1, and
                 // index 1 (Payment) posts DocumentType 0.
-                lb = documentType == 0 ? true : false;
-
-                if(lb)
+                if(documentType == 0)
                 {
                     lrecTransaction = new recAccountRequest();
                     lrecTransaction.PostingDate = DateTime.Today;
