@@ -94,9 +94,9 @@ namespace MELDADEX.RMS.AR.Forms
         /// <summary>
         /// Probes access for number 110 with the given right string.
         /// </summary>
-        private bool AccessSecurity(String font)
+        private bool AccessSecurity(String right)
         {
-            return this.moduleContext.Context.Access.Probe(110, font);
+            return this.moduleContext.Context.Access.Probe(110, right);
         }
         #region - Access security -
         /// <summary>
@@ -169,25 +169,25 @@ namespace MELDADEX.RMS.AR.Forms
 
         public override rrApplicationItem[] GetMenuItems()
         {
-            rrApplicationItem lrec;
-            rrApplicationItem lrec1;
+            rrApplicationItem lrecCloseBilling;
+            rrApplicationItem lrecPrintStatements;
             List<rrApplicationItem> recs;
 
             recs = new List<rrApplicationItem>();
             // Every entry goes through GetApplicationItem with its right, which sets Enabled. The
             // two job entries below are restricted further.
-            recs.Add(this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateFormKey(101113010), rrAppItemType.Form, AppResource.FRM_NAME_ACCOUNT, null, null, AppResource.bmp_User_16), ManagerRights.Customer.ACCOUNT));
+            recs.Add(this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateFormKey(frmAccountList.FORM_ID), rrAppItemType.Form, AppResource.FRM_NAME_ACCOUNT, null, null, AppResource.bmp_User_16), ManagerRights.Customer.ACCOUNT));
             recs.Add(this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateFormKey(101119011), rrAppItemType.Form, AppResource.RADIO_CUSTOMERS, null, null, AppResource.bmp_User_16), ManagerRights.Customer.CUSTOMERS));
-            lrec = this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateJobKey(101113040), rrAppItemType.Job, AppResource.FIN_CLOSE_BILLING, null, null, AppResource.bmp_Job_16), ManagerRights.Customer.CLOSE_BILLING);
+            lrecCloseBilling = this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateJobKey(wzdCloseBillingCycle.FORM_ID), rrAppItemType.Job, AppResource.FIN_CLOSE_BILLING, null, null, AppResource.bmp_Job_16), ManagerRights.Customer.CLOSE_BILLING);
             // Close billing stays enabled only if the right allows it and the user is neither
             // view-only overall nor view-only for CLOSE_BILLING. For example, a user with the
             // right but view-only on CLOSE_BILLING sees the entry disabled.
-            lrec.Enabled = lrec.Enabled && !(this.AccessManager.HasViewOnlyAccess || this.AccessManager.CheckHasViewOnlyAccess(ManagerRights.Customer.CLOSE_BILLING));
-            recs.Add(lrec);
-            lrec1 = this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateJobKey(101113041), rrAppItemType.Job, AppResource.FRM_PRINT_STATEMENTS, null, null, AppResource.bmp_RelatedDoc_16), ManagerRights.Customer.PRINT_STATEMENTS);
+            lrecCloseBilling.Enabled = lrecCloseBilling.Enabled && !(this.AccessManager.HasViewOnlyAccess || this.AccessManager.CheckHasViewOnlyAccess(ManagerRights.Customer.CLOSE_BILLING));
+            recs.Add(lrecCloseBilling);
+            lrecPrintStatements = this.GetApplicationItem(new rrApplicationItem(ModuleAppHelper.CreateJobKey(wzdPrintStatement.FORM_ID), rrAppItemType.Job, AppResource.FRM_PRINT_STATEMENTS, null, null, AppResource.bmp_RelatedDoc_16), ManagerRights.Customer.PRINT_STATEMENTS);
             // Same view-only rule as close billing, checked against PRINT_STATEMENTS.
-            lrec1.Enabled = lrec1.Enabled && !(this.AccessManager.HasViewOnlyAccess || this.AccessManager.CheckHasViewOnlyAccess(ManagerRights.Customer.PRINT_STATEMENTS));
-            recs.Add(lrec1);
+            lrecPrintStatements.Enabled = lrecPrintStatements.Enabled && !(this.AccessManager.HasViewOnlyAccess || this.AccessManager.CheckHasViewOnlyAccess(ManagerRights.Customer.PRINT_STATEMENTS));
+            recs.Add(lrecPrintStatements);
             return recs.ToArray();
         }
 
@@ -282,7 +282,7 @@ namespace MELDADEX.RMS.AR.Forms
             }
 
             recs = new List<rrApplicationItem>();
-            recs.Add(new rrApplicationItem(ModuleAppHelper.CreateFormKey(101113090), rrAppItemType.Setup, frmConfiguration.FORM_MENU, GRP_CONFIG));
+            recs.Add(new rrApplicationItem(ModuleAppHelper.CreateFormKey(frmConfiguration.FORM_ID), rrAppItemType.Setup, frmConfiguration.FORM_MENU, GRP_CONFIG));
 
             return recs.ToArray();
         }
