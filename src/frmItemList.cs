@@ -17,7 +17,7 @@ namespace MELDADEX.RMS.AR.Forms
 			}
 		}
 		private const string sPrefix = "FRM_ITEM_";
-		private readonly boItemList mbAR;
+		private readonly boItemList mbItemList;
 		private readonly ModuleContext mbContext;
 		/// <summary>
 		/// The filter items are added in ItemFilter order, so a combo index equals the enum value;
@@ -36,7 +36,7 @@ namespace MELDADEX.RMS.AR.Forms
 			MinimumSize = new System.Drawing.Size(640, 400);
 			base.FormID = FORM_ID;
 			mbContext = context;
-			mbAR = GetObject<boItemList>(context.Context);
+			mbItemList = GetObject<boItemList>(context.Context);
 			base.ListConfig.DefaultSettings.AutoFit = rrGridAutoFit.Fit;
             base.ListConfig.RecLimitType = rrListRecLimitType.No1000;
 			base.ListGrid.ClickCellButton += new CellEventHandler(listGrid_ClickCellButton);
@@ -59,8 +59,7 @@ namespace MELDADEX.RMS.AR.Forms
 			EnableToolBarCommand(ToolbarCommand.Preview);
 			// Batch is offered only to users who pass this access check. The other commands are
 			// always enabled.
-			bool bok = mbAR.CH.AccessOK("10.90.50");
-			if (bok)
+			if (mbItemList.CH.AccessOK("10.90.50"))
 				EnableToolBarCommand(ToolbarCommand.Batch);
 			// Runs after every command has been enabled, so validation sees the full set.
 			base.ValidateToolBarCommand();
@@ -82,57 +81,56 @@ namespace MELDADEX.RMS.AR.Forms
 		protected override void LayoutGrid(UltraGridLayout layout)
 		{
 			// The price format follows the amount rounding in the core settings.
-			string amtFormat = FormHelper.GetCurrencyFormat(mbAR.CH.CoreSettings.General.Rounding.Amount);
+			string amtFormat = FormHelper.GetCurrencyFormat(mbItemList.CH.CoreSettings.General.Rounding.Amount);
 			base.LayoutGrid(layout);
-			foreach (UltraGridColumn c in layout.Bands[0].Columns) {
-				string colKey = c.Key;
-				switch (colKey) {
+			foreach (UltraGridColumn col in layout.Bands[0].Columns) {
+				switch (col.Key) {
 					case "ItemLookupCode": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.ITEMLOOKUPCODE;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.ITEMLOOKUPCODE;
 							break;
 						}
 
 					case "ID": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.LBL_ID;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.LBL_ID;
 							break;
 						}
 
 					case "ItemType": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.COL_ITEM_TYPE;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.COL_ITEM_TYPE;
 							break;
 						}
 
 					case "Description": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.NEWMATRIX_LBL_DESC;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.NEWMATRIX_LBL_DESC;
 							break;
 						}
 
 					case "Inactive": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.LBL_STATUS;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.LBL_STATUS;
 							break;
 						}
 
 					case "Quantity": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.COL_AVAILABLE_QTY;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.COL_AVAILABLE_QTY;
 							break;
 						}
 
 					case "Price": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.LBL_PRICE;
-							c.Format = amtFormat;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.LBL_PRICE;
+							col.Format = amtFormat;
 							break;
 						}
 
 					case "ItemTypeList": {
-							c.Header.Caption = MELDADEX.APP.Resources.AppResource.ITEM_COLCAP_ITEMTY;
+							col.Header.Caption = MELDADEX.APP.Resources.AppResource.ITEM_COLCAP_ITEMTY;
 							break;
 						}
 
 					// Any column without a case here is hidden and kept out of the column chooser.
 					// A new data column stays invisible until it gets a caption here.
 					default: {
-							c.Hidden = true;
-							c.ExcludeFromColumnChooser = ExcludeFromColumnChooser.True;
+							col.Hidden = true;
+							col.ExcludeFromColumnChooser = ExcludeFromColumnChooser.True;
 							break;
 						}
 				}
@@ -147,24 +145,23 @@ namespace MELDADEX.RMS.AR.Forms
 		/// </summary>
 		protected override rrListLayout GetGridLayout(int index)
 		{
-			rrListLayout gl = new rrListLayout();
-			rrGridBand b = gl.AddBand();
-			b.AddColumn("ItemLookupCode", 200, true, false, false);
-			b.AddColumn("ID", 100, false, false, false);
-			b.AddColumn("ItemType", 100, false, false, false);
-			b.AddColumn("ItemTypeList", 100, true, false, false);
-			b.AddColumn("Description", 200, true, false, false);
-			b.AddColumn("Inactive", 100, true, false, false);
-			b.AddColumn("Quantity", 100, true, false, false);
-			b.AddColumn("Price", 100, true, false, false);
-			return gl;
+			rrListLayout layout = new rrListLayout();
+			rrGridBand band = layout.AddBand();
+			band.AddColumn("ItemLookupCode", 200, true, false, false);
+			band.AddColumn("ID", 100, false, false, false);
+			band.AddColumn("ItemType", 100, false, false, false);
+			band.AddColumn("ItemTypeList", 100, true, false, false);
+			band.AddColumn("Description", 200, true, false, false);
+			band.AddColumn("Inactive", 100, true, false, false);
+			band.AddColumn("Quantity", 100, true, false, false);
+			band.AddColumn("Price", 100, true, false, false);
+			return layout;
 		}
 		private void listGrid_ClickCellButton(object sender, CellEventArgs e)
 		{
 		}
 		protected override void ToolbarClicked(ToolClickEventArgs e)
 		{
-			string key = e.Tool.Key;
             base.ToolbarClicked(e);
 		}
 		protected override void ToolbarValueChanged(ToolEventArgs e)
@@ -237,8 +234,8 @@ namespace MELDADEX.RMS.AR.Forms
 			{
 				if (_list == null)
 					return;
-				rrTableColumn c = new rrTableColumn("Inactive", "Inactive", rrTableColumnType.Boolean);
-				rrFilterCondition filter = new rrFilterCondition(c, rrFilterComparisionOperator.Equal, status);
+				rrTableColumn column = new rrTableColumn("Inactive", "Inactive", rrTableColumnType.Boolean);
+				rrFilterCondition filter = new rrFilterCondition(column, rrFilterComparisionOperator.Equal, status);
 				// Clearing first leaves a single condition. Stacked conditions for 0 and 1 would
 				// match no row.
 				_list.View.Filters.Clear();
