@@ -30,20 +30,20 @@ namespace MELDADEX.RMS.AR.Forms
 		public ctlCreateAccount3()
 		{
 			InitializeComponent();
-			statusList = ((UltraGridBase) listGrid.Grid).DisplayLayout.ValueLists.Add("Status");
+			statusList = listGrid.Grid.DisplayLayout.ValueLists.Add("Status");
 			statusList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
 			FormOptionText.StringToValueListCollection(typeof(AccountStatus), statusList.ValueListItems, rhAccount.Option.Text.Status(true));
-			typeList = ((UltraGridBase) listGrid.Grid).DisplayLayout.ValueLists.Add("Type");
+			typeList = listGrid.Grid.DisplayLayout.ValueLists.Add("Type");
 			typeList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
 			FormOptionText.StringToValueListCollection(typeof(AccountType), typeList.ValueListItems, rhAccount.Option.Text.Type(true));
-			groupList = ((UltraGridBase) listGrid.Grid).DisplayLayout.ValueLists.Add("GroupID");
+			groupList = listGrid.Grid.DisplayLayout.ValueLists.Add("GroupID");
 			groupList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
 			listGrid.EnableUpdate(false);
 		}
 		public void Init(ModuleContext CTX, boAccountCreate PBO)
 		{
 			context = CTX;
-			accountFind = (boAccountFind) ObjectFactory.GetObject(typeof(boAccountFind), PBO.Context);
+			accountFind = ObjectFactory.GetObject<boAccountFind>(PBO.Context);
 			accountFind.View.MaxRecords = 1000;
 			bindingSource.DataSource = accountFind.List;
 			listGrid.CreateManager(CTX, new GridLayoutReader(GetGridLayout));
@@ -76,12 +76,12 @@ namespace MELDADEX.RMS.AR.Forms
 		}
 		public int GetSelected()
 		{
-			borAccountBase borAccountBase = GridHelper.GetDataRowObject(((UltraGridBase) listGrid.Grid).ActiveRow) as borAccountBase;
-			if (borAccountBase == null)
+			borAccountBase account = GridHelper.GetDataRowObject(listGrid.Grid.ActiveRow) as borAccountBase;
+			if (account == null)
 			{
 				throw new ValidationException(ResArText.Text("VAL_ACCOUNT_SELECT"));
 			}
-			return borAccountBase.ID;
+			return account.ID;
 		}
 		private void listGrid_InitializeLayout(object PSND, InitializeLayoutEventArgs PARG)
 		{
@@ -173,31 +173,31 @@ namespace MELDADEX.RMS.AR.Forms
 		}
 		private rrListLayout GetGridLayout(int PVERSION)
 		{
-			rrListLayout rrListLayout = new rrListLayout();
-			rrGridBand rrGridBand = rrListLayout.AddBand();
-			rrGridBand.AddColumn(new rrGridColumn("Number", 0, 100, visible: true, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("Type", 1, 70, visible: true, editable: false, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("Title", 2, 50, visible: false, editable: false, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("FirstName", 3, 100, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("LastName", 4, 200, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("Company", 5, 200, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("Name", 6, 200, visible: true, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("Status", 7, 70, visible: true, editable: false, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("BillingAccountCode", 8, 100, visible: true, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("CreditLimit", 9, 80, visible: false, editable: false, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("Balance", 10, 80, visible: true, editable: false, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("GroupID", 11, 80, visible: true, editable: false, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressLine1", 12, 150, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressLine2", 13, 150, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressCity", 14, 100, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressState", 15, 80, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressZip", 16, 80, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressCountry", 17, 100, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressPhone", 18, 120, visible: true, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressMobile", 19, 120, visible: false, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("AddressEMail", 20, 150, visible: true, editable: true, locked: false));
-			rrGridBand.AddColumn(new rrGridColumn("LastUpdated", 21, 70, visible: false, editable: false, locked: false));
-			return rrListLayout;
+			rrListLayout layout = new rrListLayout();
+			rrGridBand band = layout.AddBand();
+			band.AddColumn(new rrGridColumn("Number", 0, 100, visible: true, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("Type", 1, 70, visible: true, editable: false, locked: false));
+			band.AddColumn(new rrGridColumn("Title", 2, 50, visible: false, editable: false, locked: false));
+			band.AddColumn(new rrGridColumn("FirstName", 3, 100, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("LastName", 4, 200, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("Company", 5, 200, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("Name", 6, 200, visible: true, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("Status", 7, 70, visible: true, editable: false, locked: false));
+			band.AddColumn(new rrGridColumn("BillingAccountCode", 8, 100, visible: true, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("CreditLimit", 9, 80, visible: false, editable: false, locked: false));
+			band.AddColumn(new rrGridColumn("Balance", 10, 80, visible: true, editable: false, locked: false));
+			band.AddColumn(new rrGridColumn("GroupID", 11, 80, visible: true, editable: false, locked: false));
+			band.AddColumn(new rrGridColumn("AddressLine1", 12, 150, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressLine2", 13, 150, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressCity", 14, 100, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressState", 15, 80, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressZip", 16, 80, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressCountry", 17, 100, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressPhone", 18, 120, visible: true, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressMobile", 19, 120, visible: false, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("AddressEMail", 20, 150, visible: true, editable: true, locked: false));
+			band.AddColumn(new rrGridColumn("LastUpdated", 21, 70, visible: false, editable: false, locked: false));
+			return layout;
 		}
 		protected override void Dispose(bool disposing)
 		{
