@@ -405,7 +405,7 @@ namespace MELDADEX.RMS.AR.Forms
             }
         }
 
-        private void FormWizardPayment_Shown(object sender, EventArgs e)
+        private void frmRegisterPaymentWizard_Shown(object sender, EventArgs e)
         {
             // Focus is set once the form is visible.
             this.ctlAccountPayment.Activate();
@@ -571,7 +571,7 @@ namespace MELDADEX.RMS.AR.Forms
             this.Name = "frmRegisterPaymentWizard";
             this.ShowInTaskbar = false;
             this.Text = "Register Payment Wizard";
-            this.Shown += new EventHandler(FormWizardPayment_Shown);
+            this.Shown += new EventHandler(frmRegisterPaymentWizard_Shown);
             this.ResumeLayout(false);
         }
     }
