@@ -17,8 +17,7 @@ namespace MELDADEX.RMS.AR.Forms
    {
       #region "Designer"
       /// <summary>
-      /// Each tab's caption comes from its UltraTab, not the page field name; notesTabPage shows as
-      /// "Billing".
+      /// Each tab's caption comes from its UltraTab.
       /// </summary>
       private void InitializeComponent()
       {
@@ -37,7 +36,7 @@ namespace MELDADEX.RMS.AR.Forms
          UltraTab ultraTab5 = new UltraTab();
          UltraTab ultraTab6 = new UltraTab();
          System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAccountCard));
-         this.extraTabPageDj = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.generalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.fullNameButton = new Infragistics.Win.Misc.UltraButton();
          this.jobTitleLabel = new System.Windows.Forms.Label();
          this.textEditorEh = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -78,7 +77,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.comboEa = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.numberLabel = new System.Windows.Forms.Label();
          this.textEditorEb = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.generalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.communicationTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.address2Label = new Infragistics.Win.Misc.UltraLabel();
          this.comboEz = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.textEditorEy = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -101,7 +100,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.textEditorCj = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.address1Label = new System.Windows.Forms.Label();
          this.textEditorCl = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.notesTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.billingTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.customerBalanceLabel = new System.Windows.Forms.Label();
          this.numericEditorEv = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.creditLimitCheckLabel = new System.Windows.Forms.Label();
@@ -117,7 +116,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.financeChargeLabel = new System.Windows.Forms.Label();
          this.label_U = new System.Windows.Forms.Label();
          this.paymentTermsLabel = new System.Windows.Forms.Label();
-         this.additionalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.optionsTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.statementGroupBox = new Infragistics.Win.Misc.UltraGroupBox();
          this.comboEw = new MELDADEX.APP.Forms.RrAdvCombo();
          this.label_ex = new System.Windows.Forms.Label();
@@ -128,7 +127,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.statementTypeLabel = new System.Windows.Forms.Label();
          this.applicationMethodLabel = new System.Windows.Forms.Label();
          this.comboEg = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-         this.billingTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.additionalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.label_cn = new System.Windows.Forms.Label();
          this.numericEditorCo = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_cp = new System.Windows.Forms.Label();
@@ -159,14 +158,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.textEditorDc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.label_k = new System.Windows.Forms.Label();
          this.textEditorDd = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.optionsTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.notesTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.textEditorDf = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.extraTabPageDi = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+         this.unusedTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.tabControl = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
          this.sharedControlsPage = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
          this.pnlCard.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.recSource)).BeginInit();
-         this.extraTabPageDj.SuspendLayout();
+         this.generalTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEh)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEf)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorDl)).BeginInit();
@@ -183,7 +182,7 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.dateEditorDz)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEa)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEb)).BeginInit();
-         this.generalTabPage.SuspendLayout();
+         this.communicationTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.comboEz)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEy)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEj)).BeginInit();
@@ -195,18 +194,18 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.textEditorCh)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorCj)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorCl)).BeginInit();
-         this.notesTabPage.SuspendLayout();
+         this.billingTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorEv)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEt)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEk)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorEe)).BeginInit();
-         this.additionalTabPage.SuspendLayout();
+         this.optionsTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.statementGroupBox)).BeginInit();
          this.statementGroupBox.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEn)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEl)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEg)).BeginInit();
-         this.billingTabPage.SuspendLayout();
+         this.additionalTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorCo)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorCq)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorCr)).BeginInit();
@@ -222,7 +221,7 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDb)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDc)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDd)).BeginInit();
-         this.optionsTabPage.SuspendLayout();
+         this.notesTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDf)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.tabControl)).BeginInit();
          this.tabControl.SuspendLayout();
@@ -238,52 +237,52 @@ namespace MELDADEX.RMS.AR.Forms
          // 
          this.recSource.DataSource = typeof(MELDADEX.RMS.AR.BO.borAccountEdit);
          // 
-         // extraTabPageDj
+         // generalTabPage
          // 
-         this.extraTabPageDj.Controls.Add(this.fullNameButton);
-         this.extraTabPageDj.Controls.Add(this.jobTitleLabel);
-         this.extraTabPageDj.Controls.Add(this.textEditorEh);
-         this.extraTabPageDj.Controls.Add(this.roleLabel);
-         this.extraTabPageDj.Controls.Add(this.comboEf);
-         this.extraTabPageDj.Controls.Add(this.comboDk);
-         this.extraTabPageDj.Controls.Add(this.label_K);
-         this.extraTabPageDj.Controls.Add(this.accountManagerLabel);
-         this.extraTabPageDj.Controls.Add(this.balanceDueLabel);
-         this.extraTabPageDj.Controls.Add(this.numericEditorDl);
-         this.extraTabPageDj.Controls.Add(this.comboDm);
-         this.extraTabPageDj.Controls.Add(this.comboDn);
-         this.extraTabPageDj.Controls.Add(this.closingBalanceLabel);
-         this.extraTabPageDj.Controls.Add(this.numericEditorDp);
-         this.extraTabPageDj.Controls.Add(this.dateOpenedLabel);
-         this.extraTabPageDj.Controls.Add(this.dateEditorDq);
-         this.extraTabPageDj.Controls.Add(this.selectNameLabel);
-         this.extraTabPageDj.Controls.Add(this.textEditorDr);
-         this.extraTabPageDj.Controls.Add(this.creditLimitLabel);
-         this.extraTabPageDj.Controls.Add(this.numericEditorDs);
-         this.extraTabPageDj.Controls.Add(this.balanceLcyLabel);
-         this.extraTabPageDj.Controls.Add(this.numericEditorDt);
-         this.extraTabPageDj.Controls.Add(this.typeLabel);
-         this.extraTabPageDj.Controls.Add(this.comboDu);
-         this.extraTabPageDj.Controls.Add(this.tenderCurrencyLabel);
-         this.extraTabPageDj.Controls.Add(this.balanceLabel);
-         this.extraTabPageDj.Controls.Add(this.numericEditorDv);
-         this.extraTabPageDj.Controls.Add(this.closingDateLabel);
-         this.extraTabPageDj.Controls.Add(this.dateEditorDw);
-         this.extraTabPageDj.Controls.Add(this.label_Q);
-         this.extraTabPageDj.Controls.Add(this.accountGroupLabel);
-         this.extraTabPageDj.Controls.Add(this.companyLabel);
-         this.extraTabPageDj.Controls.Add(this.textEditorDx);
-         this.extraTabPageDj.Controls.Add(this.textEditorDy);
-         this.extraTabPageDj.Controls.Add(this.previousLastUpdateLabel);
-         this.extraTabPageDj.Controls.Add(this.dateEditorDz);
-         this.extraTabPageDj.Controls.Add(this.statusLabel);
-         this.extraTabPageDj.Controls.Add(this.comboEa);
-         this.extraTabPageDj.Controls.Add(this.numberLabel);
-         this.extraTabPageDj.Controls.Add(this.textEditorEb);
-         this.extraTabPageDj.Location = new System.Drawing.Point(-10000, -10000);
-         this.extraTabPageDj.Name = "ultraTPC1";
-         this.extraTabPageDj.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
-         this.extraTabPageDj.Size = new System.Drawing.Size(651, 334);
+         this.generalTabPage.Controls.Add(this.fullNameButton);
+         this.generalTabPage.Controls.Add(this.jobTitleLabel);
+         this.generalTabPage.Controls.Add(this.textEditorEh);
+         this.generalTabPage.Controls.Add(this.roleLabel);
+         this.generalTabPage.Controls.Add(this.comboEf);
+         this.generalTabPage.Controls.Add(this.comboDk);
+         this.generalTabPage.Controls.Add(this.label_K);
+         this.generalTabPage.Controls.Add(this.accountManagerLabel);
+         this.generalTabPage.Controls.Add(this.balanceDueLabel);
+         this.generalTabPage.Controls.Add(this.numericEditorDl);
+         this.generalTabPage.Controls.Add(this.comboDm);
+         this.generalTabPage.Controls.Add(this.comboDn);
+         this.generalTabPage.Controls.Add(this.closingBalanceLabel);
+         this.generalTabPage.Controls.Add(this.numericEditorDp);
+         this.generalTabPage.Controls.Add(this.dateOpenedLabel);
+         this.generalTabPage.Controls.Add(this.dateEditorDq);
+         this.generalTabPage.Controls.Add(this.selectNameLabel);
+         this.generalTabPage.Controls.Add(this.textEditorDr);
+         this.generalTabPage.Controls.Add(this.creditLimitLabel);
+         this.generalTabPage.Controls.Add(this.numericEditorDs);
+         this.generalTabPage.Controls.Add(this.balanceLcyLabel);
+         this.generalTabPage.Controls.Add(this.numericEditorDt);
+         this.generalTabPage.Controls.Add(this.typeLabel);
+         this.generalTabPage.Controls.Add(this.comboDu);
+         this.generalTabPage.Controls.Add(this.tenderCurrencyLabel);
+         this.generalTabPage.Controls.Add(this.balanceLabel);
+         this.generalTabPage.Controls.Add(this.numericEditorDv);
+         this.generalTabPage.Controls.Add(this.closingDateLabel);
+         this.generalTabPage.Controls.Add(this.dateEditorDw);
+         this.generalTabPage.Controls.Add(this.label_Q);
+         this.generalTabPage.Controls.Add(this.accountGroupLabel);
+         this.generalTabPage.Controls.Add(this.companyLabel);
+         this.generalTabPage.Controls.Add(this.textEditorDx);
+         this.generalTabPage.Controls.Add(this.textEditorDy);
+         this.generalTabPage.Controls.Add(this.previousLastUpdateLabel);
+         this.generalTabPage.Controls.Add(this.dateEditorDz);
+         this.generalTabPage.Controls.Add(this.statusLabel);
+         this.generalTabPage.Controls.Add(this.comboEa);
+         this.generalTabPage.Controls.Add(this.numberLabel);
+         this.generalTabPage.Controls.Add(this.textEditorEb);
+         this.generalTabPage.Location = new System.Drawing.Point(-10000, -10000);
+         this.generalTabPage.Name = "ultraTPC1";
+         this.generalTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+         this.generalTabPage.Size = new System.Drawing.Size(651, 334);
          // 
          // fullNameButton
          // 
@@ -749,34 +748,34 @@ namespace MELDADEX.RMS.AR.Forms
          this.textEditorEb.Size = new System.Drawing.Size(160, 21);
          this.textEditorEb.TabIndex = 1;
          // 
-         // generalTabPage
+         // communicationTabPage
          // 
-         this.generalTabPage.Controls.Add(this.address2Label);
-         this.generalTabPage.Controls.Add(this.comboEz);
-         this.generalTabPage.Controls.Add(this.textEditorEy);
-         this.generalTabPage.Controls.Add(this.faxButton);
-         this.generalTabPage.Controls.Add(this.mobileButton);
-         this.generalTabPage.Controls.Add(this.phoneButton);
-         this.generalTabPage.Controls.Add(this.homePageLabel);
-         this.generalTabPage.Controls.Add(this.textEditorEj);
-         this.generalTabPage.Controls.Add(this.textEditorEi);
-         this.generalTabPage.Controls.Add(this.emailLabel);
-         this.generalTabPage.Controls.Add(this.numberEditor);
-         this.generalTabPage.Controls.Add(this.textEditorCb);
-         this.generalTabPage.Controls.Add(this.textEditorCc);
-         this.generalTabPage.Controls.Add(this.countryLabel);
-         this.generalTabPage.Controls.Add(this.zipLabel);
-         this.generalTabPage.Controls.Add(this.textEditorCf);
-         this.generalTabPage.Controls.Add(this.stateLabel);
-         this.generalTabPage.Controls.Add(this.textEditorCh);
-         this.generalTabPage.Controls.Add(this.cityLabel);
-         this.generalTabPage.Controls.Add(this.textEditorCj);
-         this.generalTabPage.Controls.Add(this.address1Label);
-         this.generalTabPage.Controls.Add(this.textEditorCl);
-         this.generalTabPage.Location = new System.Drawing.Point(-10000, -10000);
-         this.generalTabPage.Name = "ultraTPC2";
-         this.generalTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
-         this.generalTabPage.Size = new System.Drawing.Size(651, 334);
+         this.communicationTabPage.Controls.Add(this.address2Label);
+         this.communicationTabPage.Controls.Add(this.comboEz);
+         this.communicationTabPage.Controls.Add(this.textEditorEy);
+         this.communicationTabPage.Controls.Add(this.faxButton);
+         this.communicationTabPage.Controls.Add(this.mobileButton);
+         this.communicationTabPage.Controls.Add(this.phoneButton);
+         this.communicationTabPage.Controls.Add(this.homePageLabel);
+         this.communicationTabPage.Controls.Add(this.textEditorEj);
+         this.communicationTabPage.Controls.Add(this.textEditorEi);
+         this.communicationTabPage.Controls.Add(this.emailLabel);
+         this.communicationTabPage.Controls.Add(this.numberEditor);
+         this.communicationTabPage.Controls.Add(this.textEditorCb);
+         this.communicationTabPage.Controls.Add(this.textEditorCc);
+         this.communicationTabPage.Controls.Add(this.countryLabel);
+         this.communicationTabPage.Controls.Add(this.zipLabel);
+         this.communicationTabPage.Controls.Add(this.textEditorCf);
+         this.communicationTabPage.Controls.Add(this.stateLabel);
+         this.communicationTabPage.Controls.Add(this.textEditorCh);
+         this.communicationTabPage.Controls.Add(this.cityLabel);
+         this.communicationTabPage.Controls.Add(this.textEditorCj);
+         this.communicationTabPage.Controls.Add(this.address1Label);
+         this.communicationTabPage.Controls.Add(this.textEditorCl);
+         this.communicationTabPage.Location = new System.Drawing.Point(-10000, -10000);
+         this.communicationTabPage.Name = "ultraTPC2";
+         this.communicationTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+         this.communicationTabPage.Size = new System.Drawing.Size(651, 334);
          // 
          // address2Label
          // 
@@ -1013,27 +1012,27 @@ namespace MELDADEX.RMS.AR.Forms
          this.textEditorCl.Size = new System.Drawing.Size(200, 21);
          this.textEditorCl.TabIndex = 1;
          // 
-         // notesTabPage
+         // billingTabPage
          // 
-         this.notesTabPage.Controls.Add(this.customerBalanceLabel);
-         this.notesTabPage.Controls.Add(this.numericEditorEv);
-         this.notesTabPage.Controls.Add(this.creditLimitCheckLabel);
-         this.notesTabPage.Controls.Add(this.comboEt);
-         this.notesTabPage.Controls.Add(this.billingAccountLabel);
-         this.notesTabPage.Controls.Add(this.textEditorEk);
-         this.notesTabPage.Controls.Add(this.lastStatementLabel);
-         this.notesTabPage.Controls.Add(this.numericEditorEe);
-         this.notesTabPage.Controls.Add(this.label_V);
-         this.notesTabPage.Controls.Add(this.comboEc);
-         this.notesTabPage.Controls.Add(this.comboEd);
-         this.notesTabPage.Controls.Add(this.label_T);
-         this.notesTabPage.Controls.Add(this.financeChargeLabel);
-         this.notesTabPage.Controls.Add(this.label_U);
-         this.notesTabPage.Controls.Add(this.paymentTermsLabel);
-         this.notesTabPage.Location = new System.Drawing.Point(-10000, -10000);
-         this.notesTabPage.Name = "ultraTPC4";
-         this.notesTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
-         this.notesTabPage.Size = new System.Drawing.Size(651, 334);
+         this.billingTabPage.Controls.Add(this.customerBalanceLabel);
+         this.billingTabPage.Controls.Add(this.numericEditorEv);
+         this.billingTabPage.Controls.Add(this.creditLimitCheckLabel);
+         this.billingTabPage.Controls.Add(this.comboEt);
+         this.billingTabPage.Controls.Add(this.billingAccountLabel);
+         this.billingTabPage.Controls.Add(this.textEditorEk);
+         this.billingTabPage.Controls.Add(this.lastStatementLabel);
+         this.billingTabPage.Controls.Add(this.numericEditorEe);
+         this.billingTabPage.Controls.Add(this.label_V);
+         this.billingTabPage.Controls.Add(this.comboEc);
+         this.billingTabPage.Controls.Add(this.comboEd);
+         this.billingTabPage.Controls.Add(this.label_T);
+         this.billingTabPage.Controls.Add(this.financeChargeLabel);
+         this.billingTabPage.Controls.Add(this.label_U);
+         this.billingTabPage.Controls.Add(this.paymentTermsLabel);
+         this.billingTabPage.Location = new System.Drawing.Point(-10000, -10000);
+         this.billingTabPage.Name = "ultraTPC4";
+         this.billingTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+         this.billingTabPage.Size = new System.Drawing.Size(651, 334);
          // 
          // customerBalanceLabel
          // 
@@ -1202,15 +1201,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.paymentTermsLabel.TabIndex = 20;
          this.paymentTermsLabel.Text = "Payment Terms:";
          // 
-         // additionalTabPage
+         // optionsTabPage
          // 
-         this.additionalTabPage.Controls.Add(this.statementGroupBox);
-         this.additionalTabPage.Controls.Add(this.applicationMethodLabel);
-         this.additionalTabPage.Controls.Add(this.comboEg);
-         this.additionalTabPage.Location = new System.Drawing.Point(2, 24);
-         this.additionalTabPage.Name = "ultraTPC5";
-         this.additionalTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
-         this.additionalTabPage.Size = new System.Drawing.Size(651, 334);
+         this.optionsTabPage.Controls.Add(this.statementGroupBox);
+         this.optionsTabPage.Controls.Add(this.applicationMethodLabel);
+         this.optionsTabPage.Controls.Add(this.comboEg);
+         this.optionsTabPage.Location = new System.Drawing.Point(2, 24);
+         this.optionsTabPage.Name = "ultraTPC5";
+         this.optionsTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+         this.optionsTabPage.Size = new System.Drawing.Size(651, 334);
          // 
          // statementGroupBox
          // 
@@ -1325,42 +1324,42 @@ namespace MELDADEX.RMS.AR.Forms
          this.comboEg.Size = new System.Drawing.Size(200, 21);
          this.comboEg.TabIndex = 1;
          // 
-         // billingTabPage
+         // additionalTabPage
          // 
-         this.billingTabPage.Controls.Add(this.label_cn);
-         this.billingTabPage.Controls.Add(this.numericEditorCo);
-         this.billingTabPage.Controls.Add(this.label_cp);
-         this.billingTabPage.Controls.Add(this.numericEditorCq);
-         this.billingTabPage.Controls.Add(this.label_e);
-         this.billingTabPage.Controls.Add(this.numericEditorCr);
-         this.billingTabPage.Controls.Add(this.label_E);
-         this.billingTabPage.Controls.Add(this.numericEditorCs);
-         this.billingTabPage.Controls.Add(this.label_f);
-         this.billingTabPage.Controls.Add(this.label_F);
-         this.billingTabPage.Controls.Add(this.dateEditorCt);
-         this.billingTabPage.Controls.Add(this.dateEditorCu);
-         this.billingTabPage.Controls.Add(this.label_g);
-         this.billingTabPage.Controls.Add(this.label_G);
-         this.billingTabPage.Controls.Add(this.label_h);
-         this.billingTabPage.Controls.Add(this.label_H);
-         this.billingTabPage.Controls.Add(this.numericEditorCv);
-         this.billingTabPage.Controls.Add(this.dateEditorCw);
-         this.billingTabPage.Controls.Add(this.dateEditorCx);
-         this.billingTabPage.Controls.Add(this.dateEditorCy);
-         this.billingTabPage.Controls.Add(this.label_i);
-         this.billingTabPage.Controls.Add(this.textEditorCz);
-         this.billingTabPage.Controls.Add(this.label_I);
-         this.billingTabPage.Controls.Add(this.textEditorDa);
-         this.billingTabPage.Controls.Add(this.label_j);
-         this.billingTabPage.Controls.Add(this.textEditorDb);
-         this.billingTabPage.Controls.Add(this.label_J);
-         this.billingTabPage.Controls.Add(this.textEditorDc);
-         this.billingTabPage.Controls.Add(this.label_k);
-         this.billingTabPage.Controls.Add(this.textEditorDd);
-         this.billingTabPage.Location = new System.Drawing.Point(-10000, -10000);
-         this.billingTabPage.Name = "ultraTPC6";
-         this.billingTabPage.Size = new System.Drawing.Size(651, 334);
-         this.billingTabPage.Paint += new System.Windows.Forms.PaintEventHandler(this.PaintPlaceholder);
+         this.additionalTabPage.Controls.Add(this.label_cn);
+         this.additionalTabPage.Controls.Add(this.numericEditorCo);
+         this.additionalTabPage.Controls.Add(this.label_cp);
+         this.additionalTabPage.Controls.Add(this.numericEditorCq);
+         this.additionalTabPage.Controls.Add(this.label_e);
+         this.additionalTabPage.Controls.Add(this.numericEditorCr);
+         this.additionalTabPage.Controls.Add(this.label_E);
+         this.additionalTabPage.Controls.Add(this.numericEditorCs);
+         this.additionalTabPage.Controls.Add(this.label_f);
+         this.additionalTabPage.Controls.Add(this.label_F);
+         this.additionalTabPage.Controls.Add(this.dateEditorCt);
+         this.additionalTabPage.Controls.Add(this.dateEditorCu);
+         this.additionalTabPage.Controls.Add(this.label_g);
+         this.additionalTabPage.Controls.Add(this.label_G);
+         this.additionalTabPage.Controls.Add(this.label_h);
+         this.additionalTabPage.Controls.Add(this.label_H);
+         this.additionalTabPage.Controls.Add(this.numericEditorCv);
+         this.additionalTabPage.Controls.Add(this.dateEditorCw);
+         this.additionalTabPage.Controls.Add(this.dateEditorCx);
+         this.additionalTabPage.Controls.Add(this.dateEditorCy);
+         this.additionalTabPage.Controls.Add(this.label_i);
+         this.additionalTabPage.Controls.Add(this.textEditorCz);
+         this.additionalTabPage.Controls.Add(this.label_I);
+         this.additionalTabPage.Controls.Add(this.textEditorDa);
+         this.additionalTabPage.Controls.Add(this.label_j);
+         this.additionalTabPage.Controls.Add(this.textEditorDb);
+         this.additionalTabPage.Controls.Add(this.label_J);
+         this.additionalTabPage.Controls.Add(this.textEditorDc);
+         this.additionalTabPage.Controls.Add(this.label_k);
+         this.additionalTabPage.Controls.Add(this.textEditorDd);
+         this.additionalTabPage.Location = new System.Drawing.Point(-10000, -10000);
+         this.additionalTabPage.Name = "ultraTPC6";
+         this.additionalTabPage.Size = new System.Drawing.Size(651, 334);
+         this.additionalTabPage.Paint += new System.Windows.Forms.PaintEventHandler(this.PaintPlaceholder);
          // 
          // label_cn
          // 
@@ -1683,12 +1682,12 @@ namespace MELDADEX.RMS.AR.Forms
          this.textEditorDd.Size = new System.Drawing.Size(160, 21);
          this.textEditorDd.TabIndex = 1;
          // 
-         // optionsTabPage
+         // notesTabPage
          // 
-         this.optionsTabPage.Controls.Add(this.textEditorDf);
-         this.optionsTabPage.Location = new System.Drawing.Point(-10000, -10000);
-         this.optionsTabPage.Name = "ultraTPC7";
-         this.optionsTabPage.Size = new System.Drawing.Size(651, 334);
+         this.notesTabPage.Controls.Add(this.textEditorDf);
+         this.notesTabPage.Location = new System.Drawing.Point(-10000, -10000);
+         this.notesTabPage.Name = "ultraTPC7";
+         this.notesTabPage.Size = new System.Drawing.Size(651, 334);
          // 
          // textEditorDf
          // 
@@ -1704,21 +1703,21 @@ namespace MELDADEX.RMS.AR.Forms
          this.textEditorDf.Size = new System.Drawing.Size(642, 326);
          this.textEditorDf.TabIndex = 0;
          // 
-         // extraTabPageDi
+         // unusedTabPage
          // 
-         this.extraTabPageDi.Location = new System.Drawing.Point(-10000, -10000);
-         this.extraTabPageDi.Name = "ultraTPC3";
-         this.extraTabPageDi.Size = new System.Drawing.Size(597, 221);
+         this.unusedTabPage.Location = new System.Drawing.Point(-10000, -10000);
+         this.unusedTabPage.Name = "ultraTPC3";
+         this.unusedTabPage.Size = new System.Drawing.Size(597, 221);
          // 
          // tabControl
          // 
          this.tabControl.Controls.Add(this.sharedControlsPage);
-         this.tabControl.Controls.Add(this.extraTabPageDj);
          this.tabControl.Controls.Add(this.generalTabPage);
-         this.tabControl.Controls.Add(this.billingTabPage);
-         this.tabControl.Controls.Add(this.optionsTabPage);
+         this.tabControl.Controls.Add(this.communicationTabPage);
          this.tabControl.Controls.Add(this.additionalTabPage);
          this.tabControl.Controls.Add(this.notesTabPage);
+         this.tabControl.Controls.Add(this.optionsTabPage);
+         this.tabControl.Controls.Add(this.billingTabPage);
          this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
          this.tabControl.Location = new System.Drawing.Point(0, 0);
          this.tabControl.Name = "ultraTC";
@@ -1726,22 +1725,22 @@ namespace MELDADEX.RMS.AR.Forms
          this.tabControl.Size = new System.Drawing.Size(655, 360);
          this.tabControl.TabIndex = 2;
          ultraTab1.Key = "GN";
-         ultraTab1.TabPage = this.extraTabPageDj;
+         ultraTab1.TabPage = this.generalTabPage;
          ultraTab1.Text = "General";
          ultraTab2.Key = "CM";
-         ultraTab2.TabPage = this.generalTabPage;
+         ultraTab2.TabPage = this.communicationTabPage;
          ultraTab2.Text = "Communication";
          ultraTab4.Key = "AC";
-         ultraTab4.TabPage = this.notesTabPage;
+         ultraTab4.TabPage = this.billingTabPage;
          ultraTab4.Text = "Billing";
          ultraTab3.Key = "OP";
-         ultraTab3.TabPage = this.additionalTabPage;
+         ultraTab3.TabPage = this.optionsTabPage;
          ultraTab3.Text = "Options";
          ultraTab5.Key = "AD";
-         ultraTab5.TabPage = this.billingTabPage;
+         ultraTab5.TabPage = this.additionalTabPage;
          ultraTab5.Text = "Additional";
          ultraTab6.Key = "NT";
-         ultraTab6.TabPage = this.optionsTabPage;
+         ultraTab6.TabPage = this.notesTabPage;
          ultraTab6.Text = "Notes";
          this.tabControl.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTab1,
@@ -1769,8 +1768,8 @@ namespace MELDADEX.RMS.AR.Forms
          this.RightToLeftLayout = true;
          this.pnlCard.ResumeLayout(false);
          ((System.ComponentModel.ISupportInitialize)(this.recSource)).EndInit();
-         this.extraTabPageDj.ResumeLayout(false);
-         this.extraTabPageDj.PerformLayout();
+         this.generalTabPage.ResumeLayout(false);
+         this.generalTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEh)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEf)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorDl)).EndInit();
@@ -1787,8 +1786,8 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.dateEditorDz)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEa)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEb)).EndInit();
-         this.generalTabPage.ResumeLayout(false);
-         this.generalTabPage.PerformLayout();
+         this.communicationTabPage.ResumeLayout(false);
+         this.communicationTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.comboEz)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEy)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEj)).EndInit();
@@ -1800,22 +1799,22 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.textEditorCh)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorCj)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorCl)).EndInit();
-         this.notesTabPage.ResumeLayout(false);
-         this.notesTabPage.PerformLayout();
+         this.billingTabPage.ResumeLayout(false);
+         this.billingTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorEv)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEt)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEk)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorEe)).EndInit();
-         this.additionalTabPage.ResumeLayout(false);
-         this.additionalTabPage.PerformLayout();
+         this.optionsTabPage.ResumeLayout(false);
+         this.optionsTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.statementGroupBox)).EndInit();
          this.statementGroupBox.ResumeLayout(false);
          this.statementGroupBox.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorEn)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEl)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEg)).EndInit();
-         this.billingTabPage.ResumeLayout(false);
-         this.billingTabPage.PerformLayout();
+         this.additionalTabPage.ResumeLayout(false);
+         this.additionalTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorCo)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorCq)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numericEditorCr)).EndInit();
@@ -1831,8 +1830,8 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDb)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDc)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDd)).EndInit();
-         this.optionsTabPage.ResumeLayout(false);
-         this.optionsTabPage.PerformLayout();
+         this.notesTabPage.ResumeLayout(false);
+         this.notesTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.textEditorDf)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
          this.tabControl.ResumeLayout(false);

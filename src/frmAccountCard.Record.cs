@@ -170,7 +170,7 @@ namespace MELDADEX.RMS.AR.Forms
         }
 
         /// <summary>
-        /// The billing tab has no drawing of its own; its controls paint themselves.
+        /// The additional tab has no drawing of its own; its controls paint themselves.
         /// </summary>
         private void PaintPlaceholder(object sender, PaintEventArgs e)
         {

@@ -72,7 +72,7 @@ namespace MELDADEX.RMS.AR.Forms
 
         private UltraTabControl tabControl;
         private UltraTabSharedControlsPage sharedControlsPage;
-        private UltraTabPageControl generalTabPage;
+        private UltraTabPageControl communicationTabPage;
         private Label emailLabel;
         private UltraTextEditor numberEditor;
         private UltraTextEditor textEditorCb;
@@ -86,7 +86,7 @@ namespace MELDADEX.RMS.AR.Forms
         private UltraTextEditor textEditorCj;
         private Label address1Label;
         private UltraTextEditor textEditorCl;
-        private UltraTabPageControl billingTabPage;
+        private UltraTabPageControl additionalTabPage;
         private Label label_cn;
         private UltraNumericEditor numericEditorCo;
         private Label label_cp;
@@ -117,12 +117,12 @@ namespace MELDADEX.RMS.AR.Forms
         private UltraTextEditor textEditorDc;
         private Label label_k;
         private UltraTextEditor textEditorDd;
-        private UltraTabPageControl optionsTabPage;
-        private UltraTextEditor textEditorDf;
-        private UltraTabPageControl additionalTabPage;
         private UltraTabPageControl notesTabPage;
-        private UltraTabPageControl extraTabPageDi;
-        private UltraTabPageControl extraTabPageDj;
+        private UltraTextEditor textEditorDf;
+        private UltraTabPageControl optionsTabPage;
+        private UltraTabPageControl billingTabPage;
+        private UltraTabPageControl unusedTabPage;
+        private UltraTabPageControl generalTabPage;
         private RrAdvCombo comboDk;
         private Label label_K;
         private Label accountManagerLabel;
