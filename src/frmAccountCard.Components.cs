@@ -39,76 +39,76 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.fullNameButton = new Infragistics.Win.Misc.UltraButton();
          this.jobTitleLabel = new System.Windows.Forms.Label();
-         this.textEditorEh = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtJobTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.roleLabel = new System.Windows.Forms.Label();
          this.comboEf = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.comboDk = new MELDADEX.APP.Forms.RrAdvCombo();
          this.label_K = new System.Windows.Forms.Label();
          this.accountManagerLabel = new System.Windows.Forms.Label();
          this.balanceDueLabel = new System.Windows.Forms.Label();
-         this.numericEditorDl = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numBalanceDue = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.comboDm = new MELDADEX.APP.Forms.RrAdvCombo();
          this.comboDn = new MELDADEX.APP.Forms.RrAdvCombo();
          this.closingBalanceLabel = new System.Windows.Forms.Label();
-         this.numericEditorDp = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numClosingBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.dateOpenedLabel = new System.Windows.Forms.Label();
-         this.dateEditorDq = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datAccountOpened = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.selectNameLabel = new System.Windows.Forms.Label();
-         this.textEditorDr = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.creditLimitLabel = new System.Windows.Forms.Label();
-         this.numericEditorDs = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numCreditLimit = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.balanceLcyLabel = new System.Windows.Forms.Label();
-         this.numericEditorDt = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numBalanceLCY = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.typeLabel = new System.Windows.Forms.Label();
          this.comboDu = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.tenderCurrencyLabel = new System.Windows.Forms.Label();
          this.balanceLabel = new System.Windows.Forms.Label();
-         this.numericEditorDv = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.closingDateLabel = new System.Windows.Forms.Label();
-         this.dateEditorDw = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datClosingDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.label_Q = new System.Windows.Forms.Label();
          this.accountGroupLabel = new System.Windows.Forms.Label();
          this.companyLabel = new System.Windows.Forms.Label();
-         this.textEditorDx = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.textEditorDy = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCompany = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtFullName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.previousLastUpdateLabel = new System.Windows.Forms.Label();
-         this.dateEditorDz = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datLastUpdated = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.statusLabel = new System.Windows.Forms.Label();
          this.comboEa = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.numberLabel = new System.Windows.Forms.Label();
-         this.textEditorEb = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.communicationTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.address2Label = new Infragistics.Win.Misc.UltraLabel();
          this.comboEz = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-         this.textEditorEy = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtAddress2 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.faxButton = new Infragistics.Win.Misc.UltraButton();
          this.mobileButton = new Infragistics.Win.Misc.UltraButton();
          this.phoneButton = new Infragistics.Win.Misc.UltraButton();
          this.homePageLabel = new System.Windows.Forms.Label();
-         this.textEditorEj = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.textEditorEi = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtHomePage = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.emailLabel = new System.Windows.Forms.Label();
-         this.numberEditor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.textEditorCb = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.textEditorCc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtEMail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtFax = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtPhone = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.countryLabel = new System.Windows.Forms.Label();
          this.zipLabel = new System.Windows.Forms.Label();
-         this.textEditorCf = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtZip = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.stateLabel = new System.Windows.Forms.Label();
-         this.textEditorCh = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtState = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.cityLabel = new System.Windows.Forms.Label();
-         this.textEditorCj = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCity = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.address1Label = new System.Windows.Forms.Label();
-         this.textEditorCl = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtAddress1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.billingTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.customerBalanceLabel = new System.Windows.Forms.Label();
-         this.numericEditorEv = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numCustomerBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.creditLimitCheckLabel = new System.Windows.Forms.Label();
          this.comboEt = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.billingAccountLabel = new System.Windows.Forms.Label();
-         this.textEditorEk = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtBillingAccount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.lastStatementLabel = new System.Windows.Forms.Label();
-         this.numericEditorEe = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numLastStatement = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_V = new System.Windows.Forms.Label();
          this.comboEc = new MELDADEX.APP.Forms.RrAdvCombo();
          this.comboEd = new MELDADEX.APP.Forms.RrAdvCombo();
@@ -121,7 +121,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.comboEw = new MELDADEX.APP.Forms.RrAdvCombo();
          this.label_ex = new System.Windows.Forms.Label();
          this.statementEmailLabel = new System.Windows.Forms.Label();
-         this.textEditorEn = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtStatementAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.deliveryLabel = new System.Windows.Forms.Label();
          this.comboEl = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.statementTypeLabel = new System.Windows.Forms.Label();
@@ -129,100 +129,100 @@ namespace MELDADEX.RMS.AR.Forms
          this.comboEg = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.additionalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.label_cn = new System.Windows.Forms.Label();
-         this.numericEditorCo = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numCustomNumber5 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_cp = new System.Windows.Forms.Label();
-         this.numericEditorCq = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numCustomNumber4 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_e = new System.Windows.Forms.Label();
-         this.numericEditorCr = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numCustomNumber3 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_E = new System.Windows.Forms.Label();
-         this.numericEditorCs = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.numCustomNumber2 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_f = new System.Windows.Forms.Label();
          this.label_F = new System.Windows.Forms.Label();
-         this.dateEditorCt = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-         this.dateEditorCu = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datCustomDate5 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datCustomDate4 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.label_g = new System.Windows.Forms.Label();
          this.label_G = new System.Windows.Forms.Label();
          this.label_h = new System.Windows.Forms.Label();
          this.label_H = new System.Windows.Forms.Label();
-         this.numericEditorCv = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.dateEditorCw = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-         this.dateEditorCx = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-         this.dateEditorCy = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.numCustomNumber1 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+         this.datCustomDate3 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datCustomDate2 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+         this.datCustomDate1 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.label_i = new System.Windows.Forms.Label();
-         this.textEditorCz = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCustomText5 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.label_I = new System.Windows.Forms.Label();
-         this.textEditorDa = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCustomText4 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.label_j = new System.Windows.Forms.Label();
-         this.textEditorDb = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCustomText3 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.label_J = new System.Windows.Forms.Label();
-         this.textEditorDc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCustomText2 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.label_k = new System.Windows.Forms.Label();
-         this.textEditorDd = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtCustomText1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.notesTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-         this.textEditorDf = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+         this.txtNotes = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.unusedTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.tabControl = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
          this.sharedControlsPage = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
          this.pnlCard.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.recSource)).BeginInit();
          this.generalTabPage.SuspendLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEh)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtJobTitle)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEf)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDl)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDp)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorDq)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDr)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDs)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDt)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numBalanceDue)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numClosingBalance)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datAccountOpened)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtName)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCreditLimit)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numBalanceLCY)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboDu)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDv)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorDw)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDx)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDy)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorDz)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numBalance)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datClosingDate)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtFullName)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datLastUpdated)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEa)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEb)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCode)).BeginInit();
          this.communicationTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.comboEz)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEy)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEj)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEi)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numberEditor)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCb)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCc)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCf)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCh)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCj)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCl)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtAddress2)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtHomePage)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtMobile)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtEMail)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtFax)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtPhone)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtZip)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtState)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCity)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtAddress1)).BeginInit();
          this.billingTabPage.SuspendLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorEv)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomerBalance)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEt)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEk)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorEe)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtBillingAccount)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numLastStatement)).BeginInit();
          this.optionsTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.statementGroupBox)).BeginInit();
          this.statementGroupBox.SuspendLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEn)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtStatementAddress)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEl)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEg)).BeginInit();
          this.additionalTabPage.SuspendLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCo)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCq)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCr)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCs)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCt)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCu)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCv)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCw)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCx)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCy)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCz)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDa)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDb)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDc)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDd)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber5)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber4)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber3)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber2)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate5)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate4)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber1)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate3)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate2)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate1)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText5)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText4)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText3)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText2)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText1)).BeginInit();
          this.notesTabPage.SuspendLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDf)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtNotes)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.tabControl)).BeginInit();
          this.tabControl.SuspendLayout();
          this.SuspendLayout();
@@ -241,44 +241,44 @@ namespace MELDADEX.RMS.AR.Forms
          // 
          this.generalTabPage.Controls.Add(this.fullNameButton);
          this.generalTabPage.Controls.Add(this.jobTitleLabel);
-         this.generalTabPage.Controls.Add(this.textEditorEh);
+         this.generalTabPage.Controls.Add(this.txtJobTitle);
          this.generalTabPage.Controls.Add(this.roleLabel);
          this.generalTabPage.Controls.Add(this.comboEf);
          this.generalTabPage.Controls.Add(this.comboDk);
          this.generalTabPage.Controls.Add(this.label_K);
          this.generalTabPage.Controls.Add(this.accountManagerLabel);
          this.generalTabPage.Controls.Add(this.balanceDueLabel);
-         this.generalTabPage.Controls.Add(this.numericEditorDl);
+         this.generalTabPage.Controls.Add(this.numBalanceDue);
          this.generalTabPage.Controls.Add(this.comboDm);
          this.generalTabPage.Controls.Add(this.comboDn);
          this.generalTabPage.Controls.Add(this.closingBalanceLabel);
-         this.generalTabPage.Controls.Add(this.numericEditorDp);
+         this.generalTabPage.Controls.Add(this.numClosingBalance);
          this.generalTabPage.Controls.Add(this.dateOpenedLabel);
-         this.generalTabPage.Controls.Add(this.dateEditorDq);
+         this.generalTabPage.Controls.Add(this.datAccountOpened);
          this.generalTabPage.Controls.Add(this.selectNameLabel);
-         this.generalTabPage.Controls.Add(this.textEditorDr);
+         this.generalTabPage.Controls.Add(this.txtName);
          this.generalTabPage.Controls.Add(this.creditLimitLabel);
-         this.generalTabPage.Controls.Add(this.numericEditorDs);
+         this.generalTabPage.Controls.Add(this.numCreditLimit);
          this.generalTabPage.Controls.Add(this.balanceLcyLabel);
-         this.generalTabPage.Controls.Add(this.numericEditorDt);
+         this.generalTabPage.Controls.Add(this.numBalanceLCY);
          this.generalTabPage.Controls.Add(this.typeLabel);
          this.generalTabPage.Controls.Add(this.comboDu);
          this.generalTabPage.Controls.Add(this.tenderCurrencyLabel);
          this.generalTabPage.Controls.Add(this.balanceLabel);
-         this.generalTabPage.Controls.Add(this.numericEditorDv);
+         this.generalTabPage.Controls.Add(this.numBalance);
          this.generalTabPage.Controls.Add(this.closingDateLabel);
-         this.generalTabPage.Controls.Add(this.dateEditorDw);
+         this.generalTabPage.Controls.Add(this.datClosingDate);
          this.generalTabPage.Controls.Add(this.label_Q);
          this.generalTabPage.Controls.Add(this.accountGroupLabel);
          this.generalTabPage.Controls.Add(this.companyLabel);
-         this.generalTabPage.Controls.Add(this.textEditorDx);
-         this.generalTabPage.Controls.Add(this.textEditorDy);
+         this.generalTabPage.Controls.Add(this.txtCompany);
+         this.generalTabPage.Controls.Add(this.txtFullName);
          this.generalTabPage.Controls.Add(this.previousLastUpdateLabel);
-         this.generalTabPage.Controls.Add(this.dateEditorDz);
+         this.generalTabPage.Controls.Add(this.datLastUpdated);
          this.generalTabPage.Controls.Add(this.statusLabel);
          this.generalTabPage.Controls.Add(this.comboEa);
          this.generalTabPage.Controls.Add(this.numberLabel);
-         this.generalTabPage.Controls.Add(this.textEditorEb);
+         this.generalTabPage.Controls.Add(this.txtCode);
          this.generalTabPage.Location = new System.Drawing.Point(-10000, -10000);
          this.generalTabPage.Name = "ultraTPC1";
          this.generalTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
@@ -307,15 +307,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.jobTitleLabel.TabIndex = 12;
          this.jobTitleLabel.Text = "Job Title:";
          // 
-         // textEditorEh
+         // txtJobTitle
          // 
-         this.textEditorEh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "JobTitle", true));
-         this.textEditorEh.Location = new System.Drawing.Point(112, 94);
-         this.textEditorEh.MaxLength = 50;
-         this.textEditorEh.Name = "txtJobTitle";
-         this.textEditorEh.Size = new System.Drawing.Size(160, 21);
-         this.textEditorEh.TabIndex = 13;
-         this.textEditorEh.Text = "1";
+         this.txtJobTitle.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "JobTitle", true));
+         this.txtJobTitle.Location = new System.Drawing.Point(112, 94);
+         this.txtJobTitle.MaxLength = 50;
+         this.txtJobTitle.Name = "txtJobTitle";
+         this.txtJobTitle.Size = new System.Drawing.Size(160, 21);
+         this.txtJobTitle.TabIndex = 13;
+         this.txtJobTitle.Text = "1";
          // 
          // roleLabel
          // 
@@ -383,19 +383,19 @@ namespace MELDADEX.RMS.AR.Forms
          this.balanceDueLabel.TabIndex = 56;
          this.balanceDueLabel.Text = "Balance Due:";
          // 
-         // numericEditorDl
+         // numBalanceDue
          // 
-         this.numericEditorDl.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "BalanceDue", true));
-         this.numericEditorDl.Location = new System.Drawing.Point(473, 94);
-         this.numericEditorDl.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorDl.Name = "numBalanceDue";
-         this.numericEditorDl.Nullable = true;
-         this.numericEditorDl.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorDl.PromptChar = ' ';
-         this.numericEditorDl.ReadOnly = true;
-         this.numericEditorDl.Size = new System.Drawing.Size(112, 21);
-         this.numericEditorDl.TabIndex = 57;
-         this.numericEditorDl.TabStop = false;
+         this.numBalanceDue.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "BalanceDue", true));
+         this.numBalanceDue.Location = new System.Drawing.Point(473, 94);
+         this.numBalanceDue.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numBalanceDue.Name = "numBalanceDue";
+         this.numBalanceDue.Nullable = true;
+         this.numBalanceDue.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numBalanceDue.PromptChar = ' ';
+         this.numBalanceDue.ReadOnly = true;
+         this.numBalanceDue.Size = new System.Drawing.Size(112, 21);
+         this.numBalanceDue.TabIndex = 57;
+         this.numBalanceDue.TabStop = false;
          // 
          // comboDm
          // 
@@ -426,18 +426,18 @@ namespace MELDADEX.RMS.AR.Forms
          this.closingBalanceLabel.TabIndex = 72;
          this.closingBalanceLabel.Text = "Closing Balance:";
          // 
-         // numericEditorDp
+         // numClosingBalance
          // 
-         this.numericEditorDp.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "ClosingBalance", true));
-         this.numericEditorDp.Location = new System.Drawing.Point(473, 236);
-         this.numericEditorDp.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorDp.Name = "numClosingBalance";
-         this.numericEditorDp.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorDp.PromptChar = ' ';
-         this.numericEditorDp.ReadOnly = true;
-         this.numericEditorDp.Size = new System.Drawing.Size(111, 21);
-         this.numericEditorDp.TabIndex = 73;
-         this.numericEditorDp.TabStop = false;
+         this.numClosingBalance.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "ClosingBalance", true));
+         this.numClosingBalance.Location = new System.Drawing.Point(473, 236);
+         this.numClosingBalance.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numClosingBalance.Name = "numClosingBalance";
+         this.numClosingBalance.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numClosingBalance.PromptChar = ' ';
+         this.numClosingBalance.ReadOnly = true;
+         this.numClosingBalance.Size = new System.Drawing.Size(111, 21);
+         this.numClosingBalance.TabIndex = 73;
+         this.numClosingBalance.TabStop = false;
          // 
          // dateOpenedLabel
          // 
@@ -450,18 +450,18 @@ namespace MELDADEX.RMS.AR.Forms
          this.dateOpenedLabel.TabIndex = 80;
          this.dateOpenedLabel.Text = "Date Opened:";
          // 
-         // dateEditorDq
+         // datAccountOpened
          // 
-         this.dateEditorDq.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "DateOpened", true));
-         this.dateEditorDq.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorDq.Location = new System.Drawing.Point(473, 261);
-         this.dateEditorDq.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.dateEditorDq.Name = "datAccountOpened";
-         this.dateEditorDq.ReadOnly = true;
-         this.dateEditorDq.Size = new System.Drawing.Size(111, 21);
-         this.dateEditorDq.TabIndex = 81;
-         this.dateEditorDq.TabStop = false;
-         this.dateEditorDq.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datAccountOpened.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "DateOpened", true));
+         this.datAccountOpened.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datAccountOpened.Location = new System.Drawing.Point(473, 261);
+         this.datAccountOpened.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.datAccountOpened.Name = "datAccountOpened";
+         this.datAccountOpened.ReadOnly = true;
+         this.datAccountOpened.Size = new System.Drawing.Size(111, 21);
+         this.datAccountOpened.TabIndex = 81;
+         this.datAccountOpened.TabStop = false;
+         this.datAccountOpened.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
          // selectNameLabel
          // 
@@ -474,16 +474,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.selectNameLabel.TabIndex = 16;
          this.selectNameLabel.Text = "Name:";
          // 
-         // textEditorDr
+         // txtName
          // 
-         this.textEditorDr.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Name", true));
-         this.textEditorDr.Location = new System.Drawing.Point(112, 150);
-         this.textEditorDr.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.textEditorDr.MaxLength = 50;
-         this.textEditorDr.Name = "txtName";
-         this.textEditorDr.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDr.TabIndex = 17;
-         this.textEditorDr.Text = "1";
+         this.txtName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Name", true));
+         this.txtName.Location = new System.Drawing.Point(112, 150);
+         this.txtName.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.txtName.MaxLength = 50;
+         this.txtName.Name = "txtName";
+         this.txtName.Size = new System.Drawing.Size(160, 21);
+         this.txtName.TabIndex = 17;
+         this.txtName.Text = "1";
          // 
          // creditLimitLabel
          // 
@@ -498,17 +498,17 @@ namespace MELDADEX.RMS.AR.Forms
          this.creditLimitLabel.TabIndex = 58;
          this.creditLimitLabel.Text = "Credit Limit:";
          // 
-         // numericEditorDs
+         // numCreditLimit
          // 
-         this.numericEditorDs.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CreditLimit", true));
-         this.numericEditorDs.Location = new System.Drawing.Point(473, 122);
-         this.numericEditorDs.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorDs.MinValue = 0;
-         this.numericEditorDs.Name = "numCreditLimit";
-         this.numericEditorDs.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorDs.PromptChar = ' ';
-         this.numericEditorDs.Size = new System.Drawing.Size(112, 21);
-         this.numericEditorDs.TabIndex = 59;
+         this.numCreditLimit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CreditLimit", true));
+         this.numCreditLimit.Location = new System.Drawing.Point(473, 122);
+         this.numCreditLimit.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCreditLimit.MinValue = 0;
+         this.numCreditLimit.Name = "numCreditLimit";
+         this.numCreditLimit.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCreditLimit.PromptChar = ' ';
+         this.numCreditLimit.Size = new System.Drawing.Size(112, 21);
+         this.numCreditLimit.TabIndex = 59;
          // 
          // balanceLcyLabel
          // 
@@ -524,20 +524,20 @@ namespace MELDADEX.RMS.AR.Forms
          this.balanceLcyLabel.Text = "Balance (LCY):";
          this.balanceLcyLabel.Visible = false;
          // 
-         // numericEditorDt
+         // numBalanceLCY
          // 
-         this.numericEditorDt.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Balance", true));
-         this.numericEditorDt.Location = new System.Drawing.Point(473, 150);
-         this.numericEditorDt.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorDt.Name = "numBalanceLCY";
-         this.numericEditorDt.Nullable = true;
-         this.numericEditorDt.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorDt.PromptChar = ' ';
-         this.numericEditorDt.ReadOnly = true;
-         this.numericEditorDt.Size = new System.Drawing.Size(112, 21);
-         this.numericEditorDt.TabIndex = 61;
-         this.numericEditorDt.TabStop = false;
-         this.numericEditorDt.Visible = false;
+         this.numBalanceLCY.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Balance", true));
+         this.numBalanceLCY.Location = new System.Drawing.Point(473, 150);
+         this.numBalanceLCY.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numBalanceLCY.Name = "numBalanceLCY";
+         this.numBalanceLCY.Nullable = true;
+         this.numBalanceLCY.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numBalanceLCY.PromptChar = ' ';
+         this.numBalanceLCY.ReadOnly = true;
+         this.numBalanceLCY.Size = new System.Drawing.Size(112, 21);
+         this.numBalanceLCY.TabIndex = 61;
+         this.numBalanceLCY.TabStop = false;
+         this.numBalanceLCY.Visible = false;
          // 
          // typeLabel
          // 
@@ -585,19 +585,19 @@ namespace MELDADEX.RMS.AR.Forms
          this.balanceLabel.TabIndex = 54;
          this.balanceLabel.Text = "Balance:";
          // 
-         // numericEditorDv
+         // numBalance
          // 
-         this.numericEditorDv.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Balance", true));
-         this.numericEditorDv.Location = new System.Drawing.Point(473, 66);
-         this.numericEditorDv.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorDv.Name = "numBalance";
-         this.numericEditorDv.Nullable = true;
-         this.numericEditorDv.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorDv.PromptChar = ' ';
-         this.numericEditorDv.ReadOnly = true;
-         this.numericEditorDv.Size = new System.Drawing.Size(111, 21);
-         this.numericEditorDv.TabIndex = 55;
-         this.numericEditorDv.TabStop = false;
+         this.numBalance.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Balance", true));
+         this.numBalance.Location = new System.Drawing.Point(473, 66);
+         this.numBalance.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numBalance.Name = "numBalance";
+         this.numBalance.Nullable = true;
+         this.numBalance.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numBalance.PromptChar = ' ';
+         this.numBalance.ReadOnly = true;
+         this.numBalance.Size = new System.Drawing.Size(111, 21);
+         this.numBalance.TabIndex = 55;
+         this.numBalance.TabStop = false;
          // 
          // closingDateLabel
          // 
@@ -612,20 +612,20 @@ namespace MELDADEX.RMS.AR.Forms
          this.closingDateLabel.TabIndex = 70;
          this.closingDateLabel.Text = "Closing Date:";
          // 
-         // dateEditorDw
+         // datClosingDate
          // 
-         this.dateEditorDw.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "ClosingDate", true));
-         this.dateEditorDw.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorDw.FormatString = "";
-         this.dateEditorDw.Location = new System.Drawing.Point(473, 211);
-         this.dateEditorDw.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.dateEditorDw.MaskInput = "{date}";
-         this.dateEditorDw.Name = "datClosingDate";
-         this.dateEditorDw.ReadOnly = true;
-         this.dateEditorDw.Size = new System.Drawing.Size(111, 21);
-         this.dateEditorDw.TabIndex = 71;
-         this.dateEditorDw.TabStop = false;
-         this.dateEditorDw.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datClosingDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "ClosingDate", true));
+         this.datClosingDate.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datClosingDate.FormatString = "";
+         this.datClosingDate.Location = new System.Drawing.Point(473, 211);
+         this.datClosingDate.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.datClosingDate.MaskInput = "{date}";
+         this.datClosingDate.Name = "datClosingDate";
+         this.datClosingDate.ReadOnly = true;
+         this.datClosingDate.Size = new System.Drawing.Size(111, 21);
+         this.datClosingDate.TabIndex = 71;
+         this.datClosingDate.TabStop = false;
+         this.datClosingDate.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
          // label_Q
          // 
@@ -660,25 +660,25 @@ namespace MELDADEX.RMS.AR.Forms
          this.companyLabel.TabIndex = 14;
          this.companyLabel.Text = "Company:";
          // 
-         // textEditorDx
+         // txtCompany
          // 
-         this.textEditorDx.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Company", true));
-         this.textEditorDx.Location = new System.Drawing.Point(112, 122);
-         this.textEditorDx.MaxLength = 50;
-         this.textEditorDx.Name = "txtCompany";
-         this.textEditorDx.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDx.TabIndex = 15;
-         this.textEditorDx.Text = "1";
+         this.txtCompany.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Company", true));
+         this.txtCompany.Location = new System.Drawing.Point(112, 122);
+         this.txtCompany.MaxLength = 50;
+         this.txtCompany.Name = "txtCompany";
+         this.txtCompany.Size = new System.Drawing.Size(160, 21);
+         this.txtCompany.TabIndex = 15;
+         this.txtCompany.Text = "1";
          // 
-         // textEditorDy
+         // txtFullName
          // 
-         this.textEditorDy.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "FullName", true));
-         this.textEditorDy.Location = new System.Drawing.Point(112, 66);
-         this.textEditorDy.MaxLength = 255;
-         this.textEditorDy.Name = "txtFullName";
-         this.textEditorDy.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDy.TabIndex = 11;
-         this.textEditorDy.Text = "1";
+         this.txtFullName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "FullName", true));
+         this.txtFullName.Location = new System.Drawing.Point(112, 66);
+         this.txtFullName.MaxLength = 255;
+         this.txtFullName.Name = "txtFullName";
+         this.txtFullName.Size = new System.Drawing.Size(160, 21);
+         this.txtFullName.TabIndex = 11;
+         this.txtFullName.Text = "1";
          // 
          // previousLastUpdateLabel
          // 
@@ -693,19 +693,19 @@ namespace MELDADEX.RMS.AR.Forms
          this.previousLastUpdateLabel.TabIndex = 82;
          this.previousLastUpdateLabel.Text = "Last Updated:";
          // 
-         // dateEditorDz
+         // datLastUpdated
          // 
-         this.dateEditorDz.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "LastUpdated", true));
-         this.dateEditorDz.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorDz.FormatString = "";
-         this.dateEditorDz.Location = new System.Drawing.Point(473, 287);
-         this.dateEditorDz.MaskInput = "{date} {time}";
-         this.dateEditorDz.Name = "datLastUpdated";
-         this.dateEditorDz.ReadOnly = true;
-         this.dateEditorDz.Size = new System.Drawing.Size(111, 21);
-         this.dateEditorDz.TabIndex = 83;
-         this.dateEditorDz.TabStop = false;
-         this.dateEditorDz.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datLastUpdated.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "LastUpdated", true));
+         this.datLastUpdated.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datLastUpdated.FormatString = "";
+         this.datLastUpdated.Location = new System.Drawing.Point(473, 287);
+         this.datLastUpdated.MaskInput = "{date} {time}";
+         this.datLastUpdated.Name = "datLastUpdated";
+         this.datLastUpdated.ReadOnly = true;
+         this.datLastUpdated.Size = new System.Drawing.Size(111, 21);
+         this.datLastUpdated.TabIndex = 83;
+         this.datLastUpdated.TabStop = false;
+         this.datLastUpdated.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
          // statusLabel
          // 
@@ -739,39 +739,39 @@ namespace MELDADEX.RMS.AR.Forms
          this.numberLabel.TabIndex = 0;
          this.numberLabel.Text = "Number:";
          // 
-         // textEditorEb
+         // txtCode
          // 
-         this.textEditorEb.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Number", true));
-         this.textEditorEb.Location = new System.Drawing.Point(112, 10);
-         this.textEditorEb.MaxLength = 20;
-         this.textEditorEb.Name = "txtCode";
-         this.textEditorEb.Size = new System.Drawing.Size(160, 21);
-         this.textEditorEb.TabIndex = 1;
+         this.txtCode.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Number", true));
+         this.txtCode.Location = new System.Drawing.Point(112, 10);
+         this.txtCode.MaxLength = 20;
+         this.txtCode.Name = "txtCode";
+         this.txtCode.Size = new System.Drawing.Size(160, 21);
+         this.txtCode.TabIndex = 1;
          // 
          // communicationTabPage
          // 
          this.communicationTabPage.Controls.Add(this.address2Label);
          this.communicationTabPage.Controls.Add(this.comboEz);
-         this.communicationTabPage.Controls.Add(this.textEditorEy);
+         this.communicationTabPage.Controls.Add(this.txtAddress2);
          this.communicationTabPage.Controls.Add(this.faxButton);
          this.communicationTabPage.Controls.Add(this.mobileButton);
          this.communicationTabPage.Controls.Add(this.phoneButton);
          this.communicationTabPage.Controls.Add(this.homePageLabel);
-         this.communicationTabPage.Controls.Add(this.textEditorEj);
-         this.communicationTabPage.Controls.Add(this.textEditorEi);
+         this.communicationTabPage.Controls.Add(this.txtHomePage);
+         this.communicationTabPage.Controls.Add(this.txtMobile);
          this.communicationTabPage.Controls.Add(this.emailLabel);
-         this.communicationTabPage.Controls.Add(this.numberEditor);
-         this.communicationTabPage.Controls.Add(this.textEditorCb);
-         this.communicationTabPage.Controls.Add(this.textEditorCc);
+         this.communicationTabPage.Controls.Add(this.txtEMail);
+         this.communicationTabPage.Controls.Add(this.txtFax);
+         this.communicationTabPage.Controls.Add(this.txtPhone);
          this.communicationTabPage.Controls.Add(this.countryLabel);
          this.communicationTabPage.Controls.Add(this.zipLabel);
-         this.communicationTabPage.Controls.Add(this.textEditorCf);
+         this.communicationTabPage.Controls.Add(this.txtZip);
          this.communicationTabPage.Controls.Add(this.stateLabel);
-         this.communicationTabPage.Controls.Add(this.textEditorCh);
+         this.communicationTabPage.Controls.Add(this.txtState);
          this.communicationTabPage.Controls.Add(this.cityLabel);
-         this.communicationTabPage.Controls.Add(this.textEditorCj);
+         this.communicationTabPage.Controls.Add(this.txtCity);
          this.communicationTabPage.Controls.Add(this.address1Label);
-         this.communicationTabPage.Controls.Add(this.textEditorCl);
+         this.communicationTabPage.Controls.Add(this.txtAddress1);
          this.communicationTabPage.Location = new System.Drawing.Point(-10000, -10000);
          this.communicationTabPage.Name = "ultraTPC2";
          this.communicationTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
@@ -796,13 +796,13 @@ namespace MELDADEX.RMS.AR.Forms
          this.comboEz.Size = new System.Drawing.Size(200, 21);
          this.comboEz.TabIndex = 35;
          // 
-         // textEditorEy
+         // txtAddress2
          // 
-         this.textEditorEy.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressLine2", true));
-         this.textEditorEy.Location = new System.Drawing.Point(145, 37);
-         this.textEditorEy.Name = "txtAddress2";
-         this.textEditorEy.Size = new System.Drawing.Size(200, 21);
-         this.textEditorEy.TabIndex = 34;
+         this.txtAddress2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressLine2", true));
+         this.txtAddress2.Location = new System.Drawing.Point(145, 37);
+         this.txtAddress2.Name = "txtAddress2";
+         this.txtAddress2.Size = new System.Drawing.Size(200, 21);
+         this.txtAddress2.TabIndex = 34;
          // 
          // faxButton
          // 
@@ -851,29 +851,29 @@ namespace MELDADEX.RMS.AR.Forms
          this.homePageLabel.TabIndex = 32;
          this.homePageLabel.Text = "Home Page:";
          // 
-         // textEditorEj
+         // txtHomePage
          // 
-         this.textEditorEj.AcceptsTab = true;
+         this.txtHomePage.AcceptsTab = true;
          editorButton1.Key = "WEB";
-         this.textEditorEj.ButtonsRight.Add(editorButton1);
-         this.textEditorEj.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressHomePage", true));
-         this.textEditorEj.Location = new System.Drawing.Point(145, 280);
-         this.textEditorEj.MaxLength = 255;
-         this.textEditorEj.Name = "txtHomePage";
-         this.textEditorEj.Size = new System.Drawing.Size(200, 21);
-         this.textEditorEj.TabIndex = 33;
-         this.textEditorEj.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OpenWebButtonClick);
+         this.txtHomePage.ButtonsRight.Add(editorButton1);
+         this.txtHomePage.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressHomePage", true));
+         this.txtHomePage.Location = new System.Drawing.Point(145, 280);
+         this.txtHomePage.MaxLength = 255;
+         this.txtHomePage.Name = "txtHomePage";
+         this.txtHomePage.Size = new System.Drawing.Size(200, 21);
+         this.txtHomePage.TabIndex = 33;
+         this.txtHomePage.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OpenWebButtonClick);
          // 
-         // textEditorEi
+         // txtMobile
          // 
-         this.textEditorEi.AcceptsTab = true;
-         this.textEditorEi.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressMobile", true));
-         this.textEditorEi.Location = new System.Drawing.Point(145, 199);
-         this.textEditorEi.MaxLength = 30;
-         this.textEditorEi.Name = "txtMobile";
-         this.textEditorEi.Size = new System.Drawing.Size(200, 21);
-         this.textEditorEi.TabIndex = 23;
-         this.textEditorEi.Text = "1";
+         this.txtMobile.AcceptsTab = true;
+         this.txtMobile.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressMobile", true));
+         this.txtMobile.Location = new System.Drawing.Point(145, 199);
+         this.txtMobile.MaxLength = 30;
+         this.txtMobile.Name = "txtMobile";
+         this.txtMobile.Size = new System.Drawing.Size(200, 21);
+         this.txtMobile.TabIndex = 23;
+         this.txtMobile.Text = "1";
          // 
          // emailLabel
          // 
@@ -886,39 +886,39 @@ namespace MELDADEX.RMS.AR.Forms
          this.emailLabel.TabIndex = 30;
          this.emailLabel.Text = "E-Mail:";
          // 
-         // numberEditor
+         // txtEMail
          // 
          editorButton2.Key = "MAIL";
-         this.numberEditor.ButtonsRight.Add(editorButton2);
-         this.numberEditor.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressEMail", true));
-         this.numberEditor.Location = new System.Drawing.Point(145, 253);
-         this.numberEditor.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-         this.numberEditor.MaxLength = 255;
-         this.numberEditor.Name = "txtEMail";
-         this.numberEditor.Size = new System.Drawing.Size(200, 21);
-         this.numberEditor.TabIndex = 31;
-         this.numberEditor.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.EmailButtonClick);
+         this.txtEMail.ButtonsRight.Add(editorButton2);
+         this.txtEMail.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressEMail", true));
+         this.txtEMail.Location = new System.Drawing.Point(145, 253);
+         this.txtEMail.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
+         this.txtEMail.MaxLength = 255;
+         this.txtEMail.Name = "txtEMail";
+         this.txtEMail.Size = new System.Drawing.Size(200, 21);
+         this.txtEMail.TabIndex = 31;
+         this.txtEMail.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.EmailButtonClick);
          // 
-         // textEditorCb
+         // txtFax
          // 
-         this.textEditorCb.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressFax", true));
-         this.textEditorCb.Location = new System.Drawing.Point(145, 226);
-         this.textEditorCb.MaxLength = 30;
-         this.textEditorCb.Name = "txtFax";
-         this.textEditorCb.Size = new System.Drawing.Size(200, 21);
-         this.textEditorCb.TabIndex = 25;
-         this.textEditorCb.Text = "1";
+         this.txtFax.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressFax", true));
+         this.txtFax.Location = new System.Drawing.Point(145, 226);
+         this.txtFax.MaxLength = 30;
+         this.txtFax.Name = "txtFax";
+         this.txtFax.Size = new System.Drawing.Size(200, 21);
+         this.txtFax.TabIndex = 25;
+         this.txtFax.Text = "1";
          // 
-         // textEditorCc
+         // txtPhone
          // 
-         this.textEditorCc.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressPhone", true));
-         this.textEditorCc.Location = new System.Drawing.Point(145, 172);
-         this.textEditorCc.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-         this.textEditorCc.MaxLength = 30;
-         this.textEditorCc.Name = "txtPhone";
-         this.textEditorCc.Size = new System.Drawing.Size(200, 21);
-         this.textEditorCc.TabIndex = 21;
-         this.textEditorCc.Text = "1";
+         this.txtPhone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressPhone", true));
+         this.txtPhone.Location = new System.Drawing.Point(145, 172);
+         this.txtPhone.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
+         this.txtPhone.MaxLength = 30;
+         this.txtPhone.Name = "txtPhone";
+         this.txtPhone.Size = new System.Drawing.Size(200, 21);
+         this.txtPhone.TabIndex = 21;
+         this.txtPhone.Text = "1";
          // 
          // countryLabel
          // 
@@ -942,14 +942,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.zipLabel.TabIndex = 7;
          this.zipLabel.Text = "Zip:";
          // 
-         // textEditorCf
+         // txtZip
          // 
-         this.textEditorCf.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressZip", true));
-         this.textEditorCf.Location = new System.Drawing.Point(145, 118);
-         this.textEditorCf.MaxLength = 20;
-         this.textEditorCf.Name = "txtZip";
-         this.textEditorCf.Size = new System.Drawing.Size(200, 21);
-         this.textEditorCf.TabIndex = 8;
+         this.txtZip.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressZip", true));
+         this.txtZip.Location = new System.Drawing.Point(145, 118);
+         this.txtZip.MaxLength = 20;
+         this.txtZip.Name = "txtZip";
+         this.txtZip.Size = new System.Drawing.Size(200, 21);
+         this.txtZip.TabIndex = 8;
          // 
          // stateLabel
          // 
@@ -962,14 +962,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.stateLabel.TabIndex = 5;
          this.stateLabel.Text = "State:";
          // 
-         // textEditorCh
+         // txtState
          // 
-         this.textEditorCh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressState", true));
-         this.textEditorCh.Location = new System.Drawing.Point(145, 91);
-         this.textEditorCh.MaxLength = 20;
-         this.textEditorCh.Name = "txtState";
-         this.textEditorCh.Size = new System.Drawing.Size(200, 21);
-         this.textEditorCh.TabIndex = 6;
+         this.txtState.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressState", true));
+         this.txtState.Location = new System.Drawing.Point(145, 91);
+         this.txtState.MaxLength = 20;
+         this.txtState.Name = "txtState";
+         this.txtState.Size = new System.Drawing.Size(200, 21);
+         this.txtState.TabIndex = 6;
          // 
          // cityLabel
          // 
@@ -982,14 +982,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.cityLabel.TabIndex = 3;
          this.cityLabel.Text = "City:";
          // 
-         // textEditorCj
+         // txtCity
          // 
-         this.textEditorCj.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressCity", true));
-         this.textEditorCj.Location = new System.Drawing.Point(145, 64);
-         this.textEditorCj.MaxLength = 50;
-         this.textEditorCj.Name = "txtCity";
-         this.textEditorCj.Size = new System.Drawing.Size(200, 21);
-         this.textEditorCj.TabIndex = 4;
+         this.txtCity.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressCity", true));
+         this.txtCity.Location = new System.Drawing.Point(145, 64);
+         this.txtCity.MaxLength = 50;
+         this.txtCity.Name = "txtCity";
+         this.txtCity.Size = new System.Drawing.Size(200, 21);
+         this.txtCity.TabIndex = 4;
          // 
          // address1Label
          // 
@@ -1003,25 +1003,25 @@ namespace MELDADEX.RMS.AR.Forms
          this.address1Label.TabIndex = 0;
          this.address1Label.Text = "Address:";
          // 
-         // textEditorCl
+         // txtAddress1
          // 
-         this.textEditorCl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressLine1", true));
-         this.textEditorCl.Location = new System.Drawing.Point(145, 10);
-         this.textEditorCl.MaxLength = 50;
-         this.textEditorCl.Name = "txtAddress1";
-         this.textEditorCl.Size = new System.Drawing.Size(200, 21);
-         this.textEditorCl.TabIndex = 1;
+         this.txtAddress1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressLine1", true));
+         this.txtAddress1.Location = new System.Drawing.Point(145, 10);
+         this.txtAddress1.MaxLength = 50;
+         this.txtAddress1.Name = "txtAddress1";
+         this.txtAddress1.Size = new System.Drawing.Size(200, 21);
+         this.txtAddress1.TabIndex = 1;
          // 
          // billingTabPage
          // 
          this.billingTabPage.Controls.Add(this.customerBalanceLabel);
-         this.billingTabPage.Controls.Add(this.numericEditorEv);
+         this.billingTabPage.Controls.Add(this.numCustomerBalance);
          this.billingTabPage.Controls.Add(this.creditLimitCheckLabel);
          this.billingTabPage.Controls.Add(this.comboEt);
          this.billingTabPage.Controls.Add(this.billingAccountLabel);
-         this.billingTabPage.Controls.Add(this.textEditorEk);
+         this.billingTabPage.Controls.Add(this.txtBillingAccount);
          this.billingTabPage.Controls.Add(this.lastStatementLabel);
-         this.billingTabPage.Controls.Add(this.numericEditorEe);
+         this.billingTabPage.Controls.Add(this.numLastStatement);
          this.billingTabPage.Controls.Add(this.label_V);
          this.billingTabPage.Controls.Add(this.comboEc);
          this.billingTabPage.Controls.Add(this.comboEd);
@@ -1046,20 +1046,20 @@ namespace MELDADEX.RMS.AR.Forms
          this.customerBalanceLabel.TabIndex = 60;
          this.customerBalanceLabel.Text = "Customer Balance:";
          // 
-         // numericEditorEv
+         // numCustomerBalance
          // 
-         this.numericEditorEv.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomerBalance", true));
-         this.numericEditorEv.Location = new System.Drawing.Point(451, 47);
-         this.numericEditorEv.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorEv.Name = "numCustomerBalance";
-         this.numericEditorEv.Nullable = true;
-         this.numericEditorEv.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorEv.PromptChar = ' ';
-         this.numericEditorEv.ReadOnly = true;
-         this.numericEditorEv.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorEv.TabIndex = 61;
-         this.numericEditorEv.TabStop = false;
-         this.numericEditorEv.Value = null;
+         this.numCustomerBalance.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomerBalance", true));
+         this.numCustomerBalance.Location = new System.Drawing.Point(451, 47);
+         this.numCustomerBalance.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCustomerBalance.Name = "numCustomerBalance";
+         this.numCustomerBalance.Nullable = true;
+         this.numCustomerBalance.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCustomerBalance.PromptChar = ' ';
+         this.numCustomerBalance.ReadOnly = true;
+         this.numCustomerBalance.Size = new System.Drawing.Size(100, 21);
+         this.numCustomerBalance.TabIndex = 61;
+         this.numCustomerBalance.TabStop = false;
+         this.numCustomerBalance.Value = null;
          // 
          // creditLimitCheckLabel
          // 
@@ -1094,17 +1094,17 @@ namespace MELDADEX.RMS.AR.Forms
          this.billingAccountLabel.TabIndex = 0;
          this.billingAccountLabel.Text = "Billing Account:";
          // 
-         // textEditorEk
+         // txtBillingAccount
          // 
-         this.textEditorEk.ButtonsRight.Add(undoButton);
-         this.textEditorEk.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "BillingAccountCode", true));
-         this.textEditorEk.Location = new System.Drawing.Point(112, 11);
-         this.textEditorEk.MaxLength = 20;
-         this.textEditorEk.Name = "txtBillingAccount";
-         this.textEditorEk.Size = new System.Drawing.Size(139, 21);
-         this.textEditorEk.TabIndex = 1;
-         this.textEditorEk.Text = "1";
-         this.textEditorEk.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.BillingAccountLookupClick);
+         this.txtBillingAccount.ButtonsRight.Add(undoButton);
+         this.txtBillingAccount.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "BillingAccountCode", true));
+         this.txtBillingAccount.Location = new System.Drawing.Point(112, 11);
+         this.txtBillingAccount.MaxLength = 20;
+         this.txtBillingAccount.Name = "txtBillingAccount";
+         this.txtBillingAccount.Size = new System.Drawing.Size(139, 21);
+         this.txtBillingAccount.TabIndex = 1;
+         this.txtBillingAccount.Text = "1";
+         this.txtBillingAccount.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.BillingAccountLookupClick);
          // 
          // lastStatementLabel
          // 
@@ -1119,17 +1119,17 @@ namespace MELDADEX.RMS.AR.Forms
          this.lastStatementLabel.TabIndex = 50;
          this.lastStatementLabel.Text = "Last Statement:";
          // 
-         // numericEditorEe
+         // numLastStatement
          // 
-         this.numericEditorEe.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "LastStatement", true));
-         this.numericEditorEe.FormatString = "";
-         this.numericEditorEe.Location = new System.Drawing.Point(451, 10);
-         this.numericEditorEe.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorEe.Name = "numLastStatement";
-         this.numericEditorEe.ReadOnly = true;
-         this.numericEditorEe.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorEe.TabIndex = 51;
-         this.numericEditorEe.TabStop = false;
+         this.numLastStatement.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "LastStatement", true));
+         this.numLastStatement.FormatString = "";
+         this.numLastStatement.Location = new System.Drawing.Point(451, 10);
+         this.numLastStatement.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numLastStatement.Name = "numLastStatement";
+         this.numLastStatement.ReadOnly = true;
+         this.numLastStatement.Size = new System.Drawing.Size(100, 21);
+         this.numLastStatement.TabIndex = 51;
+         this.numLastStatement.TabStop = false;
          // 
          // label_V
          // 
@@ -1219,7 +1219,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.statementGroupBox.Controls.Add(this.comboEl);
          this.statementGroupBox.Controls.Add(this.deliveryLabel);
          this.statementGroupBox.Controls.Add(this.statementEmailLabel);
-         this.statementGroupBox.Controls.Add(this.textEditorEn);
+         this.statementGroupBox.Controls.Add(this.txtStatementAddress);
          this.statementGroupBox.Location = new System.Drawing.Point(14, 37);
          this.statementGroupBox.Name = "grpStatement";
          this.statementGroupBox.Size = new System.Drawing.Size(633, 110);
@@ -1257,18 +1257,18 @@ namespace MELDADEX.RMS.AR.Forms
          this.statementEmailLabel.TabIndex = 8;
          this.statementEmailLabel.Text = "Address:";
          // 
-         // textEditorEn
+         // txtStatementAddress
          // 
-         this.textEditorEn.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "StatementAddress", true));
-         this.textEditorEn.Location = new System.Drawing.Point(128, 77);
-         this.textEditorEn.MaxLength = 255;
-         this.textEditorEn.Name = "txtStatementAddress";
-         this.textEditorEn.ReadOnly = true;
-         this.textEditorEn.Size = new System.Drawing.Size(200, 21);
-         this.textEditorEn.TabIndex = 9;
-         this.textEditorEn.Tag = "";
-         this.textEditorEn.Text = "1";
-         this.textEditorEn.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.ContactEmailButtonClick);
+         this.txtStatementAddress.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "StatementAddress", true));
+         this.txtStatementAddress.Location = new System.Drawing.Point(128, 77);
+         this.txtStatementAddress.MaxLength = 255;
+         this.txtStatementAddress.Name = "txtStatementAddress";
+         this.txtStatementAddress.ReadOnly = true;
+         this.txtStatementAddress.Size = new System.Drawing.Size(200, 21);
+         this.txtStatementAddress.TabIndex = 9;
+         this.txtStatementAddress.Tag = "";
+         this.txtStatementAddress.Text = "1";
+         this.txtStatementAddress.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.ContactEmailButtonClick);
          // 
          // deliveryLabel
          // 
@@ -1327,35 +1327,35 @@ namespace MELDADEX.RMS.AR.Forms
          // additionalTabPage
          // 
          this.additionalTabPage.Controls.Add(this.label_cn);
-         this.additionalTabPage.Controls.Add(this.numericEditorCo);
+         this.additionalTabPage.Controls.Add(this.numCustomNumber5);
          this.additionalTabPage.Controls.Add(this.label_cp);
-         this.additionalTabPage.Controls.Add(this.numericEditorCq);
+         this.additionalTabPage.Controls.Add(this.numCustomNumber4);
          this.additionalTabPage.Controls.Add(this.label_e);
-         this.additionalTabPage.Controls.Add(this.numericEditorCr);
+         this.additionalTabPage.Controls.Add(this.numCustomNumber3);
          this.additionalTabPage.Controls.Add(this.label_E);
-         this.additionalTabPage.Controls.Add(this.numericEditorCs);
+         this.additionalTabPage.Controls.Add(this.numCustomNumber2);
          this.additionalTabPage.Controls.Add(this.label_f);
          this.additionalTabPage.Controls.Add(this.label_F);
-         this.additionalTabPage.Controls.Add(this.dateEditorCt);
-         this.additionalTabPage.Controls.Add(this.dateEditorCu);
+         this.additionalTabPage.Controls.Add(this.datCustomDate5);
+         this.additionalTabPage.Controls.Add(this.datCustomDate4);
          this.additionalTabPage.Controls.Add(this.label_g);
          this.additionalTabPage.Controls.Add(this.label_G);
          this.additionalTabPage.Controls.Add(this.label_h);
          this.additionalTabPage.Controls.Add(this.label_H);
-         this.additionalTabPage.Controls.Add(this.numericEditorCv);
-         this.additionalTabPage.Controls.Add(this.dateEditorCw);
-         this.additionalTabPage.Controls.Add(this.dateEditorCx);
-         this.additionalTabPage.Controls.Add(this.dateEditorCy);
+         this.additionalTabPage.Controls.Add(this.numCustomNumber1);
+         this.additionalTabPage.Controls.Add(this.datCustomDate3);
+         this.additionalTabPage.Controls.Add(this.datCustomDate2);
+         this.additionalTabPage.Controls.Add(this.datCustomDate1);
          this.additionalTabPage.Controls.Add(this.label_i);
-         this.additionalTabPage.Controls.Add(this.textEditorCz);
+         this.additionalTabPage.Controls.Add(this.txtCustomText5);
          this.additionalTabPage.Controls.Add(this.label_I);
-         this.additionalTabPage.Controls.Add(this.textEditorDa);
+         this.additionalTabPage.Controls.Add(this.txtCustomText4);
          this.additionalTabPage.Controls.Add(this.label_j);
-         this.additionalTabPage.Controls.Add(this.textEditorDb);
+         this.additionalTabPage.Controls.Add(this.txtCustomText3);
          this.additionalTabPage.Controls.Add(this.label_J);
-         this.additionalTabPage.Controls.Add(this.textEditorDc);
+         this.additionalTabPage.Controls.Add(this.txtCustomText2);
          this.additionalTabPage.Controls.Add(this.label_k);
-         this.additionalTabPage.Controls.Add(this.textEditorDd);
+         this.additionalTabPage.Controls.Add(this.txtCustomText1);
          this.additionalTabPage.Location = new System.Drawing.Point(-10000, -10000);
          this.additionalTabPage.Name = "ultraTPC6";
          this.additionalTabPage.Size = new System.Drawing.Size(651, 334);
@@ -1374,15 +1374,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_cn.TabIndex = 18;
          this.label_cn.Text = "Custom Number 5";
          // 
-         // numericEditorCo
+         // numCustomNumber5
          // 
-         this.numericEditorCo.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber5", true));
-         this.numericEditorCo.Location = new System.Drawing.Point(429, 114);
-         this.numericEditorCo.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorCo.Name = "numCustomNumber5";
-         this.numericEditorCo.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorCo.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorCo.TabIndex = 19;
+         this.numCustomNumber5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber5", true));
+         this.numCustomNumber5.Location = new System.Drawing.Point(429, 114);
+         this.numCustomNumber5.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCustomNumber5.Name = "numCustomNumber5";
+         this.numCustomNumber5.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCustomNumber5.Size = new System.Drawing.Size(100, 21);
+         this.numCustomNumber5.TabIndex = 19;
          // 
          // label_cp
          // 
@@ -1397,15 +1397,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_cp.TabIndex = 16;
          this.label_cp.Text = "Custom Number 4";
          // 
-         // numericEditorCq
+         // numCustomNumber4
          // 
-         this.numericEditorCq.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber4", true));
-         this.numericEditorCq.Location = new System.Drawing.Point(429, 87);
-         this.numericEditorCq.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorCq.Name = "numCustomNumber4";
-         this.numericEditorCq.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorCq.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorCq.TabIndex = 17;
+         this.numCustomNumber4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber4", true));
+         this.numCustomNumber4.Location = new System.Drawing.Point(429, 87);
+         this.numCustomNumber4.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCustomNumber4.Name = "numCustomNumber4";
+         this.numCustomNumber4.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCustomNumber4.Size = new System.Drawing.Size(100, 21);
+         this.numCustomNumber4.TabIndex = 17;
          // 
          // label_e
          // 
@@ -1420,15 +1420,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_e.TabIndex = 14;
          this.label_e.Text = "Custom Number 3";
          // 
-         // numericEditorCr
+         // numCustomNumber3
          // 
-         this.numericEditorCr.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber3", true));
-         this.numericEditorCr.Location = new System.Drawing.Point(429, 60);
-         this.numericEditorCr.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorCr.Name = "numCustomNumber3";
-         this.numericEditorCr.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorCr.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorCr.TabIndex = 15;
+         this.numCustomNumber3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber3", true));
+         this.numCustomNumber3.Location = new System.Drawing.Point(429, 60);
+         this.numCustomNumber3.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCustomNumber3.Name = "numCustomNumber3";
+         this.numCustomNumber3.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCustomNumber3.Size = new System.Drawing.Size(100, 21);
+         this.numCustomNumber3.TabIndex = 15;
          // 
          // label_E
          // 
@@ -1443,15 +1443,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_E.TabIndex = 12;
          this.label_E.Text = "Custom Number 2";
          // 
-         // numericEditorCs
+         // numCustomNumber2
          // 
-         this.numericEditorCs.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber2", true));
-         this.numericEditorCs.Location = new System.Drawing.Point(429, 33);
-         this.numericEditorCs.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorCs.Name = "numCustomNumber2";
-         this.numericEditorCs.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorCs.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorCs.TabIndex = 13;
+         this.numCustomNumber2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber2", true));
+         this.numCustomNumber2.Location = new System.Drawing.Point(429, 33);
+         this.numCustomNumber2.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCustomNumber2.Name = "numCustomNumber2";
+         this.numCustomNumber2.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCustomNumber2.Size = new System.Drawing.Size(100, 21);
+         this.numCustomNumber2.TabIndex = 13;
          // 
          // label_f
          // 
@@ -1475,25 +1475,25 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_F.TabIndex = 26;
          this.label_F.Text = "Custom Date 4";
          // 
-         // dateEditorCt
+         // datCustomDate5
          // 
-         this.dateEditorCt.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate5", true));
-         this.dateEditorCt.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorCt.Location = new System.Drawing.Point(112, 252);
-         this.dateEditorCt.Name = "datCustomDate5";
-         this.dateEditorCt.Size = new System.Drawing.Size(160, 21);
-         this.dateEditorCt.TabIndex = 29;
-         this.dateEditorCt.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate5", true));
+         this.datCustomDate5.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate5.Location = new System.Drawing.Point(112, 252);
+         this.datCustomDate5.Name = "datCustomDate5";
+         this.datCustomDate5.Size = new System.Drawing.Size(160, 21);
+         this.datCustomDate5.TabIndex = 29;
+         this.datCustomDate5.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
-         // dateEditorCu
+         // datCustomDate4
          // 
-         this.dateEditorCu.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate4", true));
-         this.dateEditorCu.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorCu.Location = new System.Drawing.Point(112, 225);
-         this.dateEditorCu.Name = "datCustomDate4";
-         this.dateEditorCu.Size = new System.Drawing.Size(160, 21);
-         this.dateEditorCu.TabIndex = 27;
-         this.dateEditorCu.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate4", true));
+         this.datCustomDate4.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate4.Location = new System.Drawing.Point(112, 225);
+         this.datCustomDate4.Name = "datCustomDate4";
+         this.datCustomDate4.Size = new System.Drawing.Size(160, 21);
+         this.datCustomDate4.TabIndex = 27;
+         this.datCustomDate4.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
          // label_g
          // 
@@ -1541,46 +1541,46 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_H.TabIndex = 10;
          this.label_H.Text = "Custom Number 1";
          // 
-         // numericEditorCv
+         // numCustomNumber1
          // 
-         this.numericEditorCv.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber1", true));
-         this.numericEditorCv.Location = new System.Drawing.Point(429, 6);
-         this.numericEditorCv.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-         this.numericEditorCv.Name = "numCustomNumber1";
-         this.numericEditorCv.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-         this.numericEditorCv.Size = new System.Drawing.Size(100, 21);
-         this.numericEditorCv.TabIndex = 11;
+         this.numCustomNumber1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomNumber1", true));
+         this.numCustomNumber1.Location = new System.Drawing.Point(429, 6);
+         this.numCustomNumber1.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+         this.numCustomNumber1.Name = "numCustomNumber1";
+         this.numCustomNumber1.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+         this.numCustomNumber1.Size = new System.Drawing.Size(100, 21);
+         this.numCustomNumber1.TabIndex = 11;
          // 
-         // dateEditorCw
+         // datCustomDate3
          // 
-         this.dateEditorCw.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate3", true));
-         this.dateEditorCw.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorCw.Location = new System.Drawing.Point(112, 198);
-         this.dateEditorCw.Name = "datCustomDate3";
-         this.dateEditorCw.Size = new System.Drawing.Size(160, 21);
-         this.dateEditorCw.TabIndex = 25;
-         this.dateEditorCw.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate3", true));
+         this.datCustomDate3.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate3.Location = new System.Drawing.Point(112, 198);
+         this.datCustomDate3.Name = "datCustomDate3";
+         this.datCustomDate3.Size = new System.Drawing.Size(160, 21);
+         this.datCustomDate3.TabIndex = 25;
+         this.datCustomDate3.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
-         // dateEditorCx
+         // datCustomDate2
          // 
-         this.dateEditorCx.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate2", true));
-         this.dateEditorCx.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorCx.Location = new System.Drawing.Point(112, 171);
-         this.dateEditorCx.Name = "datCustomDate2";
-         this.dateEditorCx.Size = new System.Drawing.Size(160, 21);
-         this.dateEditorCx.TabIndex = 23;
-         this.dateEditorCx.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate2", true));
+         this.datCustomDate2.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate2.Location = new System.Drawing.Point(112, 171);
+         this.datCustomDate2.Name = "datCustomDate2";
+         this.datCustomDate2.Size = new System.Drawing.Size(160, 21);
+         this.datCustomDate2.TabIndex = 23;
+         this.datCustomDate2.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
-         // dateEditorCy
+         // datCustomDate1
          // 
-         this.dateEditorCy.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate1", true));
-         this.dateEditorCy.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
-         this.dateEditorCy.Location = new System.Drawing.Point(112, 144);
-         this.dateEditorCy.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.dateEditorCy.Name = "datCustomDate1";
-         this.dateEditorCy.Size = new System.Drawing.Size(160, 21);
-         this.dateEditorCy.TabIndex = 21;
-         this.dateEditorCy.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CustomDate1", true));
+         this.datCustomDate1.DateTime = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
+         this.datCustomDate1.Location = new System.Drawing.Point(112, 144);
+         this.datCustomDate1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.datCustomDate1.Name = "datCustomDate1";
+         this.datCustomDate1.Size = new System.Drawing.Size(160, 21);
+         this.datCustomDate1.TabIndex = 21;
+         this.datCustomDate1.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
          // label_i
          // 
@@ -1593,14 +1593,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_i.TabIndex = 8;
          this.label_i.Text = "Custom Text 5";
          // 
-         // textEditorCz
+         // txtCustomText5
          // 
-         this.textEditorCz.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText5", true));
-         this.textEditorCz.Location = new System.Drawing.Point(112, 114);
-         this.textEditorCz.MaxLength = 30;
-         this.textEditorCz.Name = "txtCustomText5";
-         this.textEditorCz.Size = new System.Drawing.Size(160, 21);
-         this.textEditorCz.TabIndex = 9;
+         this.txtCustomText5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText5", true));
+         this.txtCustomText5.Location = new System.Drawing.Point(112, 114);
+         this.txtCustomText5.MaxLength = 30;
+         this.txtCustomText5.Name = "txtCustomText5";
+         this.txtCustomText5.Size = new System.Drawing.Size(160, 21);
+         this.txtCustomText5.TabIndex = 9;
          // 
          // label_I
          // 
@@ -1613,14 +1613,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_I.TabIndex = 6;
          this.label_I.Text = "Custom Text 4";
          // 
-         // textEditorDa
+         // txtCustomText4
          // 
-         this.textEditorDa.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText4", true));
-         this.textEditorDa.Location = new System.Drawing.Point(112, 87);
-         this.textEditorDa.MaxLength = 30;
-         this.textEditorDa.Name = "txtCustomText4";
-         this.textEditorDa.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDa.TabIndex = 7;
+         this.txtCustomText4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText4", true));
+         this.txtCustomText4.Location = new System.Drawing.Point(112, 87);
+         this.txtCustomText4.MaxLength = 30;
+         this.txtCustomText4.Name = "txtCustomText4";
+         this.txtCustomText4.Size = new System.Drawing.Size(160, 21);
+         this.txtCustomText4.TabIndex = 7;
          // 
          // label_j
          // 
@@ -1633,14 +1633,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_j.TabIndex = 4;
          this.label_j.Text = "Custom Text 3";
          // 
-         // textEditorDb
+         // txtCustomText3
          // 
-         this.textEditorDb.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText3", true));
-         this.textEditorDb.Location = new System.Drawing.Point(112, 60);
-         this.textEditorDb.MaxLength = 30;
-         this.textEditorDb.Name = "txtCustomText3";
-         this.textEditorDb.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDb.TabIndex = 5;
+         this.txtCustomText3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText3", true));
+         this.txtCustomText3.Location = new System.Drawing.Point(112, 60);
+         this.txtCustomText3.MaxLength = 30;
+         this.txtCustomText3.Name = "txtCustomText3";
+         this.txtCustomText3.Size = new System.Drawing.Size(160, 21);
+         this.txtCustomText3.TabIndex = 5;
          // 
          // label_J
          // 
@@ -1653,14 +1653,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_J.TabIndex = 2;
          this.label_J.Text = "Custom Text 2";
          // 
-         // textEditorDc
+         // txtCustomText2
          // 
-         this.textEditorDc.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText2", true));
-         this.textEditorDc.Location = new System.Drawing.Point(112, 33);
-         this.textEditorDc.MaxLength = 30;
-         this.textEditorDc.Name = "txtCustomText2";
-         this.textEditorDc.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDc.TabIndex = 3;
+         this.txtCustomText2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText2", true));
+         this.txtCustomText2.Location = new System.Drawing.Point(112, 33);
+         this.txtCustomText2.MaxLength = 30;
+         this.txtCustomText2.Name = "txtCustomText2";
+         this.txtCustomText2.Size = new System.Drawing.Size(160, 21);
+         this.txtCustomText2.TabIndex = 3;
          // 
          // label_k
          // 
@@ -1673,35 +1673,35 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_k.TabIndex = 0;
          this.label_k.Text = "Custom Text 1";
          // 
-         // textEditorDd
+         // txtCustomText1
          // 
-         this.textEditorDd.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText1", true));
-         this.textEditorDd.Location = new System.Drawing.Point(112, 7);
-         this.textEditorDd.MaxLength = 30;
-         this.textEditorDd.Name = "txtCustomText1";
-         this.textEditorDd.Size = new System.Drawing.Size(160, 21);
-         this.textEditorDd.TabIndex = 1;
+         this.txtCustomText1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "CustomText1", true));
+         this.txtCustomText1.Location = new System.Drawing.Point(112, 7);
+         this.txtCustomText1.MaxLength = 30;
+         this.txtCustomText1.Name = "txtCustomText1";
+         this.txtCustomText1.Size = new System.Drawing.Size(160, 21);
+         this.txtCustomText1.TabIndex = 1;
          // 
          // notesTabPage
          // 
-         this.notesTabPage.Controls.Add(this.textEditorDf);
+         this.notesTabPage.Controls.Add(this.txtNotes);
          this.notesTabPage.Location = new System.Drawing.Point(-10000, -10000);
          this.notesTabPage.Name = "ultraTPC7";
          this.notesTabPage.Size = new System.Drawing.Size(651, 334);
          // 
-         // textEditorDf
+         // txtNotes
          // 
-         this.textEditorDf.AcceptsReturn = true;
-         this.textEditorDf.AcceptsTab = true;
-         this.textEditorDf.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+         this.txtNotes.AcceptsReturn = true;
+         this.txtNotes.AcceptsTab = true;
+         this.txtNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-         this.textEditorDf.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Notes", true));
-         this.textEditorDf.Location = new System.Drawing.Point(5, 4);
-         this.textEditorDf.Multiline = true;
-         this.textEditorDf.Name = "txtNotes";
-         this.textEditorDf.Size = new System.Drawing.Size(642, 326);
-         this.textEditorDf.TabIndex = 0;
+         this.txtNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "Notes", true));
+         this.txtNotes.Location = new System.Drawing.Point(5, 4);
+         this.txtNotes.Multiline = true;
+         this.txtNotes.Name = "txtNotes";
+         this.txtNotes.Size = new System.Drawing.Size(642, 326);
+         this.txtNotes.TabIndex = 0;
          // 
          // unusedTabPage
          // 
@@ -1770,69 +1770,69 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.recSource)).EndInit();
          this.generalTabPage.ResumeLayout(false);
          this.generalTabPage.PerformLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEh)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtJobTitle)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEf)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDl)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDp)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorDq)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDr)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDs)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDt)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numBalanceDue)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numClosingBalance)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datAccountOpened)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtName)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCreditLimit)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numBalanceLCY)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboDu)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorDv)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorDw)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDx)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDy)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorDz)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numBalance)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datClosingDate)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtFullName)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datLastUpdated)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEa)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEb)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();
          this.communicationTabPage.ResumeLayout(false);
          this.communicationTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.comboEz)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEy)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEj)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEi)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numberEditor)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCb)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCc)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCf)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCh)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCj)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCl)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtAddress2)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtHomePage)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtMobile)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtEMail)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtFax)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtPhone)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtZip)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtState)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCity)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtAddress1)).EndInit();
          this.billingTabPage.ResumeLayout(false);
          this.billingTabPage.PerformLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorEv)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomerBalance)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEt)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEk)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorEe)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtBillingAccount)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numLastStatement)).EndInit();
          this.optionsTabPage.ResumeLayout(false);
          this.optionsTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.statementGroupBox)).EndInit();
          this.statementGroupBox.ResumeLayout(false);
          this.statementGroupBox.PerformLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorEn)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtStatementAddress)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEl)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.comboEg)).EndInit();
          this.additionalTabPage.ResumeLayout(false);
          this.additionalTabPage.PerformLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCo)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCq)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCr)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCs)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCt)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCu)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.numericEditorCv)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCw)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCx)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.dateEditorCy)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorCz)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDa)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDb)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDc)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDd)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber5)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber4)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber3)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber2)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate5)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate4)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber1)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate3)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate2)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.datCustomDate1)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText5)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText4)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText3)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText2)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtCustomText1)).EndInit();
          this.notesTabPage.ResumeLayout(false);
          this.notesTabPage.PerformLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.textEditorDf)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.txtNotes)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
          this.tabControl.ResumeLayout(false);
          this.ResumeLayout(false);

@@ -81,16 +81,16 @@ namespace MELDADEX.RMS.AR.Forms
 		    FormOptionText.StringToValueListCollection(typeof(AccountCreditLimitCheck), comboEt.Items, Util.CreditLimitCheck(false));
 		    FormOptionText.StringToValueListCollection(typeof(StatementDeliveryMethod), comboEl.Items, Util.StatementDelivery(false));
 		
-		    numberEditor.ButtonsRight[0].Appearance.Image = ImgAppCore.Mail;
-		    textEditorEj.ButtonsRight[0].Appearance.Image = ImgAppCore.Web;
-		    textEditorEk.ButtonsRight[0].Appearance.Image = ImgAppCore.Lookup;
+		    txtEMail.ButtonsRight[0].Appearance.Image = ImgAppCore.Mail;
+		    txtHomePage.ButtonsRight[0].Appearance.Image = ImgAppCore.Web;
+		    txtBillingAccount.ButtonsRight[0].Appearance.Image = ImgAppCore.Lookup;
 		    EventHandler numberEditorEnter = FormHelper.EnterNumberEditor;
-		    this.numericEditorDs.Enter += numberEditorEnter;
-		    this.numericEditorCv.Enter += numberEditorEnter;
-		    this.numericEditorCs.Enter += numberEditorEnter;
-		    this.numericEditorCr.Enter += numberEditorEnter;
-		    this.numericEditorCq.Enter += numberEditorEnter;
-		    this.numericEditorCo.Enter += numberEditorEnter;
+		    this.numCreditLimit.Enter += numberEditorEnter;
+		    this.numCustomNumber1.Enter += numberEditorEnter;
+		    this.numCustomNumber2.Enter += numberEditorEnter;
+		    this.numCustomNumber3.Enter += numberEditorEnter;
+		    this.numCustomNumber4.Enter += numberEditorEnter;
+		    this.numCustomNumber5.Enter += numberEditorEnter;
 		    this.tenderCurrencyLabel.Visible = false;
 		    this.comboDm.Visible = false;
 		    this.comboEz.ValueList = FillCountryList();
@@ -236,20 +236,20 @@ namespace MELDADEX.RMS.AR.Forms
 			
             _bindExt.FieldChanged += this.OnBusinessFieldChanged;
             var currencyMask = FormHelper.GetCurrencyMask(0, true);
-            numericEditorDs.MaskInput = currencyMask;
-            numericEditorDv.MaskInput = currencyMask;
-            numericEditorDl.MaskInput = currencyMask;
-            numericEditorDp.MaskInput = currencyMask;
-            numericEditorEv.MaskInput = currencyMask;         
+            numCreditLimit.MaskInput = currencyMask;
+            numBalance.MaskInput = currencyMask;
+            numBalanceDue.MaskInput = currencyMask;
+            numClosingBalance.MaskInput = currencyMask;
+            numCustomerBalance.MaskInput = currencyMask;         
             LoadCaptions();
 
-            numberEditor.Leave += ValidateEmailAddress;
+            txtEMail.Leave += ValidateEmailAddress;
 
             registerButtonTool.SharedProps.Enabled =
                 !(AppSettings.Database.DatabaseType == DatabaseType.SqlCE);
             ToolBar.Ribbon.Tabs["HOME"].Groups["DATAOPT"].Visible = true;
 
-            textEditorEn.Leave += ValidateSecondEmailAddress;
+            txtStatementAddress.Leave += ValidateSecondEmailAddress;
 	    }
         public event Action<borAccountEdit> OnAccountEditedAfter;
 		
@@ -259,17 +259,17 @@ namespace MELDADEX.RMS.AR.Forms
 
             try
 			{
-			    refocusEmail = System.Convert.ToString(numberEditor.Value) != "";
+			    refocusEmail = System.Convert.ToString(txtEMail.Value) != "";
 
                 if (refocusEmail)
 				{
 
-                    refocusEmail = !Mail.isValidEmail(numberEditor.Text);
+                    refocusEmail = !Mail.isValidEmail(txtEMail.Text);
                 }
 
                 if (refocusEmail)
                    {
-                        ActiveControl = this.numberEditor;
+                        ActiveControl = this.txtEMail;
                    }
             }
 			catch (Exception ex)
@@ -284,17 +284,17 @@ namespace MELDADEX.RMS.AR.Forms
 
             try
             {
-                refocusEmail = System.Convert.ToString(textEditorEn.Value) != "";
+                refocusEmail = System.Convert.ToString(txtStatementAddress.Value) != "";
 
                 if (refocusEmail)
                 {
 
-                    refocusEmail = !Mail.isValidEmail(textEditorEn.Text);
+                    refocusEmail = !Mail.isValidEmail(txtStatementAddress.Text);
                 }
 
                 if (refocusEmail)
                 {
-                    ActiveControl = this.textEditorEn;
+                    ActiveControl = this.txtStatementAddress;
                 }
             }
             catch (Exception ex)
@@ -414,49 +414,49 @@ namespace MELDADEX.RMS.AR.Forms
 		protected override void InitMode(bool readOnly)
 		{
 			base.InitMode(readOnly);
-			textEditorEb.ReadOnly = readOnly;
+			txtCode.ReadOnly = readOnly;
 			comboDu.ReadOnly = readOnly;
-			textEditorDx.ReadOnly = readOnly;
-			textEditorDy.ReadOnly = readOnly;
-			textEditorEh.ReadOnly = readOnly;
-			textEditorDr.ReadOnly = readOnly;
+			txtCompany.ReadOnly = readOnly;
+			txtFullName.ReadOnly = readOnly;
+			txtJobTitle.ReadOnly = readOnly;
+			txtName.ReadOnly = readOnly;
 			comboDn.ReadOnly = readOnly;
 			comboDk.ReadOnly = readOnly;
 			comboEa.ReadOnly = readOnly;
-			numericEditorDs.ReadOnly = readOnly;
-			textEditorCl.ReadOnly = readOnly;
-			textEditorEy.ReadOnly = readOnly;
-			textEditorCj.ReadOnly = readOnly;
-			textEditorCh.ReadOnly = readOnly;
-			textEditorCf.ReadOnly = readOnly;
-			textEditorCc.ReadOnly = readOnly;
-			textEditorEi.ReadOnly = readOnly;
-			textEditorCb.ReadOnly = readOnly;
-			numberEditor.ReadOnly = readOnly;
-			textEditorEj.ReadOnly = readOnly;
-			textEditorEk.ReadOnly = readOnly;
+			numCreditLimit.ReadOnly = readOnly;
+			txtAddress1.ReadOnly = readOnly;
+			txtAddress2.ReadOnly = readOnly;
+			txtCity.ReadOnly = readOnly;
+			txtState.ReadOnly = readOnly;
+			txtZip.ReadOnly = readOnly;
+			txtPhone.ReadOnly = readOnly;
+			txtMobile.ReadOnly = readOnly;
+			txtFax.ReadOnly = readOnly;
+			txtEMail.ReadOnly = readOnly;
+			txtHomePage.ReadOnly = readOnly;
+			txtBillingAccount.ReadOnly = readOnly;
 			comboEd.ReadOnly = readOnly;
 			comboEc.ReadOnly = readOnly;
 			comboEt.ReadOnly = readOnly;
 			comboEw.ReadOnly = readOnly;
 			comboEl.ReadOnly = readOnly;
 			comboEg.ReadOnly = readOnly;
-			textEditorDd.ReadOnly = readOnly;
-			textEditorDc.ReadOnly = readOnly;
-			textEditorDb.ReadOnly = readOnly;
-			textEditorDa.ReadOnly = readOnly;
-			textEditorCz.ReadOnly = readOnly;
-			numericEditorCv.ReadOnly = readOnly;
-			numericEditorCs.ReadOnly = readOnly;
-			numericEditorCr.ReadOnly = readOnly;
-			numericEditorCq.ReadOnly = readOnly;
-			numericEditorCo.ReadOnly = readOnly;
-			dateEditorCy.ReadOnly = readOnly;
-			dateEditorCx.ReadOnly = readOnly;
-			dateEditorCw.ReadOnly = readOnly;
-			dateEditorCu.ReadOnly = readOnly;
-			dateEditorCt.ReadOnly = readOnly;
-			textEditorDf.ReadOnly = readOnly;
+			txtCustomText1.ReadOnly = readOnly;
+			txtCustomText2.ReadOnly = readOnly;
+			txtCustomText3.ReadOnly = readOnly;
+			txtCustomText4.ReadOnly = readOnly;
+			txtCustomText5.ReadOnly = readOnly;
+			numCustomNumber1.ReadOnly = readOnly;
+			numCustomNumber2.ReadOnly = readOnly;
+			numCustomNumber3.ReadOnly = readOnly;
+			numCustomNumber4.ReadOnly = readOnly;
+			numCustomNumber5.ReadOnly = readOnly;
+			datCustomDate1.ReadOnly = readOnly;
+			datCustomDate2.ReadOnly = readOnly;
+			datCustomDate3.ReadOnly = readOnly;
+			datCustomDate4.ReadOnly = readOnly;
+			datCustomDate5.ReadOnly = readOnly;
+			txtNotes.ReadOnly = readOnly;
 		}
 	}
 }

@@ -134,17 +134,17 @@ namespace MELDADEX.RMS.AR.Forms
 
         private void OpenWebButtonClick(object sender, EditorButtonEventArgs e)
         {
-            OpenShell(textEditorEj.Text);
+            OpenShell(txtHomePage.Text);
         }
 
         private void EmailButtonClick(object sender, EditorButtonEventArgs e)
         {
-            if (Mail.isValidEmail(numberEditor.Text)) OpenShell("mailto:" + numberEditor.Text);
+            if (Mail.isValidEmail(txtEMail.Text)) OpenShell("mailto:" + txtEMail.Text);
         }
 
         private void ContactEmailButtonClick(object sender, EditorButtonEventArgs e)
         {
-            if (Mail.isValidEmail(textEditorEn.Text)) OpenShell("mailto:" + textEditorEn.Text);
+            if (Mail.isValidEmail(txtStatementAddress.Text)) OpenShell("mailto:" + txtStatementAddress.Text);
         }
 
         private void OpenShell(string target)
@@ -159,8 +159,8 @@ namespace MELDADEX.RMS.AR.Forms
             try
             {
                 // A result is applied only while the field is editable.
-                borAccountBase bor = moduleContext.Lookup.Account(LookupRule, true, textEditorEk.Text);
-                if (bor != null && !textEditorEk.ReadOnly)
+                borAccountBase bor = moduleContext.Lookup.Account(LookupRule, true, txtBillingAccount.Text);
+                if (bor != null && !txtBillingAccount.ReadOnly)
                 {
                     accountEdit.SetBillingAccount(bor);
                     recSource.ResetBindings(false);
@@ -223,7 +223,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private void UpdateCreditLimitCheck()
         {
-            if (accountEdit != null && !textEditorEb.ReadOnly) comboEt.ReadOnly = accountEdit.BillingAccount != 0;
+            if (accountEdit != null && !txtCode.ReadOnly) comboEt.ReadOnly = accountEdit.BillingAccount != 0;
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private void UpdateStatementAddress()
         {
-            if (accountEdit != null && !textEditorEb.ReadOnly) textEditorEn.ReadOnly = accountEdit.StatementDelivery != StatementDeliveryMethod.Mail;
+            if (accountEdit != null && !txtCode.ReadOnly) txtStatementAddress.ReadOnly = accountEdit.StatementDelivery != StatementDeliveryMethod.Mail;
         }
 
         #endregion
