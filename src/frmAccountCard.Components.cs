@@ -41,14 +41,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.jobTitleLabel = new System.Windows.Forms.Label();
          this.txtJobTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.roleLabel = new System.Windows.Forms.Label();
-         this.comboEf = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-         this.comboDk = new MELDADEX.APP.Forms.RrAdvCombo();
+         this.cmbRole = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.comManager = new MELDADEX.APP.Forms.RrAdvCombo();
          this.label_K = new System.Windows.Forms.Label();
          this.accountManagerLabel = new System.Windows.Forms.Label();
          this.balanceDueLabel = new System.Windows.Forms.Label();
          this.numBalanceDue = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.comboDm = new MELDADEX.APP.Forms.RrAdvCombo();
-         this.comboDn = new MELDADEX.APP.Forms.RrAdvCombo();
+         this.comCurrency = new MELDADEX.APP.Forms.RrAdvCombo();
+         this.comGroup = new MELDADEX.APP.Forms.RrAdvCombo();
          this.closingBalanceLabel = new System.Windows.Forms.Label();
          this.numClosingBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.dateOpenedLabel = new System.Windows.Forms.Label();
@@ -60,7 +60,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.balanceLcyLabel = new System.Windows.Forms.Label();
          this.numBalanceLCY = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.typeLabel = new System.Windows.Forms.Label();
-         this.comboDu = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cmbType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.tenderCurrencyLabel = new System.Windows.Forms.Label();
          this.balanceLabel = new System.Windows.Forms.Label();
          this.numBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
@@ -74,12 +74,12 @@ namespace MELDADEX.RMS.AR.Forms
          this.previousLastUpdateLabel = new System.Windows.Forms.Label();
          this.datLastUpdated = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.statusLabel = new System.Windows.Forms.Label();
-         this.comboEa = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cmbStatus = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.numberLabel = new System.Windows.Forms.Label();
          this.txtCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.communicationTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.address2Label = new Infragistics.Win.Misc.UltraLabel();
-         this.comboEz = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cmbCountry = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.txtAddress2 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.faxButton = new Infragistics.Win.Misc.UltraButton();
          this.mobileButton = new Infragistics.Win.Misc.UltraButton();
@@ -104,29 +104,29 @@ namespace MELDADEX.RMS.AR.Forms
          this.customerBalanceLabel = new System.Windows.Forms.Label();
          this.numCustomerBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.creditLimitCheckLabel = new System.Windows.Forms.Label();
-         this.comboEt = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cmbCreditLimitCheck = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.billingAccountLabel = new System.Windows.Forms.Label();
          this.txtBillingAccount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.lastStatementLabel = new System.Windows.Forms.Label();
          this.numLastStatement = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.label_V = new System.Windows.Forms.Label();
-         this.comboEc = new MELDADEX.APP.Forms.RrAdvCombo();
-         this.comboEd = new MELDADEX.APP.Forms.RrAdvCombo();
+         this.comFinCharge = new MELDADEX.APP.Forms.RrAdvCombo();
+         this.comPayTerms = new MELDADEX.APP.Forms.RrAdvCombo();
          this.label_T = new System.Windows.Forms.Label();
          this.financeChargeLabel = new System.Windows.Forms.Label();
          this.label_U = new System.Windows.Forms.Label();
          this.paymentTermsLabel = new System.Windows.Forms.Label();
          this.optionsTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.statementGroupBox = new Infragistics.Win.Misc.UltraGroupBox();
-         this.comboEw = new MELDADEX.APP.Forms.RrAdvCombo();
+         this.comStatementType = new MELDADEX.APP.Forms.RrAdvCombo();
          this.label_ex = new System.Windows.Forms.Label();
          this.statementEmailLabel = new System.Windows.Forms.Label();
          this.txtStatementAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.deliveryLabel = new System.Windows.Forms.Label();
-         this.comboEl = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cmbStatementDelivery = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.statementTypeLabel = new System.Windows.Forms.Label();
          this.applicationMethodLabel = new System.Windows.Forms.Label();
-         this.comboEg = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+         this.cmbApplication = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.additionalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.label_cn = new System.Windows.Forms.Label();
          this.numCustomNumber5 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
@@ -167,23 +167,23 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.recSource)).BeginInit();
          this.generalTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.txtJobTitle)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEf)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbRole)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numBalanceDue)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numClosingBalance)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.datAccountOpened)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtName)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numCreditLimit)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numBalanceLCY)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboDu)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbType)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numBalance)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.datClosingDate)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtFullName)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.datLastUpdated)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEa)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbStatus)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtCode)).BeginInit();
          this.communicationTabPage.SuspendLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEz)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbCountry)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtAddress2)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtHomePage)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtMobile)).BeginInit();
@@ -196,15 +196,15 @@ namespace MELDADEX.RMS.AR.Forms
          ((System.ComponentModel.ISupportInitialize)(this.txtAddress1)).BeginInit();
          this.billingTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numCustomerBalance)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEt)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbCreditLimitCheck)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtBillingAccount)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numLastStatement)).BeginInit();
          this.optionsTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.statementGroupBox)).BeginInit();
          this.statementGroupBox.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.txtStatementAddress)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEl)).BeginInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEg)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbStatementDelivery)).BeginInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbApplication)).BeginInit();
          this.additionalTabPage.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber5)).BeginInit();
          ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber4)).BeginInit();
@@ -243,14 +243,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage.Controls.Add(this.jobTitleLabel);
          this.generalTabPage.Controls.Add(this.txtJobTitle);
          this.generalTabPage.Controls.Add(this.roleLabel);
-         this.generalTabPage.Controls.Add(this.comboEf);
-         this.generalTabPage.Controls.Add(this.comboDk);
+         this.generalTabPage.Controls.Add(this.cmbRole);
+         this.generalTabPage.Controls.Add(this.comManager);
          this.generalTabPage.Controls.Add(this.label_K);
          this.generalTabPage.Controls.Add(this.accountManagerLabel);
          this.generalTabPage.Controls.Add(this.balanceDueLabel);
          this.generalTabPage.Controls.Add(this.numBalanceDue);
-         this.generalTabPage.Controls.Add(this.comboDm);
-         this.generalTabPage.Controls.Add(this.comboDn);
+         this.generalTabPage.Controls.Add(this.comCurrency);
+         this.generalTabPage.Controls.Add(this.comGroup);
          this.generalTabPage.Controls.Add(this.closingBalanceLabel);
          this.generalTabPage.Controls.Add(this.numClosingBalance);
          this.generalTabPage.Controls.Add(this.dateOpenedLabel);
@@ -262,7 +262,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage.Controls.Add(this.balanceLcyLabel);
          this.generalTabPage.Controls.Add(this.numBalanceLCY);
          this.generalTabPage.Controls.Add(this.typeLabel);
-         this.generalTabPage.Controls.Add(this.comboDu);
+         this.generalTabPage.Controls.Add(this.cmbType);
          this.generalTabPage.Controls.Add(this.tenderCurrencyLabel);
          this.generalTabPage.Controls.Add(this.balanceLabel);
          this.generalTabPage.Controls.Add(this.numBalance);
@@ -276,7 +276,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage.Controls.Add(this.previousLastUpdateLabel);
          this.generalTabPage.Controls.Add(this.datLastUpdated);
          this.generalTabPage.Controls.Add(this.statusLabel);
-         this.generalTabPage.Controls.Add(this.comboEa);
+         this.generalTabPage.Controls.Add(this.cmbStatus);
          this.generalTabPage.Controls.Add(this.numberLabel);
          this.generalTabPage.Controls.Add(this.txtCode);
          this.generalTabPage.Location = new System.Drawing.Point(-10000, -10000);
@@ -330,24 +330,24 @@ namespace MELDADEX.RMS.AR.Forms
          this.roleLabel.TabIndex = 25;
          this.roleLabel.Text = "Role:";
          // 
-         // comboEf
+         // cmbRole
          // 
-         this.comboEf.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Role", true));
-         this.comboEf.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
-         this.comboEf.Location = new System.Drawing.Point(112, 236);
-         this.comboEf.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.comboEf.Name = "cmbRole";
-         this.comboEf.ReadOnly = true;
-         this.comboEf.Size = new System.Drawing.Size(159, 21);
-         this.comboEf.TabIndex = 26;
-         this.comboEf.TabStop = false;
+         this.cmbRole.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Role", true));
+         this.cmbRole.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+         this.cmbRole.Location = new System.Drawing.Point(112, 236);
+         this.cmbRole.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.cmbRole.Name = "cmbRole";
+         this.cmbRole.ReadOnly = true;
+         this.cmbRole.Size = new System.Drawing.Size(159, 21);
+         this.cmbRole.TabIndex = 26;
+         this.cmbRole.TabStop = false;
          // 
-         // comboDk
+         // comManager
          // 
-         this.comboDk.Location = new System.Drawing.Point(112, 287);
-         this.comboDk.Name = "comManager";
-         this.comboDk.Size = new System.Drawing.Size(101, 22);
-         this.comboDk.TabIndex = 34;
+         this.comManager.Location = new System.Drawing.Point(112, 287);
+         this.comManager.Name = "comManager";
+         this.comManager.Size = new System.Drawing.Size(101, 22);
+         this.comManager.TabIndex = 34;
          // 
          // label_K
          // 
@@ -397,21 +397,21 @@ namespace MELDADEX.RMS.AR.Forms
          this.numBalanceDue.TabIndex = 57;
          this.numBalanceDue.TabStop = false;
          // 
-         // comboDm
+         // comCurrency
          // 
-         this.comboDm.Location = new System.Drawing.Point(473, 38);
-         this.comboDm.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.comboDm.Name = "comCurrency";
-         this.comboDm.Size = new System.Drawing.Size(111, 22);
-         this.comboDm.TabIndex = 53;
+         this.comCurrency.Location = new System.Drawing.Point(473, 38);
+         this.comCurrency.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.comCurrency.Name = "comCurrency";
+         this.comCurrency.Size = new System.Drawing.Size(111, 22);
+         this.comCurrency.TabIndex = 53;
          // 
-         // comboDn
+         // comGroup
          // 
-         this.comboDn.Location = new System.Drawing.Point(112, 261);
-         this.comboDn.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.comboDn.Name = "comGroup";
-         this.comboDn.Size = new System.Drawing.Size(102, 22);
-         this.comboDn.TabIndex = 31;
+         this.comGroup.Location = new System.Drawing.Point(112, 261);
+         this.comGroup.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.comGroup.Name = "comGroup";
+         this.comGroup.Size = new System.Drawing.Size(102, 22);
+         this.comGroup.TabIndex = 31;
          // 
          // closingBalanceLabel
          // 
@@ -552,15 +552,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.typeLabel.TabIndex = 2;
          this.typeLabel.Text = "Type:";
          // 
-         // comboDu
+         // cmbType
          // 
-         this.comboDu.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Type", true));
-         this.comboDu.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
-         this.comboDu.Location = new System.Drawing.Point(112, 38);
-         this.comboDu.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.comboDu.Name = "cmbType";
-         this.comboDu.Size = new System.Drawing.Size(160, 21);
-         this.comboDu.TabIndex = 3;
+         this.cmbType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Type", true));
+         this.cmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+         this.cmbType.Location = new System.Drawing.Point(112, 38);
+         this.cmbType.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.cmbType.Name = "cmbType";
+         this.cmbType.Size = new System.Drawing.Size(160, 21);
+         this.cmbType.TabIndex = 3;
          // 
          // tenderCurrencyLabel
          // 
@@ -719,14 +719,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.statusLabel.TabIndex = 50;
          this.statusLabel.Text = "Status:";
          // 
-         // comboEa
+         // cmbStatus
          // 
-         this.comboEa.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Status", true));
-         this.comboEa.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
-         this.comboEa.Location = new System.Drawing.Point(473, 10);
-         this.comboEa.Name = "cmbStatus";
-         this.comboEa.Size = new System.Drawing.Size(111, 21);
-         this.comboEa.TabIndex = 51;
+         this.cmbStatus.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "Status", true));
+         this.cmbStatus.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+         this.cmbStatus.Location = new System.Drawing.Point(473, 10);
+         this.cmbStatus.Name = "cmbStatus";
+         this.cmbStatus.Size = new System.Drawing.Size(111, 21);
+         this.cmbStatus.TabIndex = 51;
          // 
          // numberLabel
          // 
@@ -751,7 +751,7 @@ namespace MELDADEX.RMS.AR.Forms
          // communicationTabPage
          // 
          this.communicationTabPage.Controls.Add(this.address2Label);
-         this.communicationTabPage.Controls.Add(this.comboEz);
+         this.communicationTabPage.Controls.Add(this.cmbCountry);
          this.communicationTabPage.Controls.Add(this.txtAddress2);
          this.communicationTabPage.Controls.Add(this.faxButton);
          this.communicationTabPage.Controls.Add(this.mobileButton);
@@ -788,13 +788,13 @@ namespace MELDADEX.RMS.AR.Forms
          this.address2Label.TabIndex = 36;
          this.address2Label.Text = "ultraLabel1";
          // 
-         // comboEz
+         // cmbCountry
          // 
-         this.comboEz.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressCountry", true));
-         this.comboEz.Location = new System.Drawing.Point(145, 145);
-         this.comboEz.Name = "cmbCountry";
-         this.comboEz.Size = new System.Drawing.Size(200, 21);
-         this.comboEz.TabIndex = 35;
+         this.cmbCountry.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "AddressCountry", true));
+         this.cmbCountry.Location = new System.Drawing.Point(145, 145);
+         this.cmbCountry.Name = "cmbCountry";
+         this.cmbCountry.Size = new System.Drawing.Size(200, 21);
+         this.cmbCountry.TabIndex = 35;
          // 
          // txtAddress2
          // 
@@ -1017,14 +1017,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.billingTabPage.Controls.Add(this.customerBalanceLabel);
          this.billingTabPage.Controls.Add(this.numCustomerBalance);
          this.billingTabPage.Controls.Add(this.creditLimitCheckLabel);
-         this.billingTabPage.Controls.Add(this.comboEt);
+         this.billingTabPage.Controls.Add(this.cmbCreditLimitCheck);
          this.billingTabPage.Controls.Add(this.billingAccountLabel);
          this.billingTabPage.Controls.Add(this.txtBillingAccount);
          this.billingTabPage.Controls.Add(this.lastStatementLabel);
          this.billingTabPage.Controls.Add(this.numLastStatement);
          this.billingTabPage.Controls.Add(this.label_V);
-         this.billingTabPage.Controls.Add(this.comboEc);
-         this.billingTabPage.Controls.Add(this.comboEd);
+         this.billingTabPage.Controls.Add(this.comFinCharge);
+         this.billingTabPage.Controls.Add(this.comPayTerms);
          this.billingTabPage.Controls.Add(this.label_T);
          this.billingTabPage.Controls.Add(this.financeChargeLabel);
          this.billingTabPage.Controls.Add(this.label_U);
@@ -1073,15 +1073,15 @@ namespace MELDADEX.RMS.AR.Forms
          this.creditLimitCheckLabel.TabIndex = 10;
          this.creditLimitCheckLabel.Text = "Credit Limit Check:";
          // 
-         // comboEt
+         // cmbCreditLimitCheck
          // 
-         this.comboEt.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CreditLimitCheck", true));
-         this.comboEt.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
-         this.comboEt.Location = new System.Drawing.Point(112, 55);
-         this.comboEt.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-         this.comboEt.Name = "cmbCreditLimitCheck";
-         this.comboEt.Size = new System.Drawing.Size(138, 21);
-         this.comboEt.TabIndex = 11;
+         this.cmbCreditLimitCheck.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "CreditLimitCheck", true));
+         this.cmbCreditLimitCheck.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+         this.cmbCreditLimitCheck.Location = new System.Drawing.Point(112, 55);
+         this.cmbCreditLimitCheck.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
+         this.cmbCreditLimitCheck.Name = "cmbCreditLimitCheck";
+         this.cmbCreditLimitCheck.Size = new System.Drawing.Size(138, 21);
+         this.cmbCreditLimitCheck.TabIndex = 11;
          // 
          // billingAccountLabel
          // 
@@ -1142,20 +1142,20 @@ namespace MELDADEX.RMS.AR.Forms
          this.label_V.TabIndex = 2;
          this.label_V.Text = "1";
          // 
-         // comboEc
+         // comFinCharge
          // 
-         this.comboEc.Location = new System.Drawing.Point(112, 112);
-         this.comboEc.Name = "comFinCharge";
-         this.comboEc.Size = new System.Drawing.Size(138, 22);
-         this.comboEc.TabIndex = 26;
+         this.comFinCharge.Location = new System.Drawing.Point(112, 112);
+         this.comFinCharge.Name = "comFinCharge";
+         this.comFinCharge.Size = new System.Drawing.Size(138, 22);
+         this.comFinCharge.TabIndex = 26;
          // 
-         // comboEd
+         // comPayTerms
          // 
-         this.comboEd.Location = new System.Drawing.Point(112, 83);
-         this.comboEd.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
-         this.comboEd.Name = "comPayTerms";
-         this.comboEd.Size = new System.Drawing.Size(138, 22);
-         this.comboEd.TabIndex = 21;
+         this.comPayTerms.Location = new System.Drawing.Point(112, 83);
+         this.comPayTerms.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
+         this.comPayTerms.Name = "comPayTerms";
+         this.comPayTerms.Size = new System.Drawing.Size(138, 22);
+         this.comPayTerms.TabIndex = 21;
          // 
          // label_T
          // 
@@ -1205,7 +1205,7 @@ namespace MELDADEX.RMS.AR.Forms
          // 
          this.optionsTabPage.Controls.Add(this.statementGroupBox);
          this.optionsTabPage.Controls.Add(this.applicationMethodLabel);
-         this.optionsTabPage.Controls.Add(this.comboEg);
+         this.optionsTabPage.Controls.Add(this.cmbApplication);
          this.optionsTabPage.Location = new System.Drawing.Point(2, 24);
          this.optionsTabPage.Name = "ultraTPC5";
          this.optionsTabPage.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
@@ -1213,10 +1213,10 @@ namespace MELDADEX.RMS.AR.Forms
          // 
          // statementGroupBox
          // 
-         this.statementGroupBox.Controls.Add(this.comboEw);
+         this.statementGroupBox.Controls.Add(this.comStatementType);
          this.statementGroupBox.Controls.Add(this.statementTypeLabel);
          this.statementGroupBox.Controls.Add(this.label_ex);
-         this.statementGroupBox.Controls.Add(this.comboEl);
+         this.statementGroupBox.Controls.Add(this.cmbStatementDelivery);
          this.statementGroupBox.Controls.Add(this.deliveryLabel);
          this.statementGroupBox.Controls.Add(this.statementEmailLabel);
          this.statementGroupBox.Controls.Add(this.txtStatementAddress);
@@ -1226,13 +1226,13 @@ namespace MELDADEX.RMS.AR.Forms
          this.statementGroupBox.TabIndex = 10;
          this.statementGroupBox.Text = "Statement";
          // 
-         // comboEw
+         // comStatementType
          // 
-         this.comboEw.Location = new System.Drawing.Point(128, 22);
-         this.comboEw.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
-         this.comboEw.Name = "comStatementType";
-         this.comboEw.Size = new System.Drawing.Size(201, 22);
-         this.comboEw.TabIndex = 4;
+         this.comStatementType.Location = new System.Drawing.Point(128, 22);
+         this.comStatementType.Margin = new System.Windows.Forms.Padding(3, 6, 3, 3);
+         this.comStatementType.Name = "comStatementType";
+         this.comStatementType.Size = new System.Drawing.Size(201, 22);
+         this.comStatementType.TabIndex = 4;
          // 
          // label_ex
          // 
@@ -1282,14 +1282,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.deliveryLabel.TabIndex = 6;
          this.deliveryLabel.Text = "Delivery:";
          // 
-         // comboEl
+         // cmbStatementDelivery
          // 
-         this.comboEl.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "StatementDelivery", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-         this.comboEl.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
-         this.comboEl.Location = new System.Drawing.Point(128, 50);
-         this.comboEl.Name = "cmbStatementDelivery";
-         this.comboEl.Size = new System.Drawing.Size(200, 21);
-         this.comboEl.TabIndex = 7;
+         this.cmbStatementDelivery.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "StatementDelivery", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+         this.cmbStatementDelivery.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+         this.cmbStatementDelivery.Location = new System.Drawing.Point(128, 50);
+         this.cmbStatementDelivery.Name = "cmbStatementDelivery";
+         this.cmbStatementDelivery.Size = new System.Drawing.Size(200, 21);
+         this.cmbStatementDelivery.TabIndex = 7;
          // 
          // statementTypeLabel
          // 
@@ -1315,14 +1315,14 @@ namespace MELDADEX.RMS.AR.Forms
          this.applicationMethodLabel.TabIndex = 0;
          this.applicationMethodLabel.Text = "Application Method:";
          // 
-         // comboEg
+         // cmbApplication
          // 
-         this.comboEg.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "ApplicationMethod", true));
-         this.comboEg.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
-         this.comboEg.Location = new System.Drawing.Point(126, 10);
-         this.comboEg.Name = "cmbApplication";
-         this.comboEg.Size = new System.Drawing.Size(200, 21);
-         this.comboEg.TabIndex = 1;
+         this.cmbApplication.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.recSource, "ApplicationMethod", true));
+         this.cmbApplication.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+         this.cmbApplication.Location = new System.Drawing.Point(126, 10);
+         this.cmbApplication.Name = "cmbApplication";
+         this.cmbApplication.Size = new System.Drawing.Size(200, 21);
+         this.cmbApplication.TabIndex = 1;
          // 
          // additionalTabPage
          // 
@@ -1771,24 +1771,24 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage.ResumeLayout(false);
          this.generalTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.txtJobTitle)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEf)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbRole)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numBalanceDue)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numClosingBalance)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.datAccountOpened)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtName)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numCreditLimit)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numBalanceLCY)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboDu)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbType)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numBalance)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.datClosingDate)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtFullName)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.datLastUpdated)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEa)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbStatus)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();
          this.communicationTabPage.ResumeLayout(false);
          this.communicationTabPage.PerformLayout();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEz)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbCountry)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtAddress2)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtHomePage)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtMobile)).EndInit();
@@ -1802,7 +1802,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.billingTabPage.ResumeLayout(false);
          this.billingTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numCustomerBalance)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEt)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbCreditLimitCheck)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.txtBillingAccount)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.numLastStatement)).EndInit();
          this.optionsTabPage.ResumeLayout(false);
@@ -1811,8 +1811,8 @@ namespace MELDADEX.RMS.AR.Forms
          this.statementGroupBox.ResumeLayout(false);
          this.statementGroupBox.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.txtStatementAddress)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEl)).EndInit();
-         ((System.ComponentModel.ISupportInitialize)(this.comboEg)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbStatementDelivery)).EndInit();
+         ((System.ComponentModel.ISupportInitialize)(this.cmbApplication)).EndInit();
          this.additionalTabPage.ResumeLayout(false);
          this.additionalTabPage.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.numCustomNumber5)).EndInit();

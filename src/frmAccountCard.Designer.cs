@@ -74,12 +74,12 @@ namespace MELDADEX.RMS.AR.Forms
 		    RibbonGroup VIEW = ToolBar.Ribbon.Tabs["HOME"].Groups["VIEW"];
 		    VIEW.Visible = btnRecPrint.SharedProps.Visible;
 		
-		    FormOptionText.StringToValueListCollection(typeof(AccountStatus), comboEa.Items, Util.Status(false));
-		    FormOptionText.StringToValueListCollection(typeof(AccountType), comboDu.Items, Util.Type(false));
-		    FormOptionText.StringToValueListCollection(typeof(AccountRole), comboEf.Items, Util.Role(false));
-		    FormOptionText.StringToValueListCollection(typeof(AccountApplicationMethod), comboEg.Items, Util.ApplicationMethod(false));
-		    FormOptionText.StringToValueListCollection(typeof(AccountCreditLimitCheck), comboEt.Items, Util.CreditLimitCheck(false));
-		    FormOptionText.StringToValueListCollection(typeof(StatementDeliveryMethod), comboEl.Items, Util.StatementDelivery(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountStatus), cmbStatus.Items, Util.Status(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountType), cmbType.Items, Util.Type(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountRole), cmbRole.Items, Util.Role(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountApplicationMethod), cmbApplication.Items, Util.ApplicationMethod(false));
+		    FormOptionText.StringToValueListCollection(typeof(AccountCreditLimitCheck), cmbCreditLimitCheck.Items, Util.CreditLimitCheck(false));
+		    FormOptionText.StringToValueListCollection(typeof(StatementDeliveryMethod), cmbStatementDelivery.Items, Util.StatementDelivery(false));
 		
 		    txtEMail.ButtonsRight[0].Appearance.Image = ImgAppCore.Mail;
 		    txtHomePage.ButtonsRight[0].Appearance.Image = ImgAppCore.Web;
@@ -92,24 +92,24 @@ namespace MELDADEX.RMS.AR.Forms
 		    this.numCustomNumber4.Enter += numberEditorEnter;
 		    this.numCustomNumber5.Enter += numberEditorEnter;
 		    this.tenderCurrencyLabel.Visible = false;
-		    this.comboDm.Visible = false;
-		    this.comboEz.ValueList = FillCountryList();
+		    this.comCurrency.Visible = false;
+		    this.cmbCountry.ValueList = FillCountryList();
 		
-		    comboDn.AddBinding(recSource, "GroupCode");
-            comboDn.InitializeLayout += this.OnLookupLayoutInitialized;
-            comboDn.LoadList += this.LoadLookupDataSources;
-		    comboDk.AddBinding(recSource, "ManagerCode");
-		    comboDk.InitializeLayout += this.OnLookupLayoutInitialized;
-		    comboDk.LoadList += this.LoadLookupDataSources;
-		    comboEd.AddBinding(recSource, "PayTermsCode");
-		    comboEd.InitializeLayout += this.OnLookupLayoutInitialized;
-		    comboEd.LoadList += this.LoadLookupDataSources;
-		    comboEc.AddBinding(recSource, "FinChargeCode");
-		    comboEc.InitializeLayout += this.OnLookupLayoutInitialized;
-		    comboEc.LoadList += this.LoadLookupDataSources;
-		    comboEw.AddBinding(recSource, "StatementTypeCode");
-		    comboEw.InitializeLayout += this.OnLookupLayoutInitialized;
-		    comboEw.LoadList += this.LoadLookupDataSources;
+		    comGroup.AddBinding(recSource, "GroupCode");
+            comGroup.InitializeLayout += this.OnLookupLayoutInitialized;
+            comGroup.LoadList += this.LoadLookupDataSources;
+		    comManager.AddBinding(recSource, "ManagerCode");
+		    comManager.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comManager.LoadList += this.LoadLookupDataSources;
+		    comPayTerms.AddBinding(recSource, "PayTermsCode");
+		    comPayTerms.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comPayTerms.LoadList += this.LoadLookupDataSources;
+		    comFinCharge.AddBinding(recSource, "FinChargeCode");
+		    comFinCharge.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comFinCharge.LoadList += this.LoadLookupDataSources;
+		    comStatementType.AddBinding(recSource, "StatementTypeCode");
+		    comStatementType.InitializeLayout += this.OnLookupLayoutInitialized;
+		    comStatementType.LoadList += this.LoadLookupDataSources;
 		
 		    fullNameButton.Text = rhSysContact.Field.FullName + "...";
 		    phoneButton.Text = rhSysAddress.Field.Phone + "...";
@@ -415,14 +415,14 @@ namespace MELDADEX.RMS.AR.Forms
 		{
 			base.InitMode(readOnly);
 			txtCode.ReadOnly = readOnly;
-			comboDu.ReadOnly = readOnly;
+			cmbType.ReadOnly = readOnly;
 			txtCompany.ReadOnly = readOnly;
 			txtFullName.ReadOnly = readOnly;
 			txtJobTitle.ReadOnly = readOnly;
 			txtName.ReadOnly = readOnly;
-			comboDn.ReadOnly = readOnly;
-			comboDk.ReadOnly = readOnly;
-			comboEa.ReadOnly = readOnly;
+			comGroup.ReadOnly = readOnly;
+			comManager.ReadOnly = readOnly;
+			cmbStatus.ReadOnly = readOnly;
 			numCreditLimit.ReadOnly = readOnly;
 			txtAddress1.ReadOnly = readOnly;
 			txtAddress2.ReadOnly = readOnly;
@@ -435,12 +435,12 @@ namespace MELDADEX.RMS.AR.Forms
 			txtEMail.ReadOnly = readOnly;
 			txtHomePage.ReadOnly = readOnly;
 			txtBillingAccount.ReadOnly = readOnly;
-			comboEd.ReadOnly = readOnly;
-			comboEc.ReadOnly = readOnly;
-			comboEt.ReadOnly = readOnly;
-			comboEw.ReadOnly = readOnly;
-			comboEl.ReadOnly = readOnly;
-			comboEg.ReadOnly = readOnly;
+			comPayTerms.ReadOnly = readOnly;
+			comFinCharge.ReadOnly = readOnly;
+			cmbCreditLimitCheck.ReadOnly = readOnly;
+			comStatementType.ReadOnly = readOnly;
+			cmbStatementDelivery.ReadOnly = readOnly;
+			cmbApplication.ReadOnly = readOnly;
 			txtCustomText1.ReadOnly = readOnly;
 			txtCustomText2.ReadOnly = readOnly;
 			txtCustomText3.ReadOnly = readOnly;

@@ -178,11 +178,11 @@ namespace MELDADEX.RMS.AR.Forms
 
         private void OnLookupLayoutInitialized(object sender, InitializeLayoutEventArgs e)
         {
-            if (sender == comboDn) frmAccountGroupListEdit.LayoutLookup(e.Layout, accountBo.Context);
-            else if (sender == comboDk) frmAccountManagerListEdit.LayoutLookup(e.Layout, accountBo.Context);
-            else if (sender == comboEd) frmPaymentTermsListEdit.LayoutLookup(e.Layout, accountBo.Context);
-            else if (sender == comboEc) frmFinanceChargeListEdit.LayoutLookup(e.Layout, accountBo.Context);
-            else if (sender == comboEw) frmStatementTypeListEdit.LayoutLookup(e.Layout, accountBo.Context);
+            if (sender == comGroup) frmAccountGroupListEdit.LayoutLookup(e.Layout, accountBo.Context);
+            else if (sender == comManager) frmAccountManagerListEdit.LayoutLookup(e.Layout, accountBo.Context);
+            else if (sender == comPayTerms) frmPaymentTermsListEdit.LayoutLookup(e.Layout, accountBo.Context);
+            else if (sender == comFinCharge) frmFinanceChargeListEdit.LayoutLookup(e.Layout, accountBo.Context);
+            else if (sender == comStatementType) frmStatementTypeListEdit.LayoutLookup(e.Layout, accountBo.Context);
         }
 
         /// <summary>
@@ -190,11 +190,11 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private void LoadLookupDataSources(object sender, EventArgs e)
         {
-            if (sender == comboDn) comboDn.DataSource = accountBo.CH.Dictionary.AccountGroups.Select();
-            else if (sender == comboDk) comboDk.DataSource = accountBo.CH.Dictionary.AccountManagers.Select();
-            else if (sender == comboEd) comboEd.DataSource = accountBo.CH.Dictionary.PaymentTerms.Select();
-            else if (sender == comboEc) comboEc.DataSource = accountBo.CH.Dictionary.FinanceCharges.Select();
-            else if (sender == comboEw) comboEw.DataSource = accountBo.CH.Dictionary.StatementTypes.Select();
+            if (sender == comGroup) comGroup.DataSource = accountBo.CH.Dictionary.AccountGroups.Select();
+            else if (sender == comManager) comManager.DataSource = accountBo.CH.Dictionary.AccountManagers.Select();
+            else if (sender == comPayTerms) comPayTerms.DataSource = accountBo.CH.Dictionary.PaymentTerms.Select();
+            else if (sender == comFinCharge) comFinCharge.DataSource = accountBo.CH.Dictionary.FinanceCharges.Select();
+            else if (sender == comStatementType) comStatementType.DataSource = accountBo.CH.Dictionary.StatementTypes.Select();
         }
 
         private void OnBusinessFieldChanged(object sender, FieldChangedEventArgs e)
@@ -223,7 +223,7 @@ namespace MELDADEX.RMS.AR.Forms
         /// </summary>
         private void UpdateCreditLimitCheck()
         {
-            if (accountEdit != null && !txtCode.ReadOnly) comboEt.ReadOnly = accountEdit.BillingAccount != 0;
+            if (accountEdit != null && !txtCode.ReadOnly) cmbCreditLimitCheck.ReadOnly = accountEdit.BillingAccount != 0;
         }
 
         /// <summary>
