@@ -43,7 +43,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.roleLabel = new System.Windows.Forms.Label();
          this.cmbRole = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.comManager = new MELDADEX.APP.Forms.RrAdvCombo();
-         this.label_K = new System.Windows.Forms.Label();
+         this.lblManagerName = new System.Windows.Forms.Label();
          this.accountManagerLabel = new System.Windows.Forms.Label();
          this.balanceDueLabel = new System.Windows.Forms.Label();
          this.numBalanceDue = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
@@ -66,7 +66,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.numBalance = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.closingDateLabel = new System.Windows.Forms.Label();
          this.datClosingDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-         this.label_Q = new System.Windows.Forms.Label();
+         this.lblGroupName = new System.Windows.Forms.Label();
          this.accountGroupLabel = new System.Windows.Forms.Label();
          this.companyLabel = new System.Windows.Forms.Label();
          this.txtCompany = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -109,17 +109,17 @@ namespace MELDADEX.RMS.AR.Forms
          this.txtBillingAccount = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.lastStatementLabel = new System.Windows.Forms.Label();
          this.numLastStatement = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.label_V = new System.Windows.Forms.Label();
+         this.lblBillingAccountName = new System.Windows.Forms.Label();
          this.comFinCharge = new MELDADEX.APP.Forms.RrAdvCombo();
          this.comPayTerms = new MELDADEX.APP.Forms.RrAdvCombo();
-         this.label_T = new System.Windows.Forms.Label();
+         this.lblFinChargeName = new System.Windows.Forms.Label();
          this.financeChargeLabel = new System.Windows.Forms.Label();
-         this.label_U = new System.Windows.Forms.Label();
+         this.lblPayTermsName = new System.Windows.Forms.Label();
          this.paymentTermsLabel = new System.Windows.Forms.Label();
          this.optionsTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.statementGroupBox = new Infragistics.Win.Misc.UltraGroupBox();
          this.comStatementType = new MELDADEX.APP.Forms.RrAdvCombo();
-         this.label_ex = new System.Windows.Forms.Label();
+         this.lblStatementTypeName = new System.Windows.Forms.Label();
          this.statementEmailLabel = new System.Windows.Forms.Label();
          this.txtStatementAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.deliveryLabel = new System.Windows.Forms.Label();
@@ -128,35 +128,35 @@ namespace MELDADEX.RMS.AR.Forms
          this.applicationMethodLabel = new System.Windows.Forms.Label();
          this.cmbApplication = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
          this.additionalTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-         this.label_cn = new System.Windows.Forms.Label();
+         this.lblCustomNumber5 = new System.Windows.Forms.Label();
          this.numCustomNumber5 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.label_cp = new System.Windows.Forms.Label();
+         this.lblCustomNumber4 = new System.Windows.Forms.Label();
          this.numCustomNumber4 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.label_e = new System.Windows.Forms.Label();
+         this.lblCustomNumber3 = new System.Windows.Forms.Label();
          this.numCustomNumber3 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.label_E = new System.Windows.Forms.Label();
+         this.lblCustomNumber2 = new System.Windows.Forms.Label();
          this.numCustomNumber2 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
-         this.label_f = new System.Windows.Forms.Label();
-         this.label_F = new System.Windows.Forms.Label();
+         this.lblCustomDate5 = new System.Windows.Forms.Label();
+         this.lblCustomDate4 = new System.Windows.Forms.Label();
          this.datCustomDate5 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.datCustomDate4 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-         this.label_g = new System.Windows.Forms.Label();
-         this.label_G = new System.Windows.Forms.Label();
-         this.label_h = new System.Windows.Forms.Label();
-         this.label_H = new System.Windows.Forms.Label();
+         this.lblCustomDate3 = new System.Windows.Forms.Label();
+         this.lblCustomDate2 = new System.Windows.Forms.Label();
+         this.lblCustomDate1 = new System.Windows.Forms.Label();
+         this.lblCustomNumber1 = new System.Windows.Forms.Label();
          this.numCustomNumber1 = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
          this.datCustomDate3 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.datCustomDate2 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
          this.datCustomDate1 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-         this.label_i = new System.Windows.Forms.Label();
+         this.lblCustomText5 = new System.Windows.Forms.Label();
          this.txtCustomText5 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.label_I = new System.Windows.Forms.Label();
+         this.lblCustomText4 = new System.Windows.Forms.Label();
          this.txtCustomText4 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.label_j = new System.Windows.Forms.Label();
+         this.lblCustomText3 = new System.Windows.Forms.Label();
          this.txtCustomText3 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.label_J = new System.Windows.Forms.Label();
+         this.lblCustomText2 = new System.Windows.Forms.Label();
          this.txtCustomText2 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-         this.label_k = new System.Windows.Forms.Label();
+         this.lblCustomText1 = new System.Windows.Forms.Label();
          this.txtCustomText1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
          this.notesTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
          this.txtNotes = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -245,7 +245,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage.Controls.Add(this.roleLabel);
          this.generalTabPage.Controls.Add(this.cmbRole);
          this.generalTabPage.Controls.Add(this.comManager);
-         this.generalTabPage.Controls.Add(this.label_K);
+         this.generalTabPage.Controls.Add(this.lblManagerName);
          this.generalTabPage.Controls.Add(this.accountManagerLabel);
          this.generalTabPage.Controls.Add(this.balanceDueLabel);
          this.generalTabPage.Controls.Add(this.numBalanceDue);
@@ -268,7 +268,7 @@ namespace MELDADEX.RMS.AR.Forms
          this.generalTabPage.Controls.Add(this.numBalance);
          this.generalTabPage.Controls.Add(this.closingDateLabel);
          this.generalTabPage.Controls.Add(this.datClosingDate);
-         this.generalTabPage.Controls.Add(this.label_Q);
+         this.generalTabPage.Controls.Add(this.lblGroupName);
          this.generalTabPage.Controls.Add(this.accountGroupLabel);
          this.generalTabPage.Controls.Add(this.companyLabel);
          this.generalTabPage.Controls.Add(this.txtCompany);
@@ -349,16 +349,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.comManager.Size = new System.Drawing.Size(101, 22);
          this.comManager.TabIndex = 34;
          // 
-         // label_K
+         // lblManagerName
          // 
-         this.label_K.BackColor = System.Drawing.Color.Transparent;
-         this.label_K.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "ManagerName", true));
-         this.label_K.Location = new System.Drawing.Point(216, 287);
-         this.label_K.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
-         this.label_K.Name = "lblManagerName";
-         this.label_K.Size = new System.Drawing.Size(96, 13);
-         this.label_K.TabIndex = 35;
-         this.label_K.Text = "1";
+         this.lblManagerName.BackColor = System.Drawing.Color.Transparent;
+         this.lblManagerName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "ManagerName", true));
+         this.lblManagerName.Location = new System.Drawing.Point(216, 287);
+         this.lblManagerName.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+         this.lblManagerName.Name = "lblManagerName";
+         this.lblManagerName.Size = new System.Drawing.Size(96, 13);
+         this.lblManagerName.TabIndex = 35;
+         this.lblManagerName.Text = "1";
          // 
          // accountManagerLabel
          // 
@@ -627,16 +627,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.datClosingDate.TabStop = false;
          this.datClosingDate.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
-         // label_Q
+         // lblGroupName
          // 
-         this.label_Q.BackColor = System.Drawing.Color.Transparent;
-         this.label_Q.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "GroupName", true));
-         this.label_Q.Location = new System.Drawing.Point(216, 261);
-         this.label_Q.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
-         this.label_Q.Name = "lblGroupName";
-         this.label_Q.Size = new System.Drawing.Size(96, 13);
-         this.label_Q.TabIndex = 32;
-         this.label_Q.Text = "1";
+         this.lblGroupName.BackColor = System.Drawing.Color.Transparent;
+         this.lblGroupName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "GroupName", true));
+         this.lblGroupName.Location = new System.Drawing.Point(216, 261);
+         this.lblGroupName.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+         this.lblGroupName.Name = "lblGroupName";
+         this.lblGroupName.Size = new System.Drawing.Size(96, 13);
+         this.lblGroupName.TabIndex = 32;
+         this.lblGroupName.Text = "1";
          // 
          // accountGroupLabel
          // 
@@ -1022,12 +1022,12 @@ namespace MELDADEX.RMS.AR.Forms
          this.billingTabPage.Controls.Add(this.txtBillingAccount);
          this.billingTabPage.Controls.Add(this.lastStatementLabel);
          this.billingTabPage.Controls.Add(this.numLastStatement);
-         this.billingTabPage.Controls.Add(this.label_V);
+         this.billingTabPage.Controls.Add(this.lblBillingAccountName);
          this.billingTabPage.Controls.Add(this.comFinCharge);
          this.billingTabPage.Controls.Add(this.comPayTerms);
-         this.billingTabPage.Controls.Add(this.label_T);
+         this.billingTabPage.Controls.Add(this.lblFinChargeName);
          this.billingTabPage.Controls.Add(this.financeChargeLabel);
-         this.billingTabPage.Controls.Add(this.label_U);
+         this.billingTabPage.Controls.Add(this.lblPayTermsName);
          this.billingTabPage.Controls.Add(this.paymentTermsLabel);
          this.billingTabPage.Location = new System.Drawing.Point(-10000, -10000);
          this.billingTabPage.Name = "ultraTPC4";
@@ -1131,16 +1131,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.numLastStatement.TabIndex = 51;
          this.numLastStatement.TabStop = false;
          // 
-         // label_V
+         // lblBillingAccountName
          // 
-         this.label_V.BackColor = System.Drawing.Color.Transparent;
-         this.label_V.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "BillingAccountName", true));
-         this.label_V.Location = new System.Drawing.Point(112, 35);
-         this.label_V.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
-         this.label_V.Name = "lblBillingAccountName";
-         this.label_V.Size = new System.Drawing.Size(200, 13);
-         this.label_V.TabIndex = 2;
-         this.label_V.Text = "1";
+         this.lblBillingAccountName.BackColor = System.Drawing.Color.Transparent;
+         this.lblBillingAccountName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "BillingAccountName", true));
+         this.lblBillingAccountName.Location = new System.Drawing.Point(112, 35);
+         this.lblBillingAccountName.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+         this.lblBillingAccountName.Name = "lblBillingAccountName";
+         this.lblBillingAccountName.Size = new System.Drawing.Size(200, 13);
+         this.lblBillingAccountName.TabIndex = 2;
+         this.lblBillingAccountName.Text = "1";
          // 
          // comFinCharge
          // 
@@ -1157,16 +1157,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.comPayTerms.Size = new System.Drawing.Size(138, 22);
          this.comPayTerms.TabIndex = 21;
          // 
-         // label_T
+         // lblFinChargeName
          // 
-         this.label_T.BackColor = System.Drawing.Color.Transparent;
-         this.label_T.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "FinChargeName", true));
-         this.label_T.Location = new System.Drawing.Point(253, 117);
-         this.label_T.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
-         this.label_T.Name = "lblFinChargeName";
-         this.label_T.Size = new System.Drawing.Size(98, 11);
-         this.label_T.TabIndex = 27;
-         this.label_T.Text = "1";
+         this.lblFinChargeName.BackColor = System.Drawing.Color.Transparent;
+         this.lblFinChargeName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "FinChargeName", true));
+         this.lblFinChargeName.Location = new System.Drawing.Point(253, 117);
+         this.lblFinChargeName.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+         this.lblFinChargeName.Name = "lblFinChargeName";
+         this.lblFinChargeName.Size = new System.Drawing.Size(98, 11);
+         this.lblFinChargeName.TabIndex = 27;
+         this.lblFinChargeName.Text = "1";
          // 
          // financeChargeLabel
          // 
@@ -1179,16 +1179,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.financeChargeLabel.TabIndex = 25;
          this.financeChargeLabel.Text = "Finance Charge:";
          // 
-         // label_U
+         // lblPayTermsName
          // 
-         this.label_U.BackColor = System.Drawing.Color.Transparent;
-         this.label_U.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "PayTermsName", true));
-         this.label_U.Location = new System.Drawing.Point(253, 87);
-         this.label_U.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
-         this.label_U.Name = "lblPayTermsName";
-         this.label_U.Size = new System.Drawing.Size(98, 11);
-         this.label_U.TabIndex = 22;
-         this.label_U.Text = "1";
+         this.lblPayTermsName.BackColor = System.Drawing.Color.Transparent;
+         this.lblPayTermsName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "PayTermsName", true));
+         this.lblPayTermsName.Location = new System.Drawing.Point(253, 87);
+         this.lblPayTermsName.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+         this.lblPayTermsName.Name = "lblPayTermsName";
+         this.lblPayTermsName.Size = new System.Drawing.Size(98, 11);
+         this.lblPayTermsName.TabIndex = 22;
+         this.lblPayTermsName.Text = "1";
          // 
          // paymentTermsLabel
          // 
@@ -1215,7 +1215,7 @@ namespace MELDADEX.RMS.AR.Forms
          // 
          this.statementGroupBox.Controls.Add(this.comStatementType);
          this.statementGroupBox.Controls.Add(this.statementTypeLabel);
-         this.statementGroupBox.Controls.Add(this.label_ex);
+         this.statementGroupBox.Controls.Add(this.lblStatementTypeName);
          this.statementGroupBox.Controls.Add(this.cmbStatementDelivery);
          this.statementGroupBox.Controls.Add(this.deliveryLabel);
          this.statementGroupBox.Controls.Add(this.statementEmailLabel);
@@ -1234,16 +1234,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.comStatementType.Size = new System.Drawing.Size(201, 22);
          this.comStatementType.TabIndex = 4;
          // 
-         // label_ex
+         // lblStatementTypeName
          // 
-         this.label_ex.BackColor = System.Drawing.Color.Transparent;
-         this.label_ex.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "StatementTypeName", true));
-         this.label_ex.Location = new System.Drawing.Point(343, 25);
-         this.label_ex.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
-         this.label_ex.Name = "lblStatementTypeName";
-         this.label_ex.Size = new System.Drawing.Size(97, 22);
-         this.label_ex.TabIndex = 5;
-         this.label_ex.Text = "1";
+         this.lblStatementTypeName.BackColor = System.Drawing.Color.Transparent;
+         this.lblStatementTypeName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.recSource, "StatementTypeName", true));
+         this.lblStatementTypeName.Location = new System.Drawing.Point(343, 25);
+         this.lblStatementTypeName.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+         this.lblStatementTypeName.Name = "lblStatementTypeName";
+         this.lblStatementTypeName.Size = new System.Drawing.Size(97, 22);
+         this.lblStatementTypeName.TabIndex = 5;
+         this.lblStatementTypeName.Text = "1";
          // 
          // statementEmailLabel
          // 
@@ -1326,53 +1326,53 @@ namespace MELDADEX.RMS.AR.Forms
          // 
          // additionalTabPage
          // 
-         this.additionalTabPage.Controls.Add(this.label_cn);
+         this.additionalTabPage.Controls.Add(this.lblCustomNumber5);
          this.additionalTabPage.Controls.Add(this.numCustomNumber5);
-         this.additionalTabPage.Controls.Add(this.label_cp);
+         this.additionalTabPage.Controls.Add(this.lblCustomNumber4);
          this.additionalTabPage.Controls.Add(this.numCustomNumber4);
-         this.additionalTabPage.Controls.Add(this.label_e);
+         this.additionalTabPage.Controls.Add(this.lblCustomNumber3);
          this.additionalTabPage.Controls.Add(this.numCustomNumber3);
-         this.additionalTabPage.Controls.Add(this.label_E);
+         this.additionalTabPage.Controls.Add(this.lblCustomNumber2);
          this.additionalTabPage.Controls.Add(this.numCustomNumber2);
-         this.additionalTabPage.Controls.Add(this.label_f);
-         this.additionalTabPage.Controls.Add(this.label_F);
+         this.additionalTabPage.Controls.Add(this.lblCustomDate5);
+         this.additionalTabPage.Controls.Add(this.lblCustomDate4);
          this.additionalTabPage.Controls.Add(this.datCustomDate5);
          this.additionalTabPage.Controls.Add(this.datCustomDate4);
-         this.additionalTabPage.Controls.Add(this.label_g);
-         this.additionalTabPage.Controls.Add(this.label_G);
-         this.additionalTabPage.Controls.Add(this.label_h);
-         this.additionalTabPage.Controls.Add(this.label_H);
+         this.additionalTabPage.Controls.Add(this.lblCustomDate3);
+         this.additionalTabPage.Controls.Add(this.lblCustomDate2);
+         this.additionalTabPage.Controls.Add(this.lblCustomDate1);
+         this.additionalTabPage.Controls.Add(this.lblCustomNumber1);
          this.additionalTabPage.Controls.Add(this.numCustomNumber1);
          this.additionalTabPage.Controls.Add(this.datCustomDate3);
          this.additionalTabPage.Controls.Add(this.datCustomDate2);
          this.additionalTabPage.Controls.Add(this.datCustomDate1);
-         this.additionalTabPage.Controls.Add(this.label_i);
+         this.additionalTabPage.Controls.Add(this.lblCustomText5);
          this.additionalTabPage.Controls.Add(this.txtCustomText5);
-         this.additionalTabPage.Controls.Add(this.label_I);
+         this.additionalTabPage.Controls.Add(this.lblCustomText4);
          this.additionalTabPage.Controls.Add(this.txtCustomText4);
-         this.additionalTabPage.Controls.Add(this.label_j);
+         this.additionalTabPage.Controls.Add(this.lblCustomText3);
          this.additionalTabPage.Controls.Add(this.txtCustomText3);
-         this.additionalTabPage.Controls.Add(this.label_J);
+         this.additionalTabPage.Controls.Add(this.lblCustomText2);
          this.additionalTabPage.Controls.Add(this.txtCustomText2);
-         this.additionalTabPage.Controls.Add(this.label_k);
+         this.additionalTabPage.Controls.Add(this.lblCustomText1);
          this.additionalTabPage.Controls.Add(this.txtCustomText1);
          this.additionalTabPage.Location = new System.Drawing.Point(-10000, -10000);
          this.additionalTabPage.Name = "ultraTPC6";
          this.additionalTabPage.Size = new System.Drawing.Size(651, 334);
          this.additionalTabPage.Paint += new System.Windows.Forms.PaintEventHandler(this.PaintPlaceholder);
          // 
-         // label_cn
+         // lblCustomNumber5
          // 
-         this.label_cn.AutoSize = true;
-         this.label_cn.BackColor = System.Drawing.Color.Transparent;
-         this.label_cn.Location = new System.Drawing.Point(321, 118);
-         this.label_cn.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
-         this.label_cn.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_cn.MinimumSize = new System.Drawing.Size(100, 0);
-         this.label_cn.Name = "lblCustomNumber5";
-         this.label_cn.Size = new System.Drawing.Size(100, 13);
-         this.label_cn.TabIndex = 18;
-         this.label_cn.Text = "Custom Number 5";
+         this.lblCustomNumber5.AutoSize = true;
+         this.lblCustomNumber5.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomNumber5.Location = new System.Drawing.Point(321, 118);
+         this.lblCustomNumber5.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
+         this.lblCustomNumber5.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber5.MinimumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber5.Name = "lblCustomNumber5";
+         this.lblCustomNumber5.Size = new System.Drawing.Size(100, 13);
+         this.lblCustomNumber5.TabIndex = 18;
+         this.lblCustomNumber5.Text = "Custom Number 5";
          // 
          // numCustomNumber5
          // 
@@ -1384,18 +1384,18 @@ namespace MELDADEX.RMS.AR.Forms
          this.numCustomNumber5.Size = new System.Drawing.Size(100, 21);
          this.numCustomNumber5.TabIndex = 19;
          // 
-         // label_cp
+         // lblCustomNumber4
          // 
-         this.label_cp.AutoSize = true;
-         this.label_cp.BackColor = System.Drawing.Color.Transparent;
-         this.label_cp.Location = new System.Drawing.Point(321, 91);
-         this.label_cp.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
-         this.label_cp.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_cp.MinimumSize = new System.Drawing.Size(100, 0);
-         this.label_cp.Name = "lblCustomNumber4";
-         this.label_cp.Size = new System.Drawing.Size(100, 13);
-         this.label_cp.TabIndex = 16;
-         this.label_cp.Text = "Custom Number 4";
+         this.lblCustomNumber4.AutoSize = true;
+         this.lblCustomNumber4.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomNumber4.Location = new System.Drawing.Point(321, 91);
+         this.lblCustomNumber4.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
+         this.lblCustomNumber4.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber4.MinimumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber4.Name = "lblCustomNumber4";
+         this.lblCustomNumber4.Size = new System.Drawing.Size(100, 13);
+         this.lblCustomNumber4.TabIndex = 16;
+         this.lblCustomNumber4.Text = "Custom Number 4";
          // 
          // numCustomNumber4
          // 
@@ -1407,18 +1407,18 @@ namespace MELDADEX.RMS.AR.Forms
          this.numCustomNumber4.Size = new System.Drawing.Size(100, 21);
          this.numCustomNumber4.TabIndex = 17;
          // 
-         // label_e
+         // lblCustomNumber3
          // 
-         this.label_e.AutoSize = true;
-         this.label_e.BackColor = System.Drawing.Color.Transparent;
-         this.label_e.Location = new System.Drawing.Point(321, 64);
-         this.label_e.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
-         this.label_e.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_e.MinimumSize = new System.Drawing.Size(100, 0);
-         this.label_e.Name = "lblCustomNumber3";
-         this.label_e.Size = new System.Drawing.Size(100, 13);
-         this.label_e.TabIndex = 14;
-         this.label_e.Text = "Custom Number 3";
+         this.lblCustomNumber3.AutoSize = true;
+         this.lblCustomNumber3.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomNumber3.Location = new System.Drawing.Point(321, 64);
+         this.lblCustomNumber3.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
+         this.lblCustomNumber3.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber3.MinimumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber3.Name = "lblCustomNumber3";
+         this.lblCustomNumber3.Size = new System.Drawing.Size(100, 13);
+         this.lblCustomNumber3.TabIndex = 14;
+         this.lblCustomNumber3.Text = "Custom Number 3";
          // 
          // numCustomNumber3
          // 
@@ -1430,18 +1430,18 @@ namespace MELDADEX.RMS.AR.Forms
          this.numCustomNumber3.Size = new System.Drawing.Size(100, 21);
          this.numCustomNumber3.TabIndex = 15;
          // 
-         // label_E
+         // lblCustomNumber2
          // 
-         this.label_E.AutoSize = true;
-         this.label_E.BackColor = System.Drawing.Color.Transparent;
-         this.label_E.Location = new System.Drawing.Point(321, 37);
-         this.label_E.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
-         this.label_E.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_E.MinimumSize = new System.Drawing.Size(100, 0);
-         this.label_E.Name = "lblCustomNumber2";
-         this.label_E.Size = new System.Drawing.Size(100, 13);
-         this.label_E.TabIndex = 12;
-         this.label_E.Text = "Custom Number 2";
+         this.lblCustomNumber2.AutoSize = true;
+         this.lblCustomNumber2.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomNumber2.Location = new System.Drawing.Point(321, 37);
+         this.lblCustomNumber2.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
+         this.lblCustomNumber2.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber2.MinimumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber2.Name = "lblCustomNumber2";
+         this.lblCustomNumber2.Size = new System.Drawing.Size(100, 13);
+         this.lblCustomNumber2.TabIndex = 12;
+         this.lblCustomNumber2.Text = "Custom Number 2";
          // 
          // numCustomNumber2
          // 
@@ -1453,27 +1453,27 @@ namespace MELDADEX.RMS.AR.Forms
          this.numCustomNumber2.Size = new System.Drawing.Size(100, 21);
          this.numCustomNumber2.TabIndex = 13;
          // 
-         // label_f
+         // lblCustomDate5
          // 
-         this.label_f.AutoSize = true;
-         this.label_f.BackColor = System.Drawing.Color.Transparent;
-         this.label_f.Location = new System.Drawing.Point(5, 256);
-         this.label_f.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_f.Name = "lblCustomDate5";
-         this.label_f.Size = new System.Drawing.Size(77, 13);
-         this.label_f.TabIndex = 28;
-         this.label_f.Text = "Custom Date 5";
+         this.lblCustomDate5.AutoSize = true;
+         this.lblCustomDate5.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomDate5.Location = new System.Drawing.Point(5, 256);
+         this.lblCustomDate5.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomDate5.Name = "lblCustomDate5";
+         this.lblCustomDate5.Size = new System.Drawing.Size(77, 13);
+         this.lblCustomDate5.TabIndex = 28;
+         this.lblCustomDate5.Text = "Custom Date 5";
          // 
-         // label_F
+         // lblCustomDate4
          // 
-         this.label_F.AutoSize = true;
-         this.label_F.BackColor = System.Drawing.Color.Transparent;
-         this.label_F.Location = new System.Drawing.Point(5, 229);
-         this.label_F.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_F.Name = "lblCustomDate4";
-         this.label_F.Size = new System.Drawing.Size(77, 13);
-         this.label_F.TabIndex = 26;
-         this.label_F.Text = "Custom Date 4";
+         this.lblCustomDate4.AutoSize = true;
+         this.lblCustomDate4.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomDate4.Location = new System.Drawing.Point(5, 229);
+         this.lblCustomDate4.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomDate4.Name = "lblCustomDate4";
+         this.lblCustomDate4.Size = new System.Drawing.Size(77, 13);
+         this.lblCustomDate4.TabIndex = 26;
+         this.lblCustomDate4.Text = "Custom Date 4";
          // 
          // datCustomDate5
          // 
@@ -1495,51 +1495,51 @@ namespace MELDADEX.RMS.AR.Forms
          this.datCustomDate4.TabIndex = 27;
          this.datCustomDate4.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
-         // label_g
+         // lblCustomDate3
          // 
-         this.label_g.AutoSize = true;
-         this.label_g.BackColor = System.Drawing.Color.Transparent;
-         this.label_g.Location = new System.Drawing.Point(5, 202);
-         this.label_g.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_g.Name = "lblCustomDate3";
-         this.label_g.Size = new System.Drawing.Size(77, 13);
-         this.label_g.TabIndex = 24;
-         this.label_g.Text = "Custom Date 3";
+         this.lblCustomDate3.AutoSize = true;
+         this.lblCustomDate3.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomDate3.Location = new System.Drawing.Point(5, 202);
+         this.lblCustomDate3.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomDate3.Name = "lblCustomDate3";
+         this.lblCustomDate3.Size = new System.Drawing.Size(77, 13);
+         this.lblCustomDate3.TabIndex = 24;
+         this.lblCustomDate3.Text = "Custom Date 3";
          // 
-         // label_G
+         // lblCustomDate2
          // 
-         this.label_G.AutoSize = true;
-         this.label_G.BackColor = System.Drawing.Color.Transparent;
-         this.label_G.Location = new System.Drawing.Point(5, 175);
-         this.label_G.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_G.Name = "lblCustomDate2";
-         this.label_G.Size = new System.Drawing.Size(77, 13);
-         this.label_G.TabIndex = 22;
-         this.label_G.Text = "Custom Date 2";
+         this.lblCustomDate2.AutoSize = true;
+         this.lblCustomDate2.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomDate2.Location = new System.Drawing.Point(5, 175);
+         this.lblCustomDate2.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomDate2.Name = "lblCustomDate2";
+         this.lblCustomDate2.Size = new System.Drawing.Size(77, 13);
+         this.lblCustomDate2.TabIndex = 22;
+         this.lblCustomDate2.Text = "Custom Date 2";
          // 
-         // label_h
+         // lblCustomDate1
          // 
-         this.label_h.AutoSize = true;
-         this.label_h.BackColor = System.Drawing.Color.Transparent;
-         this.label_h.Location = new System.Drawing.Point(5, 148);
-         this.label_h.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_h.Name = "lblCustomDate1";
-         this.label_h.Size = new System.Drawing.Size(77, 13);
-         this.label_h.TabIndex = 20;
-         this.label_h.Text = "Custom Date 1";
+         this.lblCustomDate1.AutoSize = true;
+         this.lblCustomDate1.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomDate1.Location = new System.Drawing.Point(5, 148);
+         this.lblCustomDate1.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomDate1.Name = "lblCustomDate1";
+         this.lblCustomDate1.Size = new System.Drawing.Size(77, 13);
+         this.lblCustomDate1.TabIndex = 20;
+         this.lblCustomDate1.Text = "Custom Date 1";
          // 
-         // label_H
+         // lblCustomNumber1
          // 
-         this.label_H.AutoSize = true;
-         this.label_H.BackColor = System.Drawing.Color.Transparent;
-         this.label_H.Location = new System.Drawing.Point(321, 10);
-         this.label_H.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
-         this.label_H.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_H.MinimumSize = new System.Drawing.Size(100, 0);
-         this.label_H.Name = "lblCustomNumber1";
-         this.label_H.Size = new System.Drawing.Size(100, 13);
-         this.label_H.TabIndex = 10;
-         this.label_H.Text = "Custom Number 1";
+         this.lblCustomNumber1.AutoSize = true;
+         this.lblCustomNumber1.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomNumber1.Location = new System.Drawing.Point(321, 10);
+         this.lblCustomNumber1.Margin = new System.Windows.Forms.Padding(3, 0, 5, 0);
+         this.lblCustomNumber1.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber1.MinimumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomNumber1.Name = "lblCustomNumber1";
+         this.lblCustomNumber1.Size = new System.Drawing.Size(100, 13);
+         this.lblCustomNumber1.TabIndex = 10;
+         this.lblCustomNumber1.Text = "Custom Number 1";
          // 
          // numCustomNumber1
          // 
@@ -1582,16 +1582,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.datCustomDate1.TabIndex = 21;
          this.datCustomDate1.Value = new System.DateTime(2007, 6, 21, 0, 0, 0, 0);
          // 
-         // label_i
+         // lblCustomText5
          // 
-         this.label_i.AutoSize = true;
-         this.label_i.BackColor = System.Drawing.Color.Transparent;
-         this.label_i.Location = new System.Drawing.Point(5, 118);
-         this.label_i.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_i.Name = "lblCustomText5";
-         this.label_i.Size = new System.Drawing.Size(75, 13);
-         this.label_i.TabIndex = 8;
-         this.label_i.Text = "Custom Text 5";
+         this.lblCustomText5.AutoSize = true;
+         this.lblCustomText5.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomText5.Location = new System.Drawing.Point(5, 118);
+         this.lblCustomText5.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomText5.Name = "lblCustomText5";
+         this.lblCustomText5.Size = new System.Drawing.Size(75, 13);
+         this.lblCustomText5.TabIndex = 8;
+         this.lblCustomText5.Text = "Custom Text 5";
          // 
          // txtCustomText5
          // 
@@ -1602,16 +1602,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.txtCustomText5.Size = new System.Drawing.Size(160, 21);
          this.txtCustomText5.TabIndex = 9;
          // 
-         // label_I
+         // lblCustomText4
          // 
-         this.label_I.AutoSize = true;
-         this.label_I.BackColor = System.Drawing.Color.Transparent;
-         this.label_I.Location = new System.Drawing.Point(5, 91);
-         this.label_I.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_I.Name = "lblCustomText4";
-         this.label_I.Size = new System.Drawing.Size(75, 13);
-         this.label_I.TabIndex = 6;
-         this.label_I.Text = "Custom Text 4";
+         this.lblCustomText4.AutoSize = true;
+         this.lblCustomText4.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomText4.Location = new System.Drawing.Point(5, 91);
+         this.lblCustomText4.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomText4.Name = "lblCustomText4";
+         this.lblCustomText4.Size = new System.Drawing.Size(75, 13);
+         this.lblCustomText4.TabIndex = 6;
+         this.lblCustomText4.Text = "Custom Text 4";
          // 
          // txtCustomText4
          // 
@@ -1622,16 +1622,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.txtCustomText4.Size = new System.Drawing.Size(160, 21);
          this.txtCustomText4.TabIndex = 7;
          // 
-         // label_j
+         // lblCustomText3
          // 
-         this.label_j.AutoSize = true;
-         this.label_j.BackColor = System.Drawing.Color.Transparent;
-         this.label_j.Location = new System.Drawing.Point(5, 64);
-         this.label_j.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_j.Name = "lblCustomText3";
-         this.label_j.Size = new System.Drawing.Size(75, 13);
-         this.label_j.TabIndex = 4;
-         this.label_j.Text = "Custom Text 3";
+         this.lblCustomText3.AutoSize = true;
+         this.lblCustomText3.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomText3.Location = new System.Drawing.Point(5, 64);
+         this.lblCustomText3.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomText3.Name = "lblCustomText3";
+         this.lblCustomText3.Size = new System.Drawing.Size(75, 13);
+         this.lblCustomText3.TabIndex = 4;
+         this.lblCustomText3.Text = "Custom Text 3";
          // 
          // txtCustomText3
          // 
@@ -1642,16 +1642,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.txtCustomText3.Size = new System.Drawing.Size(160, 21);
          this.txtCustomText3.TabIndex = 5;
          // 
-         // label_J
+         // lblCustomText2
          // 
-         this.label_J.AutoSize = true;
-         this.label_J.BackColor = System.Drawing.Color.Transparent;
-         this.label_J.Location = new System.Drawing.Point(5, 37);
-         this.label_J.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_J.Name = "lblCustomText2";
-         this.label_J.Size = new System.Drawing.Size(75, 13);
-         this.label_J.TabIndex = 2;
-         this.label_J.Text = "Custom Text 2";
+         this.lblCustomText2.AutoSize = true;
+         this.lblCustomText2.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomText2.Location = new System.Drawing.Point(5, 37);
+         this.lblCustomText2.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomText2.Name = "lblCustomText2";
+         this.lblCustomText2.Size = new System.Drawing.Size(75, 13);
+         this.lblCustomText2.TabIndex = 2;
+         this.lblCustomText2.Text = "Custom Text 2";
          // 
          // txtCustomText2
          // 
@@ -1662,16 +1662,16 @@ namespace MELDADEX.RMS.AR.Forms
          this.txtCustomText2.Size = new System.Drawing.Size(160, 21);
          this.txtCustomText2.TabIndex = 3;
          // 
-         // label_k
+         // lblCustomText1
          // 
-         this.label_k.AutoSize = true;
-         this.label_k.BackColor = System.Drawing.Color.Transparent;
-         this.label_k.Location = new System.Drawing.Point(5, 10);
-         this.label_k.MaximumSize = new System.Drawing.Size(100, 0);
-         this.label_k.Name = "lblCustomText1";
-         this.label_k.Size = new System.Drawing.Size(75, 13);
-         this.label_k.TabIndex = 0;
-         this.label_k.Text = "Custom Text 1";
+         this.lblCustomText1.AutoSize = true;
+         this.lblCustomText1.BackColor = System.Drawing.Color.Transparent;
+         this.lblCustomText1.Location = new System.Drawing.Point(5, 10);
+         this.lblCustomText1.MaximumSize = new System.Drawing.Size(100, 0);
+         this.lblCustomText1.Name = "lblCustomText1";
+         this.lblCustomText1.Size = new System.Drawing.Size(75, 13);
+         this.lblCustomText1.TabIndex = 0;
+         this.lblCustomText1.Text = "Custom Text 1";
          // 
          // txtCustomText1
          // 

@@ -153,79 +153,79 @@ namespace MELDADEX.RMS.AR.Forms
 		    AccountCustomFields fields = accountBo.CH.Settings.CustomFields;
 		
 		    if(!String.IsNullOrEmpty(fields.CustomText(1)))
-		        label_k.Text = fields.CustomText(1) + ":";
+		        lblCustomText1.Text = fields.CustomText(1) + ":";
 		    else
-		        label_k.Text = "";
+		        lblCustomText1.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomText(2))) 
-		        label_J.Text = fields.CustomText(2) + ":";
+		        lblCustomText2.Text = fields.CustomText(2) + ":";
 		    else
-		        label_J.Text = "";
+		        lblCustomText2.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomText(3)))
-		        label_j.Text = fields.CustomText(3) + ":";
+		        lblCustomText3.Text = fields.CustomText(3) + ":";
 		    else
-		        label_j.Text = "";
+		        lblCustomText3.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomText(4)))
-		        label_I.Text = fields.CustomText(4) + ":";
+		        lblCustomText4.Text = fields.CustomText(4) + ":";
 		    else
-		        label_I.Text = "";
+		        lblCustomText4.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomText(5))) 
-		        label_i.Text = fields.CustomText(5) + ":";
+		        lblCustomText5.Text = fields.CustomText(5) + ":";
 		    else
-		        label_i.Text = "";
+		        lblCustomText5.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomNumber(1)))
-		        label_H.Text = fields.CustomNumber(1) + ":";
+		        lblCustomNumber1.Text = fields.CustomNumber(1) + ":";
 		    else
-		        label_H.Text = "";
+		        lblCustomNumber1.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomNumber(2)))
-		        label_E.Text = fields.CustomNumber(2) + ":";
+		        lblCustomNumber2.Text = fields.CustomNumber(2) + ":";
 		    else
-		        label_E.Text = "";
+		        lblCustomNumber2.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomNumber(3)))
-		        label_e.Text = fields.CustomNumber(3) + ":";
+		        lblCustomNumber3.Text = fields.CustomNumber(3) + ":";
 		    else
-		        label_e.Text = "";
+		        lblCustomNumber3.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomNumber(4)))
-		        label_cp.Text = fields.CustomNumber(4) + ":";
+		        lblCustomNumber4.Text = fields.CustomNumber(4) + ":";
 		    else
-		        label_cp.Text = "";
+		        lblCustomNumber4.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomNumber(5)))
-		        label_cn.Text = fields.CustomNumber(5) + ":";
+		        lblCustomNumber5.Text = fields.CustomNumber(5) + ":";
 		    else
-		        label_cn.Text = "";
+		        lblCustomNumber5.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomDate(1)))
-		        label_h.Text = fields.CustomDate(1) + ":";
+		        lblCustomDate1.Text = fields.CustomDate(1) + ":";
 		    else
-		        label_h.Text = "";
+		        lblCustomDate1.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomDate(2)))
-		        label_G.Text = fields.CustomDate(2) + ":";
+		        lblCustomDate2.Text = fields.CustomDate(2) + ":";
 		    else
-		        label_G.Text = "";
+		        lblCustomDate2.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomDate(3)))
-		        label_g.Text = fields.CustomDate(3) + ":";
+		        lblCustomDate3.Text = fields.CustomDate(3) + ":";
 		    else
-		        label_g.Text = "";
+		        lblCustomDate3.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomDate(4)))
-		        label_F.Text = fields.CustomDate(4) + ":";
+		        lblCustomDate4.Text = fields.CustomDate(4) + ":";
 		    else
-		        label_F.Text = "";
+		        lblCustomDate4.Text = "";
 		
 		    if(!String.IsNullOrEmpty(fields.CustomDate(5)))
-		        label_f.Text = fields.CustomDate(5) + ":";
+		        lblCustomDate5.Text = fields.CustomDate(5) + ":";
 		    else
-		        label_f.Text = "";		
+		        lblCustomDate5.Text = "";		
 	
 		    tabControl.Tabs["GN"].Text = ResArText.Text("FRM_ACCOUNT_TAB_GN");
 		    tabControl.Tabs["CM"].Text = ResArText.Text("FRM_ACCOUNT_TAB_CM");
