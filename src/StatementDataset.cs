@@ -29,12 +29,12 @@ class StatementDataset : IStatementDataset
     }
 
 
-    public int SCKey
+    public int ID
     {
         get { return _CKey; }
     }
 
-    public string SCode
+    public string Name
     {
         get { return _Code; }
     }
